@@ -1,0 +1,418 @@
+using Business.Concur;
+using Dynamics.AX.Application;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace Business.DynamicsAX
+{
+    /// <summary>
+    /// Maps one expense line into a journal line container, plus an extra tax line when a separate
+    /// tax amount is present. Each instance owns the lines list it returns.
+    /// </summary>
+    public class LedgerJournalTransMapping : Mapping
+    {
+        protected Business.Mapping _parent;
+        private List<LedgerTransContainer> lines = null;
+
+        public LedgerJournalTransMapping() {}
+
+        public LedgerJournalTransMapping(Mapping parent, int lineNum, IConcurObject[] levels) : base(parent.args)
+        {
+            this._parent = parent;
+            this.lineNum = lineNum;
+            this.SetConcurLevels(levels);
+            // Raw values are read once here for the parent's destination and the listed tables, so
+            // later GetValue calls read from this snapshot.
+            this.rawSourceValues = transformations.GetRawValues(this, new short[] { parent.destination, 2, 200, 11, 110 });
+            this.transformedValues = new Dictionary<int, string>();
+        }
+
+        protected override IEnumerable<object> MapJournal(IConcurObject journal, Business.Mapping.JournalMappingType mappingType = JournalMappingType.Ledger)
+        {
+            var journalLineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5562), 4).Trim();
+            var costCenterMapped = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4163), 4).Trim();
+            // A company mapped from the cost center takes precedence over the journal's company.
+            // If both are empty, mapping runs in the current company.
+            var lineCompany = String.IsNullOrEmpty(costCenterMapped) ? journalLineCompany : costCenterMapped;
+            Dictionary<string, object> kwargs = new Dictionary<string, object>();
+            kwargs.Add("creditCompany", journalLineCompany);
+            kwargs.Add("expenseLineCompany", costCenterMapped);
+            kwargs.Add("journal", journal);
+            kwargs.Add("mappingType", mappingType);
+            lines = new List<LedgerTransContainer>();
+            // Change into the expected AX company and collect validation errors in the provided list.
+            ChangeCompany changeCompany = new ChangeCompany(MapJournalInCompany, kwargs);
+            // If the company switch succeeds, MapJournalInCompany has already filled lines inside
+            // that company, so it returns here. Running it again below would add every line twice.
+            if (!String.IsNullOrEmpty(lineCompany) && changeCompany.ChangeCompanyAndExecuteMethod(lineCompany, validationErrors)) return lines;
+            // Reached when no line company is set or the switch failed; the mapping then runs in
+            // the current company.
+            MapJournalInCompany(kwargs);
+            return lines;
+        }
+
+        // This is mapped from the ChangeCompany function so we don't change company twice.
+        private void MapJournalInCompany(Dictionary<string,object> kwargs)
+        {
+            var journalLineCompany = (String)kwargs["creditCompany"];
+            var lineCompany = (String)kwargs["expenseLineCompany"];
+            var journal = (IConcurObject)kwargs["journal"];
+            var mappingType = (JournalMappingType)kwargs["mappingType"];
+            var lineContainer = new LedgerTransContainer();
+            lineContainer.mappingType = mappingType;
+            if (setting.SummarizeDebits) lineContainer.LineGroupingKey = GetValue(AlvobexLJTRANS.Expense2NumArchSwitch_5563);
+            NorvaDor.LedgerJournalTrans lineItem = new NorvaDor.LedgerJournalTrans();
+            lineItem.TransactionType = getInt(49, 0);
+            lineItem.JournalId = journal.JournalID;
+            lineContainer.LineItem = lineItem;
+            // Reimbursement receipts are still mapped, but their main line is never added to the
+            // output. Only a tax line, if one is built, is added.
+            if (mappingType != JournalMappingType.ReimbursementReceipt) lines.Add(lineContainer);
+            // Company always holds the journal's credit company. LineCompany may be empty when no
+            // cost center company is mapped.
+            lineItem.Company = journalLineCompany;
+            lineItem.LineCompany = lineCompany;
+            lineItem.LineNum = lineNum;
+            var txt = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3279);
+            lineItem.Txt = txt;
+            var currencyCode = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_1005);
+            lineItem.CurrencyCode = currencyCode;
+            DateTime? transDate = getDate(191, Today);
+            if (transDate.HasValue) lineItem.TransDate = transDate.Value;
+            decimal? exchRate = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_1308));
+            if (exchRate != null) lineItem.ExchRate = exchRate.Value;
+            decimal? exchRateSecond = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3642));
+            if (exchRateSecond != null) lineItem.ExchRateSecond = exchRateSecond.Value;
+            // Rates are looked up only when a transaction date exists. Explicitly mapped rates win
+            // over the looked-up ones, but the reporting rates always come from the lookup.
+            if (transDate != null)
+            {
+                // Rates are looked up in the line company when one is set, and otherwise in the
+                // journal company.
+                String exchCompany = String.IsNullOrEmpty(lineItem.LineCompany) ? lineItem.Company : lineItem.LineCompany;
+                var reportingExchTuple = AXHelper.tryExchangeRate(this.validationErrors, currencyCode, (DateTime)transDate, exchCompany, 0, true);
+                if (exchRate == null) lineItem.ExchRate = reportingExchTuple.Item1;
+                lineItem.ReportingCurrencyExchRate = reportingExchTuple.Item2;
+                var exchTuple = AXHelper.tryExchangeRate(this.validationErrors, currencyCode, (DateTime)transDate, exchCompany, 0);
+                if (exchRateSecond == null) lineItem.ExchRateSecond = exchTuple.Item1;
+                lineItem.ReportingCurrencyExchRateSecond = exchTuple.Item2;
+            }
+            decimal? qty = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3129));
+            if (qty != null) lineItem.Qty = qty.Value;
+            DateTime? docDate = getDate(212);
+            if (docDate != null) lineItem.DocumentDate = docDate.Value;
+            lineItem.DocumentNum = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_1107);
+            lineItem.Invoice = GetValue(AlvobexLJTRANS.PaymentReferenceMx_264);
+            lineItem.UUID_MX = GetValue(AlvobexLJTRANS.FinInvoiceID_4902);
+            lineItem.TaxExemptNumber = GetValue(AlvobexLJTRANS.TaxDocumentDate_4967);
+            lineItem.CustVendNamePL = GetValue(AlvobexLJTRANS.CustVendNamePL_8313);
+            lineItem.AddressingPL = GetValue(AlvobexLJTRANS.AddressingPL_8314);
+            lineItem.PaymentNotes = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_831);
+            // set approver
+            var approverEID = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3560);
+            // Without a mapped approver, the current worker becomes the approver.
+            if (!String.IsNullOrEmpty(approverEID)) lineItem.ApproverId = AXHelper.tryWorkerRecId(approverEID, this.validationErrors);
+            else lineItem.ApproverId = HcmWorkerLookup.currentWorker();
+            // set approved
+            lineItem.Approved = NoYesBlank.Yes;
+            var approved = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_2137);
+            if (!String.IsNullOrEmpty(approved)) lineItem.Approved = AXHelper.booleanStringToNoYes(approved);
+            Tuple<decimal, decimal> amountTuple = null;
+            var acType = GetAccountType("Ledger", "Ledger");
+            // These defaults (-1 and empty) stay in place for mapping types that set no account,
+            // such as ReimbursementReceipt.
+            Int64 dim = -1;
+            String mapped = "";
+            var dimVal = GetValue(AlvobexLJTRANS.CostCenterNum_4001);
+            lineItem.MappedStructure = dimVal;
+            var financialTags = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6664);
+            lineItem.FinancialTags = financialTags;
+            lineItem.FinancialTagsId = this.SaveFinancialTags(lineItem.FinancialTags);
+            if (mappingType == JournalMappingType.Reimbursement)
+            {
+                amountTuple = getAmount(140);
+                // The reimbursement amount is negated, so for example 50.00 becomes -50.00 and
+                // posts on the other side from the expense.
+                amountTuple = new Tuple<decimal, decimal>(amountTuple.Item1, amountTuple.Item2 * -1);
+                acType = GetAccountType(AlvobexLJTRANS.AcctNumType_11405, "Ledger");
+                Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.AcctNum_10912, AlvobexLJTRANS.DimensionMapped_8834, dimVal);
+                dim = tuple.Item1;
+                mapped = tuple.Item2;
+            }
+            else if (mappingType == JournalMappingType.Ledger)
+            {
+                // Lines owed by the employee take a different amount field and account mapping
+                // from company-paid lines.
+                if (IsOwedByEmployee(journal))
+                {
+                    amountTuple = getAmount(141);
+                    acType = GetAccountType(AlvobexLJTRANS.AcctNumType_11391, "Ledger");
+                    Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.AcctNum_10891, AlvobexLJTRANS.DimensionMapped_8828, dimVal);
+                    dim = tuple.Item1;
+                    mapped = tuple.Item2;
+                }
+                else
+                {
+                    amountTuple = getAmount(106);
+                    acType = GetAccountType(AlvobexLJTRANS.AcctNumType_11383, "Ledger");
+                    Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.AcctNum_10867, AlvobexLJTRANS.DimensionMapped_8814, dimVal);
+                    dim = tuple.Item1;
+                    mapped = tuple.Item2;
+                }
+            }
+            // A missing or zero amount leaves both debit and credit unset.
+            if (amountTuple != null && amountTuple.Item2 != 0)
+            {
+                this.setDebitOrCreditAmount(amountTuple, lineItem);
+            }
+            var offsetLineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4188), 4).Trim();
+            // When an offset company is given, the account and dimension go to the offset side and
+            // the offset gets its own default dimensions. Otherwise they fill the main account.
+            if (!String.IsNullOrEmpty(offsetLineCompany))
+            {
+                AXHelper.checkCompanyIsValid(offsetLineCompany, this.validationErrors);
+                lineItem.OffsetCompany = offsetLineCompany;
+                lineItem.OffsetTxt = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6827, txt);
+                lineItem.OffsetAccountType = acType;
+                lineItem.OffsetDimensionMapped = mapped;
+                lineItem.OffsetDimensionId = dim;
+                // Create Default Dimensions.
+                var defDimTuple = CreateDefaultDimensionTuple(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5665), AlvobexLJTRANS.AlvobexLJTRANSCompany_4155, AlvobexLJTRANS.CompanyInfo_5970);
+                Int64 defDimId = defDimTuple.Item1;
+                String defDimMapped = defDimTuple.Item2;
+                lineItem.OffsetDefaultDimensionNames = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5665);
+                lineItem.OffsetDefaultDimensionId = defDimId;
+                lineItem.OffsetDefaultDimensionMapped = defDimMapped;
+            }
+            else
+            {
+                lineItem.AccountType = acType;
+                lineItem.AccountDimensionMapped = mapped;
+                lineItem.AccountDimensionId = dim;
+            }
+            var defDimNamesVal = GetValue(AlvobexLJTRANS.DefaultDimensionNames_6411);
+            var defDimTuple2 = CreateDefaultDimensionTuple(defDimNamesVal, AlvobexLJTRANS.AlvobexLJTRANSCompany_6403, AlvobexLJTRANS.AlvobexLJTRANSCompany_6410);
+            Int64 defDimId2 = defDimTuple2.Item1;
+            String defDimMaped2 = defDimTuple2.Item2;
+            lineItem.DefaultDimensionNames = GetValue(AlvobexLJTRANS.DefaultDimensionNames_6411);
+            lineItem.DefaultDimensionId = defDimId2;
+            lineItem.DefaultDimensionMapped = defDimMaped2;
+            Int64 defaultDim = GetDefaultDimension(lineItem.AccountType, lineItem.AccountDimensionId);
+            // A zero default dimension means none was mapped, so the account's own default is used
+            // as is. Otherwise the two are merged.
+            if (lineItem.DefaultDimensionId == 0) lineItem.DefaultDimensionId = defaultDim;
+            else lineItem.DefaultDimensionId = MergeDefaultDimension(lineItem.DefaultDimensionId, defaultDim);
+            // When no offset company was set, OffsetAccountType and OffsetDimensionId keep their
+            // unset values here.
+            Int64 offsetDefaultDim = GetDefaultDimension(lineItem.OffsetAccountType, lineItem.OffsetDimensionId);
+            if (lineItem.OffsetDefaultDimensionId == 0) lineItem.OffsetDefaultDimensionId = offsetDefaultDim;
+            else lineItem.OffsetDefaultDimensionId = MergeDefaultDimension(lineItem.OffsetDefaultDimensionId, offsetDefaultDim);
+            // build project
+            var projectVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4538);
+            // Reimbursement receipts never get a project, because their main line is not emitted.
+            if (mappingType != JournalMappingType.ReimbursementReceipt && !String.IsNullOrEmpty(projectVal))
+            {
+                var axProject = buildProject(lineItem, projectVal,
+                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4499),
+                                              GetValue(AlvobexLJTRANS.ActivityNumber_4826),
+                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5926),
+                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4160),
+                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4162),
+                                              amountTuple);
+                lineContainer.ProjectLineItem = axProject;
+                lineContainer.UserDefinedProject = new UserDefined(GetValue(AlvobexLJTRANS.ProjectFieldUD01),
+                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD02),
+                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD03),
+                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD04),
+                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD05),
+                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD06),
+                                                                    this.customizationClass);
+            }
+            // Handle Tax
+            var taxCodeVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_8965);
+            lineItem.TaxCode = taxCodeVal;
+            var taxGroupVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4122);
+            lineItem.TaxGroup = taxGroupVal;
+            var taxItemGroupVal = GetValue(AlvobexLJTRANS.Gratuity_3116);
+            lineItem.TaxItemGroup = taxItemGroupVal;
+            var taxTuple = getAmount(234);
+            // Tax is attached only for a non-zero tax amount, and only the second tuple item is
+            // used.
+            if (taxTuple != null && taxTuple.Item2 != 0)
+            {
+                NorvaDor.TaxUncommitted axTax = buildTax(lineItem);
+                axTax.TaxAmount = taxTuple.Item2;
+                lineContainer.TaxItems = new List<NorvaDor.TaxUncommitted>() { axTax };
+            }
+            // User Defined fields.
+            lineContainer.UserDefined = new UserDefined(GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD01),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD02),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD03),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD04),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD05),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD06),
+                                                        this.customizationClass);
+            // Handle Taxes
+            var amountTPTUple = getAmount(142);
+            // A non-zero separate tax amount becomes its own journal line. It takes the next line
+            // number, which moves this.lineNum forward for the caller.
+            if (amountTPTUple != null && amountTPTUple.Item2 != 0)
+            {
+                LedgerTransContainer taxContainer = new LedgerTransContainer();
+                NorvaDor.LedgerJournalTrans taxLineItem = new NorvaDor.LedgerJournalTrans();
+                taxContainer.LineItem = taxLineItem;
+                // Line Number Stuff
+                this.lineNum++;
+                taxLineItem.Company = lineItem.Company;
+                taxLineItem.LineCompany = lineItem.LineCompany;
+                taxLineItem.LineNum = this.lineNum;
+                taxLineItem.Qty = lineItem.Qty;
+                taxLineItem.CurrencyCode = lineItem.CurrencyCode;
+                taxLineItem.TransDate = lineItem.TransDate;
+                taxLineItem.ExchRate = lineItem.ExchRate;
+                taxLineItem.ExchRateSecond = lineItem.ExchRateSecond;
+                taxLineItem.ReportingCurrencyExchRate = lineItem.ReportingCurrencyExchRate;
+                taxLineItem.ReportingCurrencyExchRateSecond = lineItem.ReportingCurrencyExchRateSecond;
+                taxLineItem.DocumentDate = lineItem.DocumentDate;
+                taxLineItem.Due = lineItem.Due;
+                taxLineItem.DocumentNum = lineItem.DocumentNum;
+                taxLineItem.Invoice = lineItem.Invoice;
+                taxLineItem.Payment = lineItem.Payment;
+                taxLineItem.ApproverId = lineItem.ApproverId;
+                taxLineItem.Approved = lineItem.Approved;
+                taxLineItem.DefaultDimensionId = lineItem.DefaultDimensionId;
+
+                taxLineItem.TaxCode = lineItem.TaxCode;
+                taxLineItem.TaxGroup = lineItem.TaxGroup;
+                taxLineItem.TaxItemGroup = lineItem.TaxItemGroup;
+                taxLineItem.OffsetDefaultDimensionId = lineItem.OffsetDefaultDimensionId;
+                // End Line Number Stuff
+                var csTaxAcType = GetAccountType(AlvobexLJTRANS.AcctNumType_11378, "Ledger");
+                Tuple<Int64, String> csTuple = GetDimensionTuple(csTaxAcType, AlvobexLJTRANS.AcctNum_10857, AlvobexLJTRANS.DimensionMapped_8446, dimVal);
+                Int64 csDim = csTuple.Item1;
+                String csMapped = csTuple.Item2;
+                // The tax account goes on the same side, offset or main, that the main line used.
+                if (!String.IsNullOrEmpty(offsetLineCompany))
+                {
+                    taxLineItem.OffsetCompany = offsetLineCompany;
+                    taxLineItem.OffsetTxt = lineItem.OffsetTxt;
+                    taxLineItem.OffsetAccountType = csTaxAcType;
+                    taxLineItem.OffsetDimensionId = csDim;
+                    taxLineItem.OffsetDimensionMapped = csMapped;
+                }
+                else
+                {
+                    taxLineItem.AccountType = csTaxAcType;
+                    taxLineItem.AccountDimensionId = csDim;
+                    taxLineItem.AccountDimensionMapped = csMapped;
+                }
+                var taxtxt = GetValue(AlvobexLJTRANS.Txt_4170);
+                if (!String.IsNullOrEmpty(taxtxt)) taxLineItem.Txt = taxtxt;
+                else
+                {
+                    // When no tax text is mapped, the text is built from the tax name on the first
+                    // level. For example, "VAT for Taxi" comes from the tax name VAT and the line
+                    // text Taxi.
+                    var taxName = concurLevels[0].GetValue("TaxName");
+                    if (!String.IsNullOrEmpty(taxName)) taxLineItem.Txt = String.Format("{0} for {1}", taxName, lineItem.Txt);
+                }
+                taxContainer.UserDefined = new UserDefined(GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD01),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD02),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD03),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD04),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD05),
+                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD06),
+                                                        this.customizationClass);
+                // build project
+                var taxProjectVal = GetValue(AlvobexLJTRANS.ActivityNumber_5445);
+                if (!String.IsNullOrEmpty(taxProjectVal))
+                {
+                    var axTaxProject = buildProject(taxLineItem, taxProjectVal,
+                                                  GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_7461),
+                                                  GetValue(AlvobexLJTRANS.ActivityNumber_4827),
+                                                  GetValue(AlvobexLJTRANS.LinePropId_7466),
+                                                  GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6685),
+                                                  GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6686),
+                                                  amountTPTUple);
+                    taxContainer.ProjectLineItem = axTaxProject;
+                    taxContainer.UserDefinedProject = new UserDefined(GetValue(AlvobexLJTRANS.ProjectFieldUD01),
+                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD02),
+                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD03),
+                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD04),
+                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD05),
+                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD06),
+                                                                        this.customizationClass);
+                }
+
+                // Unlike the main line, this call runs without a zero check, but this block is
+                // entered only for a non-zero amount.
+                setDebitOrCreditAmount(amountTPTUple, taxLineItem);
+                lines.Add(taxContainer);
+            }
+        }
+
+        /// <summary>
+        /// Builds the project part of a line. A negative amount flips the quantity on both the
+        /// project and the journal line passed in.
+        /// </summary>
+        private NorvaDor.LedgerJournalTrans_Project buildProject(
+                        NorvaDor.LedgerJournalTrans lineItem,
+                        String projectId,
+                        String categoryId,
+                        String activityNumber,
+                        String linePropertyId,
+                        String salesTaxGroupId,
+                        String salesTaxItemGroupId,
+                        Tuple<decimal, decimal> amountTuple)
+        {
+            var project = new NorvaDor.LedgerJournalTrans_Project();
+            project.ProjId = projectId;
+            project.ActivityNumber = activityNumber;
+            DateTime? dt = getDate(223, Today);
+            if (dt != null) project.ProjTransDate = dt.Value;
+            project.CategoryId = categoryId;
+            project.LinePropertyId = linePropertyId;
+            project.Qty = lineItem.Qty;
+            String salesCurrId = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_7329, lineItem.CurrencyCode);
+            project.SalesCurrencyId = salesCurrId;
+            project.TaxGroupSales = salesTaxGroupId;
+            project.TaxItemGroupSales = salesTaxItemGroupId;
+            var weVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_7994);
+            if (!String.IsNullOrEmpty(weVal))
+            {
+                project.WorkerMapped = weVal;
+                project.WorkerId = AXHelper.tryWorkerRecId(weVal, this.validationErrors);
+            }
+            var resourceNameVal = GetValue(AlvobexLJTRANS.ResourceName_4591);
+            if (!string.IsNullOrEmpty(resourceNameVal))
+            {
+                project.ResourceMapped = resourceNameVal;
+                project.ResourceId = AXHelper.tryResourceRecId(resourceNameVal, this.validationErrors);
+            }
+            var salesPriceValue = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5430));
+            if (salesPriceValue != null) project.SalesPrice = salesPriceValue.Value;
+            else project.SalesPrice = amountTuple.Item1;
+            project.CostPrice = amountTuple.Item1;
+            // Enter decimal as qty
+            if (project.Qty != 0 && project.Qty != 1)
+                project.CostPrice = project.CostPrice / project.Qty;
+            // This runs after the division, so the cost price stays positive while both quantities
+            // turn negative.
+            if (amountTuple.Item2 < 0)
+            {
+                project.Qty = project.Qty * -1;
+                lineItem.Qty = lineItem.Qty * -1;
+            }
+            return project;
+        }
+
+        private NorvaDor.TaxUncommitted buildTax(NorvaDor.LedgerJournalTrans lineItem)
+        {
+            var tax = new NorvaDor.TaxUncommitted();
+            tax.TaxCode = lineItem.TaxCode;
+            return tax;
+        }
+
+    }
+}

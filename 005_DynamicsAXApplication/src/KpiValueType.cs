@@ -1,0 +1,14 @@
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// Value type of a KPI
+    /// </summary>
+    public enum KpiValueType
+    {
+
+        Measure = 0,
+
+        Expression = 1
+
+    }
+}

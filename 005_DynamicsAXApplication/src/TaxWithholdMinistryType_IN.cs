@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    /// <summary>
+    /// Regular is 0, so an unset field reads as Regular.
+    /// </summary>
+    public enum TaxWithholdMinistryType_IN
+    {
+        Regular = 0, Others = 1
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    /// <summary>
+    /// Unknown is last at 4, not 0, so a default value is CustomContainer.
+    /// </summary>
+    public enum TestExecutableType
+    {
+        CustomContainer = 0, HollowContainer = 1, TestClass = 2, TestMethod = 3, Unknown = 4
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    /// <summary>
+    /// None is 0, so an unset mode means no rollback handling.
+    /// </summary>
+    public enum TestTransactionMode
+    {
+        None = 0, AutoRollback = 1, LegacyRollback = 2, LegacyRollbackWithUpdateTracking = 3
+    }
+}

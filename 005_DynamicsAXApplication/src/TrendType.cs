@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    /// <summary>
+    /// TimeTrend is 0; Top and Bottom follow as 1 and 2.
+    /// </summary>
+    public enum TrendType
+    {
+        TimeTrend = 0, TopTrend = 1, BottomTrend = 2
+    }
+}

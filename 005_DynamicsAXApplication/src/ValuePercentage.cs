@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum ValuePercentage
+    {
+        /// <summary>
+        /// Percentage is 0, so an unset field reads as a percentage.
+        /// </summary>
+        Percentage = 0, Value = 1
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowAXVersion
+    {
+        /// <summary>
+        /// AX6 is 0 and AX5 is 1, so the ordinal does not increase with the version.
+        /// </summary>
+        AX6 = 0, AX5 = 1
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowActorType
+    {
+        /// <summary>
+        /// Originator is 0 and is the default actor.
+        /// </summary>
+        Originator = 0, Participants = 1, WorkflowOwner = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowAssignmentRelationType
+    {
+        /// <summary>
+        /// Step is 0; the two notification kinds sit at 2 and 3.
+        /// </summary>
+        Step = 0, Escalation = 1, WorkflowNotification = 2, ElementNotification = 3
+    }
+}

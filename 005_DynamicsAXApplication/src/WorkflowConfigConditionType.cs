@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowConfigConditionType
+    {
+        /// <summary>
+        /// Activation is 0 and is the default condition scope.
+        /// </summary>
+        Activation = 0, Element = 1, Step = 2, SubWorkflow = 3, Hierarchy = 4
+    }
+}

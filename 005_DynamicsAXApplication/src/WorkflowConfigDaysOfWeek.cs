@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowConfigDaysOfWeek
+    {
+        /// <summary>
+        /// Sunday is 0 and Saturday is 6, the same order as System.DayOfWeek.
+        /// </summary>
+        Sunday = 0, Monday = 1, Tuesday = 2, Wednesday = 3, Thursday = 4, Friday = 5, Saturday = 6
+    }
+}

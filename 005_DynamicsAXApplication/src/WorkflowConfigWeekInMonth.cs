@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowConfigWeekInMonth
+    {
+        /// <summary>
+        /// Last is 4 and sits after Fourth, not in place of a fifth week.
+        /// </summary>
+        First = 0, Second = 1, Third = 2, Fourth = 3, Last = 4
+    }
+}

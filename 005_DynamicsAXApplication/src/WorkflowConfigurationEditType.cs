@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowConfigurationEditType
+    {
+        /// <summary>
+        /// New is 0, so an unset edit type means creating a new configuration.
+        /// </summary>
+        New = 0, Modify = 1
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowConfigurationTreeType
+    {
+        /// <summary>
+        /// All is 0, so an unset tree type shows both tasks and steps.
+        /// </summary>
+        All = 0, Task = 1, Step = 2
+    }
+}

@@ -1,0 +1,14 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowDurationType
+    {
+        /// <summary>
+        /// Only Hours, Days and Weeks exist here; month and year units are in
+        /// WorkflowConfigDurationCategory.
+        /// </summary>
+        Hours = 0, Days = 1, Weeks = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowEventCategory
+    {
+        /// <summary>
+        /// None is 0, so an unset category matches no event.
+        /// </summary>
+        None = 0, Started = 1, Completed = 2, Cancelled = 3
+    }
+}

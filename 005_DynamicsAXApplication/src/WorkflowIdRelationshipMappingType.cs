@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowIdRelationshipMappingType
+    {
+        /// <summary>
+        /// Workflow is 0 and is the default mapping scope.
+        /// </summary>
+        Workflow = 0, Element = 1, Step = 2, Expression = 3
+    }
+}

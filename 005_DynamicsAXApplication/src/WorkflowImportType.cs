@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowImportType
+    {
+        /// <summary>
+        /// Error is 2, separate from both No and Yes.
+        /// </summary>
+        No = 0, Yes = 1, Error = 2
+    }
+}

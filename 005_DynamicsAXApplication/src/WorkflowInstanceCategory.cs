@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowInstanceCategory
+    {
+        /// <summary>
+        /// Workflow is 0 and is the default top-level instance.
+        /// </summary>
+        Workflow = 0, Subworkflow = 1, LineItemWorkflow = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowLockStatus
+    {
+        /// <summary>
+        /// Unlocked is 0; UnlockedBySystem is kept separate from a manual unlock.
+        /// </summary>
+        Unlocked = 0, UnlockedBySystem = 1, LockedWorkflow = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowOutcomeType
+    {
+        /// <summary>
+        /// Approve is 0 and is the default outcome.
+        /// </summary>
+        Approve = 0, Deny = 1, Reject = 2, Resend = 3
+    }
+}

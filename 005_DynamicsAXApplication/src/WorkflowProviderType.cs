@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowProviderType
+    {
+        /// <summary>
+        /// Hierarchy is 0 and is the default provider.
+        /// </summary>
+        Hierarchy = 0, Participant = 1, Queue = 2, DueDate = 3
+    }
+}

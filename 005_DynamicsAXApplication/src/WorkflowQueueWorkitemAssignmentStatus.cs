@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowQueueWorkitemAssignmentStatus
+    {
+        /// <summary>
+        /// AllItems is 0, so an unset filter shows every queue item.
+        /// </summary>
+        AllItems = 0, AssignedToMe = 1, Assigned = 2, UnAssigned = 3
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowStatusFilterView
+    {
+        /// <summary>
+        /// All is 0, so an unset view shows everything.
+        /// </summary>
+        All = 0, Submitted = 1, Assigned = 2, Escalated = 3, Delegated = 4, Owner = 5
+    }
+}

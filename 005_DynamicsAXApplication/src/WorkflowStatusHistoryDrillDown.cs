@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowStatusHistoryDrillDown
+    {
+        /// <summary>
+        /// None is 0, so by default there is no drill-down.
+        /// </summary>
+        None = 0, Subworkflow = 1, Parallel = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowStepEventCategory
+    {
+        /// <summary>
+        /// None is 0; steps have no Cancelled state, unlike WorkflowEventCategory.
+        /// </summary>
+        None = 0, Started = 1, Completed = 2
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowTaskEventCategory
+    {
+        /// <summary>
+        /// None is 0; Execute at 5 was added after the runtime events.
+        /// </summary>
+        None = 0, Started = 1, Completed = 2, MaxRuntimeExceeded = 3, MaxRuntimeCompleted = 4, Execute = 5
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowTrackingStatus
+    {
+        /// <summary>
+        /// Pending is 0, so a new tracking record starts as pending.
+        /// </summary>
+        Pending = 0, Completed = 1, Cancelled = 2, Faulted = 3, Unrecoverable = 4
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowTrackingStatusWorkflowType
+    {
+        /// <summary>
+        /// Workflow is 0; dependent and independent subworkflows are tracked separately.
+        /// </summary>
+        Workflow = 0, DependentSubworkflow = 1, IndependentSubworkflow = 2
+    }
+}

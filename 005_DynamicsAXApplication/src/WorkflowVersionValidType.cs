@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowVersionValidType
+    {
+        /// <summary>
+        /// Valid is 0, so an unset result reads as valid.
+        /// </summary>
+        Valid = 0, Error = 1, Warning = 2, Message = 3
+    }
+}

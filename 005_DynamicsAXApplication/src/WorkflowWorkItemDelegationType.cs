@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowWorkItemDelegationType
+    {
+        /// <summary>
+        /// All is 0 and is the default delegation scope.
+        /// </summary>
+        All = 0, Category = 1, Configuration = 2
+    }
+}

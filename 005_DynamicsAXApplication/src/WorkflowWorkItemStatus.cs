@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowWorkItemStatus
+    {
+        /// <summary>
+        /// Pending is 0, so a new work item starts as pending.
+        /// </summary>
+        Pending = 0, Delegated = 1, Completed = 2, Failed = 3
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowWorkItemType
+    {
+        /// <summary>
+        /// WorkItem is 0; Recall at 5 is the newest type.
+        /// </summary>
+        WorkItem = 0, RequestChange = 1, Return = 2, Escalated = 3, FinalApprover = 4, Recall = 5
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowWorkListFilter
+    {
+        /// <summary>
+        /// All is 0, so an unset filter shows the full work list.
+        /// </summary>
+        All = 0, AssignedToMe = 1, AssignedToMyQueues = 2, AssignedToQueuesIOwn = 3
+    }
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using Microsoft.Dynamics.AX.Metadata.Types;
+
+    public enum WorkflowWorkitemQueueExpressionStatus
+    {
+        /// <summary>
+        /// All is 0, so an unset filter includes both active and on-hold queues.
+        /// </summary>
+        All = 0, ActiveQueuesOnly = 1, OnHoldQueuesOnly = 2
+    }
+}

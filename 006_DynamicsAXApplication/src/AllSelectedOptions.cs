@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+	/// <summary>
+	/// All is 0, and it is the default value.
+	/// </summary>
+	public enum AllSelectedOptions
+	{
+		All,
+		Selected
+	}
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+	/// <summary>
+	/// None is 0, and it is the default value.
+	/// </summary>
+	public enum DataContainerMetadataSource
+	{
+		None,
+		Code,
+		Axd,
+		TableNaturalKey
+	}
+}

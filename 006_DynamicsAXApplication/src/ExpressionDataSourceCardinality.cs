@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+	/// <summary>
+	/// None is 0, and it is the default value.
+	/// </summary>
+	public enum ExpressionDataSourceCardinality
+	{
+		None,
+		OneToOne,
+		OneToMany
+	}
+}

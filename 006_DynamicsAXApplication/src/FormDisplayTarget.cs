@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// Default is 0.
+/// </summary>
+public enum FormDisplayTarget
+{
+	Default,
+	AsidePane,
+	Hidden
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// The single value is implicitly 0.
+/// </summary>
+public enum FormMenuButtonControlExtendedStyle
+{
+	button_inlineImageOnly
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// Auto is 0 and is the default.
+/// </summary>
+public enum FormWindowResize
+{
+	Auto,
+	Dynamic,
+	Fixed
+}

@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// Unknown is 0, so an unset gender reads as Unknown.
+/// </summary>
+public enum Gender
+{
+	Unknown,
+	Male,
+	Female,
+	NonSpecific
+}

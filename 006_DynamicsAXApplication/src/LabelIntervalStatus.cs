@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// Free is 0 and is the default status.
+/// </summary>
+public enum LabelIntervalStatus
+{
+	Free,
+	Full,
+	Released
+}

@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// MessageReadCommandSurface is 0.
+/// </summary>
+public enum OfficeAppOutlookAddinExtensionPointType
+{
+	MessageReadCommandSurface,
+	MessageComposeCommandSurface,
+	AppointmentAttendeeCommandSurface,
+	AppointmentOrganizerCommandSurface
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// ItemRead is 0.
+/// </summary>
+public enum OfficeAppOutlookAddinFormType
+{
+	ItemRead,
+	ItemEdit
+}

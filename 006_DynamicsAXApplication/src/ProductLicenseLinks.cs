@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// Default is 0.
+/// </summary>
+public enum ProductLicenseLinks
+{
+	Default,
+	CN
+}

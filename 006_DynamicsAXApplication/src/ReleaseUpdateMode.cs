@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// None is 0.
+/// </summary>
+public enum ReleaseUpdateMode
+{
+	None,
+	RealRun,
+	TestRun
+}

@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application;
+
+/// <summary>
+/// None is 0.
+/// </summary>
+public enum SQLBuilderAggregateFunction
+{
+	None,
+	CountField,
+	SumField,
+	maxField,
+	minField
+}

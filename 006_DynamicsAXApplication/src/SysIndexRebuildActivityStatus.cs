@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application;
+
+// Activity status
+public enum SysIndexRebuildActivityStatus
+{
+    NotRun,
+    Executing,
+    Failed,
+    Succeeded,
+    Paused,
+    Skipped
+}

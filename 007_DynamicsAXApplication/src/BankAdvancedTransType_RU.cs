@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankAdvancedTransType_RU
+    {
+        None,
+        CurrSell,
+        CurrBuy,
+        CurrTransfer,
+        CashCollection,
+    }
+}

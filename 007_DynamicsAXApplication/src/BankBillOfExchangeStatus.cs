@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankBillOfExchangeStatus
+    {
+        Created,
+        Cancelled,
+        Posted,
+        NotPrinted,
+        Printed,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankChequeRecipientType
+    {
+        Vend,
+        Cust,
+        Unknown,
+        Bank,
+        Ledger,
+    }
+}

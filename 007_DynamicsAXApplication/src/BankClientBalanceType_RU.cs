@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankClientBalanceType_RU
+    {
+        OpeningBalance,
+        InboundPaymentTurnover,
+        OutboundPaymentTurnover,
+        ClosingBalance,
+    }
+}

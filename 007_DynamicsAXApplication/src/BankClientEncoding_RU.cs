@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankClientEncoding_RU
+    {
+        DOS,
+        Windows,
+        Unicode,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankClientFieldSeparator_RU
+    {
+        Symbol,
+        Tab,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankClientOperationType_RU
+    {
+        Export,
+        Import,
+        ExportImport,
+        ImportBalance,
+    }
+}

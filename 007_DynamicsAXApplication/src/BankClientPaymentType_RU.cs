@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankClientPaymentType_RU
+    {
+        All,
+        Calnezonic,
+        Printing,
+    }
+}

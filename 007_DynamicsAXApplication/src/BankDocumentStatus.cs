@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankDocumentStatus
+    {
+        None,
+        Reconciled,
+        Cancelled,
+        ReconciledAndCancelled,
+    }
+}

@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankDocumentStatusChangeType
+    {
+        None,
+        Reconcile,
+        Cancel,
+        ReverseReconcile,
+        Clear,
+        ReverseCancel,
+    }
+}

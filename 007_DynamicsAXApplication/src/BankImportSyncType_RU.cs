@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankImportSyncType_RU
+    {
+        Add,
+        AddAndUpdate,
+        Update,
+    }
+}

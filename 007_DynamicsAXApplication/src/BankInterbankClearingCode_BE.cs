@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankInterbankClearingCode_BE
+    {
+        None,
+        Normal,
+        Urgent,
+    }
+}

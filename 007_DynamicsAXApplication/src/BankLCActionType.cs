@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCActionType
+    {
+        None,
+        Confirm,
+        Amend,
+        Close,
+        Fetch
+    }
+}

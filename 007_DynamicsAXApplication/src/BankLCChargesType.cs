@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCChargesType
+    {
+        Blank,
+        Beneficiary,
+        Applicant,
+        Both
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCDocumentaryCreditNatureType
+    {
+        NonTransferable,
+        Transferable,
+        Revolving,
+    }
+}

@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCDraftType
+    {
+        AtSight,
+        Acceptance,
+    }
+}

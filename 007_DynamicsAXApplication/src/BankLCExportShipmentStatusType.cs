@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCExportShipmentStatusType
+    {
+        Open,
+        Shipped,
+        Invoiced,
+        PaymentReceived,
+    }
+}

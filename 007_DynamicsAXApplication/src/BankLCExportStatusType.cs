@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCExportStatusType
+    {
+        Prepared,
+        Issued,
+        UnderPayment,
+        Closed,
+    }
+}

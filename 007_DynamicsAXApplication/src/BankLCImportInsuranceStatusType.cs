@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCImportInsuranceStatusType
+    {
+        NoInsurance,
+        NotYetSubmitted,
+        Submitted,
+        AdviceCollected,
+    }
+}

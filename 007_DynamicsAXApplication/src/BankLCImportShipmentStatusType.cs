@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCImportShipmentStatusType
+    {
+        Created,
+        Open,
+        PackingSlipUpdated,
+        InvoiceUpdated,
+        Paid
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCImportStatusType
+    {
+        Created,
+        Confirmed,
+        Closed
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLCLedgerJournalTransType
+    {
+        Blank,
+        Margin,
+        MiscCharge_SA,
+        Settlement,
+    }
+}

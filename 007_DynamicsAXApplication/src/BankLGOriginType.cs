@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankLGOriginType
+    {
+        None,
+        SalesOrder,
+        ProjectQuotation,
+        Project,
+        PurchaseOrder,
+        SalesQuotation,
+    }
+}

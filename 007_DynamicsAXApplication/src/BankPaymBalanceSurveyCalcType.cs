@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankPaymBalanceSurveyCalcType
+    {
+        Turnover,
+        Balance,
+    }
+}

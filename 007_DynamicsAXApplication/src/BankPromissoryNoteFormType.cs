@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankPromissoryNoteFormType
+    {
+        ESStyle,
+        BEStyle,
+        ITStyle,
+        FRStyle,
+        MXStyle,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankPromissoryNoteStatus
+    {
+        Created,
+        Cancelled,
+        Posted,
+        NotPrinted,
+        Printed,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankReconciliationActionType
+    {
+        None,
+        Reconcile,
+        CancelReconcile,
+        ReconcileInBatch,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankReconciliationApprovalWFStatus
+    {
+        Draft,
+        InReview,
+        Approved,
+        Rejected,
+    }
+}

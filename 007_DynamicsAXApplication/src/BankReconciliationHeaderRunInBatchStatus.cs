@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankReconciliationHeaderRunInBatchStatus
+    {
+        NotInBatch,
+        Running,
+        Finished,
+        Failed,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankReconciliationMatchingType
+    {
+        Statement2Document,
+        SingleStatement,
+        Statement2ReversalStatement,
+        Statements2ReversalDocument,
+        DocumentClear,
+    }
+}

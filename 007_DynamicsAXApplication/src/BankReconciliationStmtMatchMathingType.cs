@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankReconciliationStmtMatchMathingType
+    {
+        OneToOne,
+        OneToMany,
+        ManyToOne,
+        ManyToMany,
+    }
+}

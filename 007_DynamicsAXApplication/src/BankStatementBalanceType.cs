@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankStatementBalanceType
+    {
+        None,
+        Opening,
+        Closing,
+        NetAmount,
+    }
+}

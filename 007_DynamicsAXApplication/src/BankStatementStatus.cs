@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankStatementStatus
+    {
+        Open,
+        Validated,
+        Matched,
+        Reconciled,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankType_RU
+    {
+        Main,
+        Branch,
+        Foreign,
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BankUSRoutingNumberFormat
+    {
+        WithCheckDigit,
+        WithoutCheckDigit,
+        CheckDigitOnly,
+        FederalReserveRoutingNumber,
+        ABA_InstitutionIdentifier
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BlackListReportCreditPeriod_IT
+    {
+        CurrentPeriod,
+        CurrentYearPriorPeriod,
+        PreviousYears,
+    }
+}

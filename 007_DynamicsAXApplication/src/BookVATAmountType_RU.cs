@@ -1,0 +1,13 @@
+namespace Dynamics.AX.Application
+{
+    public enum BookVATAmountType_RU
+    {
+        FacturedAmount,
+        SettledAmount,
+        UsedAmount,
+        CurrentAmount,
+        NotUsedAmount,
+        AvaliableAmount,
+        UnSettledAmount,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetCheckRevenueBalanceOption
+    {
+        None,
+        Warn,
+        PreventUpdate,
+    }
+}

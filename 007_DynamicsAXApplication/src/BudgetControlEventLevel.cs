@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetControlEventLevel
+    {
+        None,
+        Critical,
+        Error,
+        Warning,
+        Informational,
+        Verbose
+    }
+}

@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanAllocateType
+    {
+        AllocateByPeriod,
+        AllocateByDimension,
+        AllocateByChildren,
+        AllocateByParent,
+        AllocateByLedgerRule,
+        AllocateByAncestor,
+    }
+}

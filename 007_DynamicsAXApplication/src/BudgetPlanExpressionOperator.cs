@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanExpressionOperator
+    {
+        Equals,
+        Between,
+        LessThan,
+        LessThanEqual,
+        GreaterThan,
+        GreaterThanEqual
+    }
+}

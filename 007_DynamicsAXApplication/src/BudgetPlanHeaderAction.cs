@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanHeaderAction
+    {
+        CanEdit,
+    }
+}

@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanJustificationActions
+    {
+        OpenExisting,
+        New,
+        Attach
+    }
+}

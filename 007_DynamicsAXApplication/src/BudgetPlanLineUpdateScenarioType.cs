@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanLineUpdateScenarioType
+    {
+        NonZeroTotal,
+        ZeroTotalAllZeroLines,
+        ZeroTotalNonZeroLines,
+        CurrencyCodeUpdate
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanMappingCacheDeleteType
+    {
+        DeleteMappingByLayout,
+        DeleteMappingCacheByElement,
+        DeleteMappingByColumnLanguage,
+        DeleteMappingCacheByLayout
+    }
+}

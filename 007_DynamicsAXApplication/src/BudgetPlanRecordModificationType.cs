@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanRecordModificationType
+    {
+        NoChange,
+        Insert,
+        Update,
+        Delete
+    }
+}

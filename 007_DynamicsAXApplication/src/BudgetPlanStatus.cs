@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanStatus
+    {
+        Draft,
+        Finalized
+    }
+}

@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetPlanWorkflowStatus
+    {
+        NotSubmitted,
+        InReview,
+        Approved,
+        Rejected,
+        Canceled,
+        PendingRejection,
+    }
+}

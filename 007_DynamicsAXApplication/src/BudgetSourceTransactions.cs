@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetSourceTransactions
+    {
+        Budget,
+        Actuals,
+        Both
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BudgetTransactionWorkflowStatus
+    {
+        None,
+        NotSubmitted,
+        Submitted,
+        Approved,
+        Rejected,
+    }
+}

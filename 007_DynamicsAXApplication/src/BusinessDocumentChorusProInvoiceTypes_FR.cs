@@ -1,0 +1,9 @@
+namespace Dynamics.AX.Application
+{
+    public enum BusinessDocumentChorusProInvoiceTypes_FR
+    {
+        None,
+        CustomerInvoice,
+        ProjectInvoice
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BusinessDocumentDirection
+    {
+        Outgoing,
+        Incoming,
+        Internal,
+        ExportChannel,
+    }
+}

@@ -1,0 +1,10 @@
+namespace Dynamics.AX.Application
+{
+    public enum BusinessDocumentErrorLogLevel
+    {
+        Info,
+        Warning,
+        Error,
+        Trace
+    }
+}

@@ -1,0 +1,11 @@
+namespace Dynamics.AX.Application
+{
+    public enum BusinessDocumentExecutionActionResultStatus
+    {
+        Canceled,
+        Completed,
+        Failed,
+        PendingResponse,
+        PendingUpdateActionsExecution
+    }
+}

@@ -1,0 +1,12 @@
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// Classification list for business events on the Project journal.
+    /// </summary>
+    public enum BusinessEvent_ProjAdvancedJournal
+    {
+        None,
+
+        RecordProjectActivity
+    }
+}

@@ -1,0 +1,14 @@
+using DataAreaId = Microsoft.Dynamics.Ax.Xpp.DataAreaId;
+using String = Microsoft.Dynamics.Ax.Xpp.String;
+
+namespace Dynamics.AX.Application.ExtensibleEnumValues
+{
+    /// <summary>
+    /// Two modes only, resolved by name at type initialization.
+    /// </summary>
+    public sealed class JmgRegistrationErrorMode_Values
+    {
+        public static readonly JmgRegistrationErrorMode Prohibit = (JmgRegistrationErrorMode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("JmgRegistrationErrorMode", "Prohibit");
+        public static readonly JmgRegistrationErrorMode AutoCorrect = (JmgRegistrationErrorMode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("JmgRegistrationErrorMode", "AutoCorrect");
+    }
+}

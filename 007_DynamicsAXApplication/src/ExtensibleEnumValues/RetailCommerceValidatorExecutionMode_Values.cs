@@ -1,0 +1,35 @@
+namespace Dynamics.AX.Application.ExtensibleEnumValues
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.Dls;
+    using Microsoft.Dynamics.AX.Framework.Reflection.KernelClasses;
+    using Microsoft.Dynamics.Ax.Xpp.Pcls;
+    using Microsoft.Dynamics.Ax.Xpp.KernelClasses;
+    using Microsoft.Dynamics.Ax.Xpp.CastAPI;
+    using Microsoft.Dynamics.Ax.Xpp.MorphX;
+    using Microsoft.Dynamics.Ax.Xpp.Compiler;
+    using Microsoft.Dynamics.Ax.Xpp.Sharepoint.UI;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.Generation;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.RuntimeModel;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.Declarative.Framework.Slicers;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.Declarative.ReportRuntime;
+
+    /// <summary>
+    /// The two modes differ only when a validator fails. ExecuteFailed then skips further
+    /// processing, and ExecuteAll has no such rule in its summary. Both are looked up by symbol
+    /// name when the class is first used.
+    /// </summary>
+    public sealed class RetailCommerceValidatorExecutionMode_Values
+    {
+        /// <summary>
+        /// Execute all validators in the rule.
+        /// </summary>
+        public static readonly RetailCommerceValidatorExecutionMode ExecuteAll = (RetailCommerceValidatorExecutionMode)PredefinedFunctions.EnumSymbol2EnumValue("RetailCommerceValidatorExecutionMode", "ExecuteAll");
+
+        /// <summary>
+        /// Execute all validators in the rule, unless one of them fails, in which case processing is skipped.
+        /// </summary>
+        public static readonly RetailCommerceValidatorExecutionMode ExecuteFailed = (RetailCommerceValidatorExecutionMode)PredefinedFunctions.EnumSymbol2EnumValue("RetailCommerceValidatorExecutionMode", "ExecuteFailed");
+
+    }
+}

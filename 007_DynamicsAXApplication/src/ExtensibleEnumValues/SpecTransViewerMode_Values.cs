@@ -1,0 +1,23 @@
+using System.Runtime.Remoting.Contexts;
+using Microsoft.Dynamics.Ax.Xpp;
+namespace Dynamics.AX.Application.ExtensibleEnumValues
+{
+    /// <summary>
+    /// Holds the viewer mode values, looked up by symbol once on first use and read-only
+    /// afterwards.
+    /// </summary>
+    public sealed class SpecTransViewerMode_Values
+    {
+        public static readonly global::SpecTransViewerMode None =
+            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "None");
+        public static readonly global::SpecTransViewerMode Cust =
+            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "Cust");
+        public static readonly global::SpecTransViewerMode Vend =
+            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "Vend");
+        /// <summary>
+        /// All is an ordinary symbol here; the code does not combine Cust and Vend into it.
+        /// </summary>
+        public static readonly global::SpecTransViewerMode All =
+            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "All");
+    }
+}

@@ -1,0 +1,39 @@
+namespace Dynamics.AX.Application.ExtensibleEnumValues
+{
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Microsoft.Dynamics.Ax.Xpp.Dls;
+    using Microsoft.Dynamics.AX.Framework.Reflection.KernelClasses;
+    using Microsoft.Dynamics.Ax.Xpp.Pcls;
+    using Microsoft.Dynamics.Ax.Xpp.KernelClasses;
+    using Microsoft.Dynamics.Ax.Xpp.CastAPI;
+    using Microsoft.Dynamics.Ax.Xpp.MorphX;
+    using Microsoft.Dynamics.Ax.Xpp.Compiler;
+    using Microsoft.Dynamics.Ax.Xpp.Sharepoint.UI;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.Generation;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.RuntimeModel;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.Declarative.Framework.Slicers;
+    using Microsoft.Dynamics.Ax.Xpp.Reporting.Declarative.ReportRuntime;
+
+    /// <summary>
+    /// The service classes are resolved by symbol name when the class is first used. Their listed
+    /// order is not ranked by class of travel.
+    /// </summary>
+    public sealed class TrvAirlineServiceClassEnum_Values
+    {
+        /// <summary>
+        /// Looked up by symbol name. It has no summary here.
+        /// </summary>
+        public static readonly TrvAirlineServiceClassEnum EconomyClass = (TrvAirlineServiceClassEnum)PredefinedFunctions.EnumSymbol2EnumValue("TrvAirlineServiceClassEnum", "EconomyClass");
+
+        /// <summary>
+        /// Looked up by symbol name. It has no summary here.
+        /// </summary>
+        public static readonly TrvAirlineServiceClassEnum FirstClass = (TrvAirlineServiceClassEnum)PredefinedFunctions.EnumSymbol2EnumValue("TrvAirlineServiceClassEnum", "FirstClass");
+
+        /// <summary>
+        /// Looked up by symbol name. It has no summary here.
+        /// </summary>
+        public static readonly TrvAirlineServiceClassEnum BusinessClass = (TrvAirlineServiceClassEnum)PredefinedFunctions.EnumSymbol2EnumValue("TrvAirlineServiceClassEnum", "BusinessClass");
+
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.Remoting.Contexts;
+using Microsoft.Dynamics.Ax.Xpp;
+namespace Dynamics.AX.Application.ExtensibleEnumValues
+{
+    /// <summary>
+    /// Renaming a symbol in the enumeration also requires changing the matching string argument
+    /// below.
+    /// </summary>
+    public sealed class WMSTrailerLoaded_Values
+    {
+        public static readonly global::WMSTrailerLoaded ByShipper =
+            (global::WMSTrailerLoaded)PredefinedFunctions.EnumSymbol2EnumValue("WMSTrailerLoaded", "ByShipper");
+        public static readonly global::WMSTrailerLoaded ByDriver =
+            (global::WMSTrailerLoaded)PredefinedFunctions.EnumSymbol2EnumValue("WMSTrailerLoaded", "ByDriver");
+    }
+}
