@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
 
-        using Microsoft.Dynamics.AX.Metadata.Types;
 
     /// <summary>
     /// The numbers are kept as stored codes, so the gaps matter: 1 to 57 are consecutive, then

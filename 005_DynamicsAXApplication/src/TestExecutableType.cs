@@ -1,7 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Types;
 
     /// <summary>
     /// Unknown is last at 4, not 0, so a default value is CustomContainer.

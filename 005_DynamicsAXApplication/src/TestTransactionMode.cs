@@ -1,7 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Types;
 
     /// <summary>
     /// None is 0, so an unset mode means no rollback handling.

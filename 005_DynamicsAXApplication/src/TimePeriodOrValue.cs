@@ -1,7 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Types;
 
     /// <summary>
     /// TimePeriodToDate was added at 2 after Value, so ordinals do not follow meaning.

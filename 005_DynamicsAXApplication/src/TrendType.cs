@@ -1,7 +1,5 @@
 namespace Dynamics.AX.Application
 {
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.Types;
 
     /// <summary>
     /// TimeTrend is 0; Top and Bottom follow as 1 and 2.

@@ -1,10 +1,11 @@
 namespace Dynamics.AX.Application;
 
 /// <summary>
-/// Only No (0) and Yes (1) are named.
+/// No (0), Yes (1) and Blank (2), the value for "not given".
 /// </summary>
 public enum NoYesBlank
 {
 	No,
-	Yes
+	Yes,
+	Blank
 }

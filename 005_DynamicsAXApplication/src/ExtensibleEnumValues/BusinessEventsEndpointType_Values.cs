@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Compilation.ReflectionOmit;
-    using Microsoft.Dynamics.Xpp.Proxy;
 
     /// <summary>
     /// Both strings on each line must match the enum exactly, the type name as well as the symbol.

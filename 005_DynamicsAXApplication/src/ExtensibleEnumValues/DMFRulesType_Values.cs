@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Compilation.ReflectionOmit;
-    using Microsoft.Dynamics.Xpp.Proxy;
 
     /// <summary>
     /// NoRule is resolved by name, like LEtoLE and NumberSequence. Its underlying value is taken

@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Compilation.ReflectionOmit;
-    using Microsoft.Dynamics.Xpp.Proxy;
 
     /// <summary>
     /// The three fields are looked up independently. Their declaration order says nothing about any

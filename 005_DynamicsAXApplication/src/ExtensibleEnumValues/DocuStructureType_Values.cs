@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Compilation.ReflectionOmit;
-    using Microsoft.Dynamics.Xpp.Proxy;
 
     /// <summary>
     /// Every field is a readonly static. Code that compares against these fields compares against

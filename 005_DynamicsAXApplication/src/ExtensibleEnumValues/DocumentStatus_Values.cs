@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Compilation.ReflectionOmit;
-    using Microsoft.Dynamics.Xpp.Proxy;
 
     /// <summary>
     /// Each field resolves its symbol name through EnumSymbol2EnumValue once, when the class is

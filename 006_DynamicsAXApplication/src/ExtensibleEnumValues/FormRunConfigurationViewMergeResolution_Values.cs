@@ -1,5 +1,4 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.DictionaryWrapper;
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.DictionaryWrapper;
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {

@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -12,16 +11,16 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// None is found by name like every other field, so code should not assume it has any
         /// particular number.
         /// </summary>
-        public static readonly global::AssetCalendarYearType None =
-            (global::AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "None");
-        public static readonly global::AssetCalendarYearType Normal =
-            (global::AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "Normal");
+        public static readonly Dynamics.AX.Application.AssetCalendarYearType None =
+            (Dynamics.AX.Application.AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "None");
+        public static readonly Dynamics.AX.Application.AssetCalendarYearType Normal =
+            (Dynamics.AX.Application.AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "Normal");
         /// <summary>
         /// The two short year values are separate symbols and each needs its own lookup string.
         /// </summary>
-        public static readonly global::AssetCalendarYearType ShortYearMonths =
-            (global::AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "ShortYearMonths");
-        public static readonly global::AssetCalendarYearType ShortYearDays =
-            (global::AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "ShortYearDays");
+        public static readonly Dynamics.AX.Application.AssetCalendarYearType ShortYearMonths =
+            (Dynamics.AX.Application.AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "ShortYearMonths");
+        public static readonly Dynamics.AX.Application.AssetCalendarYearType ShortYearDays =
+            (Dynamics.AX.Application.AssetCalendarYearType)PredefinedFunctions.EnumSymbol2EnumValue("AssetCalendarYearType", "ShortYearDays");
     }
 }

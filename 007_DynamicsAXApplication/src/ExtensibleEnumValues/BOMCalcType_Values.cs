@@ -4,7 +4,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     using System.Runtime.CompilerServices;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Utility;
 
     /// <summary>
     /// Values of BOMCalcType, resolved by symbol name when first used.

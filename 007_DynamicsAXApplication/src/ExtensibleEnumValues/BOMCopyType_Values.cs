@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     using System.Runtime.CompilerServices;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Utility;
 
     /// <summary>
     /// Values of BOMCopyType. All is a symbol name here, not a bit mask covering the other values.

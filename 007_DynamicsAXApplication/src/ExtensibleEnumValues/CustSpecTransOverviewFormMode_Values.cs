@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -8,23 +7,23 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class CustSpecTransOverviewFormMode_Values
     {
-        public static readonly global::CustSpecTransOverviewFormMode Journal =
-            (global::CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "Journal");
+        public static readonly Dynamics.AX.Application.CustSpecTransOverviewFormMode Journal =
+            (Dynamics.AX.Application.CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "Journal");
         /// <summary>
         /// This SalesOrder belongs to a different enumeration from DemoDataPostDocument.SalesOrder,
         /// so the two must not be compared or used in place of each other.
         /// </summary>
-        public static readonly global::CustSpecTransOverviewFormMode SalesOrder =
-            (global::CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "SalesOrder");
-        public static readonly global::CustSpecTransOverviewFormMode Invoice =
-            (global::CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "Invoice");
-        public static readonly global::CustSpecTransOverviewFormMode PaymentProposal =
-            (global::CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "PaymentProposal");
+        public static readonly Dynamics.AX.Application.CustSpecTransOverviewFormMode SalesOrder =
+            (Dynamics.AX.Application.CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "SalesOrder");
+        public static readonly Dynamics.AX.Application.CustSpecTransOverviewFormMode Invoice =
+            (Dynamics.AX.Application.CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "Invoice");
+        public static readonly Dynamics.AX.Application.CustSpecTransOverviewFormMode PaymentProposal =
+            (Dynamics.AX.Application.CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "PaymentProposal");
         /// <summary>
         /// Values are compared by what the runtime returns for each symbol, not by the position of
         /// the field.
         /// </summary>
-        public static readonly global::CustSpecTransOverviewFormMode Customer =
-            (global::CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "Customer");
+        public static readonly Dynamics.AX.Application.CustSpecTransOverviewFormMode Customer =
+            (Dynamics.AX.Application.CustSpecTransOverviewFormMode)PredefinedFunctions.EnumSymbol2EnumValue("CustSpecTransOverviewFormMode", "Customer");
     }
 }

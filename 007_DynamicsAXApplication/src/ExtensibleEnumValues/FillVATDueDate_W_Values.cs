@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     using System.Runtime.CompilerServices;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Utility;
 
     /// <summary>
     /// Holds FillVATDueDate_W values resolved by symbol name, so code compares against the numbers

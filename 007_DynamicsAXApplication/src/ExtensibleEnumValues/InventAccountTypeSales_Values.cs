@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     using System.Runtime.CompilerServices;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Utility;
 
     /// <summary>
     /// Values of InventAccountTypeSales resolved by symbol name. Each posting account type and its

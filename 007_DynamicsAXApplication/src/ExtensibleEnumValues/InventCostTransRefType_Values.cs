@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -11,43 +10,43 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// <summary>
         /// None is looked up like every other field and has no fixed number in this code.
         /// </summary>
-        public static readonly global::InventCostTransRefType None =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "None");
-        public static readonly global::InventCostTransRefType Purchase =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Purchase");
-        public static readonly global::InventCostTransRefType Sales =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Sales");
-        public static readonly global::InventCostTransRefType Production =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Production");
-        public static readonly global::InventCostTransRefType Transfer =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Transfer");
-        public static readonly global::InventCostTransRefType InventoryJournal =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "InventoryJournal");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType None =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "None");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType Purchase =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Purchase");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType Sales =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Sales");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType Production =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Production");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType Transfer =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Transfer");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType InventoryJournal =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "InventoryJournal");
         /// <summary>
         /// The inventory and work-in-progress revaluation values are separate symbols, so each one
         /// needs its own string and field.
         /// </summary>
-        public static readonly global::InventCostTransRefType InventoryRevaluation =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "InventoryRevaluation");
-        public static readonly global::InventCostTransRefType WIPRevaluation =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "WIPRevaluation");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType InventoryRevaluation =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "InventoryRevaluation");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType WIPRevaluation =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "WIPRevaluation");
         /// <summary>
         /// The quarantine and quality order values are also distinct and must not be merged or
         /// treated as the same value.
         /// </summary>
-        public static readonly global::InventCostTransRefType QuarantineOrder =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "QuarantineOrder");
-        public static readonly global::InventCostTransRefType QualityOrder =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "QualityOrder");
-        public static readonly global::InventCostTransRefType WMSOrder =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "WMSOrder");
-        public static readonly global::InventCostTransRefType Project =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Project");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType QuarantineOrder =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "QuarantineOrder");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType QualityOrder =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "QualityOrder");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType WMSOrder =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "WMSOrder");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType Project =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "Project");
         /// <summary>
         /// ProductionFlow and Production are separate symbols; renaming one of them needs only its
         /// own string changed.
         /// </summary>
-        public static readonly global::InventCostTransRefType ProductionFlow =
-            (global::InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "ProductionFlow");
+        public static readonly Dynamics.AX.Application.InventCostTransRefType ProductionFlow =
+            (Dynamics.AX.Application.InventCostTransRefType)PredefinedFunctions.EnumSymbol2EnumValue("InventCostTransRefType", "ProductionFlow");
     }
 }

@@ -3,7 +3,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     using System.Runtime.CompilerServices;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Utility;
 
     /// <summary>
     /// Values for InventInventoryDataServiceSoftReserveAndOffsetVersion, looked up by symbol name

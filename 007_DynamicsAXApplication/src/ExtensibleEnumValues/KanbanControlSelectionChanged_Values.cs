@@ -1,5 +1,3 @@
-using DataAreaId = Microsoft.Dynamics.Ax.Xpp.DataAreaId;
-using String = Microsoft.Dynamics.Ax.Xpp.String;
 
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {

@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using System;
-    using EEM = Microsoft.Dynamics.Ax.Xpp.ExecuteExpressionMetadataAttribute;
     using S = System.SerializableAttribute;
     using Microsoft.Dynamics.Ax.Xpp;
 

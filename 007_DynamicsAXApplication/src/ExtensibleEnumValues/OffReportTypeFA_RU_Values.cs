@@ -1,8 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Serialization;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
     
     
     /// <summary>

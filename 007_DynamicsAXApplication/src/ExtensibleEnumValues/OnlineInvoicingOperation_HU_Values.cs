@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -11,16 +10,16 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// <summary>
         /// None is looked up by name like the others, so code should not assume it is zero.
         /// </summary>
-        public static readonly global::OnlineInvoicingOperation_HU None =
-            (global::OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "None");
-        public static readonly global::OnlineInvoicingOperation_HU Create =
-            (global::OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "Create");
-        public static readonly global::OnlineInvoicingOperation_HU Modify =
-            (global::OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "Modify");
+        public static readonly Dynamics.AX.Application.OnlineInvoicingOperation_HU None =
+            (Dynamics.AX.Application.OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "None");
+        public static readonly Dynamics.AX.Application.OnlineInvoicingOperation_HU Create =
+            (Dynamics.AX.Application.OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "Create");
+        public static readonly Dynamics.AX.Application.OnlineInvoicingOperation_HU Modify =
+            (Dynamics.AX.Application.OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "Modify");
         /// <summary>
         /// Storno is a symbol of its own, and its field is looked up like every other field here.
         /// </summary>
-        public static readonly global::OnlineInvoicingOperation_HU Storno =
-            (global::OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "Storno");
+        public static readonly Dynamics.AX.Application.OnlineInvoicingOperation_HU Storno =
+            (Dynamics.AX.Application.OnlineInvoicingOperation_HU)PredefinedFunctions.EnumSymbol2EnumValue("OnlineInvoicingOperation_HU", "Storno");
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -12,13 +11,13 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// Keep the field name and the symbol string the same, so code reading None gets the value
         /// the runtime knows by that symbol.
         /// </summary>
-        public static readonly global::ProjBudgetType None =
-            (global::ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "None");
-        public static readonly global::ProjBudgetType OriginalBudget =
-            (global::ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "OriginalBudget");
-        public static readonly global::ProjBudgetType RemainingBudget =
-            (global::ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "RemainingBudget");
-        public static readonly global::ProjBudgetType CarryForward =
-            (global::ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "CarryForward");
+        public static readonly Dynamics.AX.Application.ProjBudgetType None =
+            (Dynamics.AX.Application.ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "None");
+        public static readonly Dynamics.AX.Application.ProjBudgetType OriginalBudget =
+            (Dynamics.AX.Application.ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "OriginalBudget");
+        public static readonly Dynamics.AX.Application.ProjBudgetType RemainingBudget =
+            (Dynamics.AX.Application.ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "RemainingBudget");
+        public static readonly Dynamics.AX.Application.ProjBudgetType CarryForward =
+            (Dynamics.AX.Application.ProjBudgetType)PredefinedFunctions.EnumSymbol2EnumValue("ProjBudgetType", "CarryForward");
     }
 }

@@ -1,9 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Axc;
-    using Microsoft.Dynamics.Axc.Libraries;
-    using Microsoft.Dynamics.Axc.Support;
 
     /// <summary>
     /// Holds the values of PurchaseOrderResponseAction, each resolved by symbol name at class

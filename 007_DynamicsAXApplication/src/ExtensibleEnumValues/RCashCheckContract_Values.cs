@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -7,9 +6,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class RCashCheckContract_Values
     {
-        public static readonly global::RCashCheckContract Transaction =
-            (global::RCashCheckContract)PredefinedFunctions.EnumSymbol2EnumValue("RCashCheckContract", "Transaction");
-        public static readonly global::RCashCheckContract Agreement =
-            (global::RCashCheckContract)PredefinedFunctions.EnumSymbol2EnumValue("RCashCheckContract", "Agreement");
+        public static readonly Dynamics.AX.Application.RCashCheckContract Transaction =
+            (Dynamics.AX.Application.RCashCheckContract)PredefinedFunctions.EnumSymbol2EnumValue("RCashCheckContract", "Transaction");
+        public static readonly Dynamics.AX.Application.RCashCheckContract Agreement =
+            (Dynamics.AX.Application.RCashCheckContract)PredefinedFunctions.EnumSymbol2EnumValue("RCashCheckContract", "Agreement");
     }
 }

@@ -1,39 +1,11 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel;
-    using Microsoft.Dynamics.AX.Metadata.MetaModel.Xpp;
-    using Microsoft.Dynamics.AX.Metadata.Core;
-    using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
+    using System.ComponentModel.Composition;
 
-    using Microsoft.Dynamics.AX.Metadata.Attributes;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.UserInterface;
-    using CollectionAttribute = Microsoft.Dynamics.AX.Metadata.Attributes.CollectionAttribute;
-    using ControlAttribute = Microsoft.Dynamics.AX.Metadata.Attributes.UserInterface.ControlAttribute;
-    using CountAttribute = Microsoft.Dynamics.AX.Metadata.Attributes.CountAttribute;
-    using KeyAttribute = Microsoft.Dynamics.AX.Metadata.Attributes.KeyAttribute;
-    using MultiLineTextAttribute = Microsoft.Dynamics.AX.Metadata.Attributes.MultiLineTextAttribute;
-    using ReferenceAttribute = Microsoft.Dynamics.AX.Metadata.Attributes.ReferenceAttribute;
-    using SubTypeAttribute = Microsoft.Dynamics.AX.Metadata.Attributes.SubTypeAttribute;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.Creational;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.Data;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.DevelopmentEnvironment;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.EnumBitmask;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.Org;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.Table;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.TableCollection;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.TableGroup;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.TableRelation;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.TypeSystem;
-    using Microsoft.Dynamics.AX.Metadata.Attributes.Visitor;
-    using Microsoft.Dynamics.AX.Metadata.Service;
-    using Microsoft.Dynamics.AX.Metadata.Support;
 
-    using Microsoft.Dynamics.AX.Framework.FormReplacement;
-    using Microsoft.Dynamics.AX.Framework.Reflection.DataDictionary;
 
     using global::Dynamics.AX.Application;
-    using global::Dynamics.AX.Application.BusinessEvents;
                
     /// <summary>
     /// Exposes each ResCharacteristicSetEnum symbol as a static field so callers never hard-code

@@ -1,18 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.Dls;
-    using Microsoft.Dynamics.AX.Framework.Reflection.KernelClasses;
-    using Microsoft.Dynamics.Ax.Xpp.Pcls;
-    using Microsoft.Dynamics.Ax.Xpp.KernelClasses;
-    using Microsoft.Dynamics.Ax.Xpp.CastAPI;
-    using Microsoft.Dynamics.Ax.Xpp.MorphX;
-    using Microsoft.Dynamics.Ax.Xpp.Compiler;
-    using Microsoft.Dynamics.Ax.Xpp.Sharepoint.UI;
-    using Microsoft.Dynamics.Ax.Xpp.Reporting.Generation;
-    using Microsoft.Dynamics.Ax.Xpp.Reporting.RuntimeModel;
-    using Microsoft.Dynamics.Ax.Xpp.Reporting.Declarative.Framework.Slicers;
-    using Microsoft.Dynamics.Ax.Xpp.Reporting.Declarative.ReportRuntime;
 
     /// <summary>
     /// Each field is resolved once, when the class is first touched, by looking up the enum name

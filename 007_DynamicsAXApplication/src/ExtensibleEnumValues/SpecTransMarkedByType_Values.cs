@@ -1,9 +1,6 @@
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Axc;
-    using Microsoft.Dynamics.Axc.Libraries;
-    using Microsoft.Dynamics.Axc.Support;
 
     /// <summary>
     /// Holds the values of SpecTransMarkedByType, each resolved by enumeration and symbol name at

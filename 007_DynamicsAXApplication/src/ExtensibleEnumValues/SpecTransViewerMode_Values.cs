@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -8,16 +7,16 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class SpecTransViewerMode_Values
     {
-        public static readonly global::SpecTransViewerMode None =
-            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "None");
-        public static readonly global::SpecTransViewerMode Cust =
-            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "Cust");
-        public static readonly global::SpecTransViewerMode Vend =
-            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "Vend");
+        public static readonly Dynamics.AX.Application.SpecTransViewerMode None =
+            (Dynamics.AX.Application.SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "None");
+        public static readonly Dynamics.AX.Application.SpecTransViewerMode Cust =
+            (Dynamics.AX.Application.SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "Cust");
+        public static readonly Dynamics.AX.Application.SpecTransViewerMode Vend =
+            (Dynamics.AX.Application.SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "Vend");
         /// <summary>
         /// All is an ordinary symbol here; the code does not combine Cust and Vend into it.
         /// </summary>
-        public static readonly global::SpecTransViewerMode All =
-            (global::SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "All");
+        public static readonly Dynamics.AX.Application.SpecTransViewerMode All =
+            (Dynamics.AX.Application.SpecTransViewerMode)PredefinedFunctions.EnumSymbol2EnumValue("SpecTransViewerMode", "All");
     }
 }

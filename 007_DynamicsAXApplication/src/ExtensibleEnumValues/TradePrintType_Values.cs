@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -7,6 +6,6 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class TradePrintType_Values
     {
-        public static readonly global::TradePrintType Copies = (global::TradePrintType)PredefinedFunctions.EnumSymbol2EnumValue("TradePrintType", "Copies");
+        public static readonly Dynamics.AX.Application.TradePrintType Copies = (Dynamics.AX.Application.TradePrintType)PredefinedFunctions.EnumSymbol2EnumValue("TradePrintType", "Copies");
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -11,11 +10,11 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// The symbol strings keep the exact mixed case of the field names, and lookups depend on
         /// it.
         /// </summary>
-        public static readonly global::TrvPBSTxtType Expensetype =
-            (global::TrvPBSTxtType)PredefinedFunctions.EnumSymbol2EnumValue("TrvPBSTxtType", "Expensetype");
-        public static readonly global::TrvPBSTxtType CategoryCode =
-            (global::TrvPBSTxtType)PredefinedFunctions.EnumSymbol2EnumValue("TrvPBSTxtType", "CategoryCode");
-        public static readonly global::TrvPBSTxtType PBStransactions =
-            (global::TrvPBSTxtType)PredefinedFunctions.EnumSymbol2EnumValue("TrvPBSTxtType", "PBStransactions");
+        public static readonly Dynamics.AX.Application.TrvPBSTxtType Expensetype =
+            (Dynamics.AX.Application.TrvPBSTxtType)PredefinedFunctions.EnumSymbol2EnumValue("TrvPBSTxtType", "Expensetype");
+        public static readonly Dynamics.AX.Application.TrvPBSTxtType CategoryCode =
+            (Dynamics.AX.Application.TrvPBSTxtType)PredefinedFunctions.EnumSymbol2EnumValue("TrvPBSTxtType", "CategoryCode");
+        public static readonly Dynamics.AX.Application.TrvPBSTxtType PBStransactions =
+            (Dynamics.AX.Application.TrvPBSTxtType)PredefinedFunctions.EnumSymbol2EnumValue("TrvPBSTxtType", "PBStransactions");
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -8,9 +7,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class WHSAllowMaterialOverPickNonLP_Values
     {
-        public static readonly global::WHSAllowMaterialOverPickNonLP Staging =
-            (global::WHSAllowMaterialOverPickNonLP)PredefinedFunctions.EnumSymbol2EnumValue("WHSAllowMaterialOverPickNonLP", "Staging");
-        public static readonly global::WHSAllowMaterialOverPickNonLP OrderPicking =
-            (global::WHSAllowMaterialOverPickNonLP)PredefinedFunctions.EnumSymbol2EnumValue("WHSAllowMaterialOverPickNonLP", "OrderPicking");
+        public static readonly Dynamics.AX.Application.WHSAllowMaterialOverPickNonLP Staging =
+            (Dynamics.AX.Application.WHSAllowMaterialOverPickNonLP)PredefinedFunctions.EnumSymbol2EnumValue("WHSAllowMaterialOverPickNonLP", "Staging");
+        public static readonly Dynamics.AX.Application.WHSAllowMaterialOverPickNonLP OrderPicking =
+            (Dynamics.AX.Application.WHSAllowMaterialOverPickNonLP)PredefinedFunctions.EnumSymbol2EnumValue("WHSAllowMaterialOverPickNonLP", "OrderPicking");
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -8,9 +7,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class WHSClusterPositionName_Values
     {
-        public static readonly global::WHSClusterPositionName Alpha =
-            (global::WHSClusterPositionName)PredefinedFunctions.EnumSymbol2EnumValue("WHSClusterPositionName", "Alpha");
-        public static readonly global::WHSClusterPositionName Numeric =
-            (global::WHSClusterPositionName)PredefinedFunctions.EnumSymbol2EnumValue("WHSClusterPositionName", "Numeric");
+        public static readonly Dynamics.AX.Application.WHSClusterPositionName Alpha =
+            (Dynamics.AX.Application.WHSClusterPositionName)PredefinedFunctions.EnumSymbol2EnumValue("WHSClusterPositionName", "Alpha");
+        public static readonly Dynamics.AX.Application.WHSClusterPositionName Numeric =
+            (Dynamics.AX.Application.WHSClusterPositionName)PredefinedFunctions.EnumSymbol2EnumValue("WHSClusterPositionName", "Numeric");
     }
 }

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -13,9 +12,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// The first argument names the enumeration and must stay the same for every field in this
         /// class.
         /// </summary>
-        public static readonly global::WHSInventoryTransactionReferenceCategoryEnum Work =
-            (global::WHSInventoryTransactionReferenceCategoryEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionReferenceCategoryEnum", "Work");
-        public static readonly global::WHSInventoryTransactionReferenceCategoryEnum Container =
-            (global::WHSInventoryTransactionReferenceCategoryEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionReferenceCategoryEnum", "Container");
+        public static readonly Dynamics.AX.Application.WHSInventoryTransactionReferenceCategoryEnum Work =
+            (Dynamics.AX.Application.WHSInventoryTransactionReferenceCategoryEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionReferenceCategoryEnum", "Work");
+        public static readonly Dynamics.AX.Application.WHSInventoryTransactionReferenceCategoryEnum Container =
+            (Dynamics.AX.Application.WHSInventoryTransactionReferenceCategoryEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionReferenceCategoryEnum", "Container");
     }
 }

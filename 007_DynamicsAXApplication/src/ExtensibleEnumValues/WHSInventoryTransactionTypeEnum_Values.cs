@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -12,17 +11,17 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// The reservation and removed-reservation values are distinct symbols, so each one needs
         /// its own field and its own lookup.
         /// </summary>
-        public static readonly global::WHSInventoryTransactionTypeEnum PhysicalReservation =
-            (global::WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "PhysicalReservation");
-        public static readonly global::WHSInventoryTransactionTypeEnum RemovedPhysicalReservation =
-            (global::WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "RemovedPhysicalReservation");
+        public static readonly Dynamics.AX.Application.WHSInventoryTransactionTypeEnum PhysicalReservation =
+            (Dynamics.AX.Application.WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "PhysicalReservation");
+        public static readonly Dynamics.AX.Application.WHSInventoryTransactionTypeEnum RemovedPhysicalReservation =
+            (Dynamics.AX.Application.WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "RemovedPhysicalReservation");
         /// <summary>
         /// The issue and receipt values are also looked up independently; their order here has no
         /// bearing on their numbers.
         /// </summary>
-        public static readonly global::WHSInventoryTransactionTypeEnum RegisteredIssue =
-            (global::WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "RegisteredIssue");
-        public static readonly global::WHSInventoryTransactionTypeEnum RegisteredReceipt =
-            (global::WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "RegisteredReceipt");
+        public static readonly Dynamics.AX.Application.WHSInventoryTransactionTypeEnum RegisteredIssue =
+            (Dynamics.AX.Application.WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "RegisteredIssue");
+        public static readonly Dynamics.AX.Application.WHSInventoryTransactionTypeEnum RegisteredReceipt =
+            (Dynamics.AX.Application.WHSInventoryTransactionTypeEnum)PredefinedFunctions.EnumSymbol2EnumValue("WHSInventoryTransactionTypeEnum", "RegisteredReceipt");
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -12,9 +11,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// The symbol string must match the enumeration's symbol exactly, because the lookup goes
         /// by name and not by a fixed number.
         /// </summary>
-        public static readonly global::WHSLocationDirectiveAcceptanceTestInventLevel CurrentLevels =
-            (global::WHSLocationDirectiveAcceptanceTestInventLevel)PredefinedFunctions.EnumSymbol2EnumValue("WHSLocationDirectiveAcceptanceTestInventLevel", "CurrentLevels");
-        public static readonly global::WHSLocationDirectiveAcceptanceTestInventLevel NoInventory =
-            (global::WHSLocationDirectiveAcceptanceTestInventLevel)PredefinedFunctions.EnumSymbol2EnumValue("WHSLocationDirectiveAcceptanceTestInventLevel", "NoInventory");
+        public static readonly Dynamics.AX.Application.WHSLocationDirectiveAcceptanceTestInventLevel CurrentLevels =
+            (Dynamics.AX.Application.WHSLocationDirectiveAcceptanceTestInventLevel)PredefinedFunctions.EnumSymbol2EnumValue("WHSLocationDirectiveAcceptanceTestInventLevel", "CurrentLevels");
+        public static readonly Dynamics.AX.Application.WHSLocationDirectiveAcceptanceTestInventLevel NoInventory =
+            (Dynamics.AX.Application.WHSLocationDirectiveAcceptanceTestInventLevel)PredefinedFunctions.EnumSymbol2EnumValue("WHSLocationDirectiveAcceptanceTestInventLevel", "NoInventory");
     }
 }

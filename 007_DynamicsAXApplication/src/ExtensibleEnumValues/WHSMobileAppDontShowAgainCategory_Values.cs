@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -11,9 +10,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// A stored category is compared against these fields, so the symbol strings must match the
         /// enumeration exactly.
         /// </summary>
-        public static readonly global::WHSMobileAppDontShowAgainCategory StepInstruction =
-            (global::WHSMobileAppDontShowAgainCategory)PredefinedFunctions.EnumSymbol2EnumValue("WHSMobileAppDontShowAgainCategory", "StepInstruction");
-        public static readonly global::WHSMobileAppDontShowAgainCategory Hint =
-            (global::WHSMobileAppDontShowAgainCategory)PredefinedFunctions.EnumSymbol2EnumValue("WHSMobileAppDontShowAgainCategory", "Hint");
+        public static readonly Dynamics.AX.Application.WHSMobileAppDontShowAgainCategory StepInstruction =
+            (Dynamics.AX.Application.WHSMobileAppDontShowAgainCategory)PredefinedFunctions.EnumSymbol2EnumValue("WHSMobileAppDontShowAgainCategory", "StepInstruction");
+        public static readonly Dynamics.AX.Application.WHSMobileAppDontShowAgainCategory Hint =
+            (Dynamics.AX.Application.WHSMobileAppDontShowAgainCategory)PredefinedFunctions.EnumSymbol2EnumValue("WHSMobileAppDontShowAgainCategory", "Hint");
     }
 }

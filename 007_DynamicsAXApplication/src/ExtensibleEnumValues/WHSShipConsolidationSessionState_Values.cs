@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -12,11 +11,11 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// The cast only changes the static type of the looked-up value and does no range check of
         /// its own.
         /// </summary>
-        public static readonly global::WHSShipConsolidationSessionState None =
-            (global::WHSShipConsolidationSessionState)PredefinedFunctions.EnumSymbol2EnumValue("WHSShipConsolidationSessionState", "None");
-        public static readonly global::WHSShipConsolidationSessionState ShipmentsProposed =
-            (global::WHSShipConsolidationSessionState)PredefinedFunctions.EnumSymbol2EnumValue("WHSShipConsolidationSessionState", "ShipmentsProposed");
-        public static readonly global::WHSShipConsolidationSessionState ShipmentsCreated =
-            (global::WHSShipConsolidationSessionState)PredefinedFunctions.EnumSymbol2EnumValue("WHSShipConsolidationSessionState", "ShipmentsCreated");
+        public static readonly Dynamics.AX.Application.WHSShipConsolidationSessionState None =
+            (Dynamics.AX.Application.WHSShipConsolidationSessionState)PredefinedFunctions.EnumSymbol2EnumValue("WHSShipConsolidationSessionState", "None");
+        public static readonly Dynamics.AX.Application.WHSShipConsolidationSessionState ShipmentsProposed =
+            (Dynamics.AX.Application.WHSShipConsolidationSessionState)PredefinedFunctions.EnumSymbol2EnumValue("WHSShipConsolidationSessionState", "ShipmentsProposed");
+        public static readonly Dynamics.AX.Application.WHSShipConsolidationSessionState ShipmentsCreated =
+            (Dynamics.AX.Application.WHSShipConsolidationSessionState)PredefinedFunctions.EnumSymbol2EnumValue("WHSShipConsolidationSessionState", "ShipmentsCreated");
     }
 }

@@ -1,4 +1,3 @@
-using System.Runtime.Remoting.Contexts;
 using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application.ExtensibleEnumValues
 {
@@ -8,9 +7,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
     /// </summary>
     public sealed class WMSTrailerLoaded_Values
     {
-        public static readonly global::WMSTrailerLoaded ByShipper =
-            (global::WMSTrailerLoaded)PredefinedFunctions.EnumSymbol2EnumValue("WMSTrailerLoaded", "ByShipper");
-        public static readonly global::WMSTrailerLoaded ByDriver =
-            (global::WMSTrailerLoaded)PredefinedFunctions.EnumSymbol2EnumValue("WMSTrailerLoaded", "ByDriver");
+        public static readonly Dynamics.AX.Application.WMSTrailerLoaded ByShipper =
+            (Dynamics.AX.Application.WMSTrailerLoaded)PredefinedFunctions.EnumSymbol2EnumValue("WMSTrailerLoaded", "ByShipper");
+        public static readonly Dynamics.AX.Application.WMSTrailerLoaded ByDriver =
+            (Dynamics.AX.Application.WMSTrailerLoaded)PredefinedFunctions.EnumSymbol2EnumValue("WMSTrailerLoaded", "ByDriver");
     }
 }
