@@ -1,6 +1,5 @@
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Axapta.Data.Service;
 using System;
 using System.CodeDom.Compiler;
 using System.Diagnostics;

@@ -228,7 +228,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string AXField(bool _set, string _value)
+        public virtual string AXField(bool _set, string _value)
         {
             // With no chain-of-command extensions registered, the stack bookkeeping is skipped and
             // the core body runs directly.
@@ -389,7 +389,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string axFieldName()
+        public virtual string axFieldName()
         {
             if (BECFIELDMAPPINGSCoCHelper.axFieldNameList.Count <= 0)
             {

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override string AXmappedField(bool _set, string _value)
+        public virtual string AXmappedField(bool _set, string _value)
         {
             if (BECVALUETRANSFORMATIONSCoCHelper.AXmappedFieldList.Count > 0)
             {
@@ -351,7 +351,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden()]
-        public override string AXTransformField(bool _set, string _value)
+        public virtual string AXTransformField(bool _set, string _value)
         {
             if (BECVALUETRANSFORMATIONSCoCHelper.AXTransformFieldList.Count > 0)
             {

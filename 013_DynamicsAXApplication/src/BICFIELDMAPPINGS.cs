@@ -1,7 +1,6 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Metadata.Security;
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
@@ -140,7 +139,7 @@ namespace Dynamics.AX.Application
         }
 
         [DebuggerHidden]
-        public override string AXFieldnameFunc([In] bool _set, [In] string _value)
+        public virtual string AXFieldnameFunc([In] bool _set, [In] string _value)
         {
             if (BICFIELDMAPPINGSCoCHelper.AXFieldnameFuncList.Count <= 0)
             {

@@ -1,10 +1,7 @@
 namespace Dynamics.AX.Application
 {
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.AX.Data.Core;
     using Microsoft.Dynamics.AX.DataAccess.Kernel;
-    using Microsoft.Dynamics.AX.Metadata.Storage;
-    using Microsoft.Dynamics.AX.Server.Core;
     using System;
     using System.Collections.Generic;
     using System.CodeDom.Compiler;

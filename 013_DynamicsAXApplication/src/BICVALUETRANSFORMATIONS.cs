@@ -419,7 +419,7 @@ namespace Dynamics.AX.Application
             return emptyRecord;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string DORTEVIAAxMappedField([System.Runtime.InteropServices.In] bool _set, [System.Runtime.InteropServices.In] string _value)
+        public virtual string DORTEVIAAxMappedField([System.Runtime.InteropServices.In] bool _set, [System.Runtime.InteropServices.In] string _value)
         {
             if (BICVALUETRANSFORMATIONSCoCHelper.DORTEVIAAxMappedFieldList.Count <= 0)
             {
@@ -550,7 +550,7 @@ namespace Dynamics.AX.Application
             return _retVal;
         }
         [System.Diagnostics.DebuggerHidden]
-        public override string DORTEVIAAxTransformField([System.Runtime.InteropServices.In] bool _set, [System.Runtime.InteropServices.In] string _value)
+        public virtual string DORTEVIAAxTransformField([System.Runtime.InteropServices.In] bool _set, [System.Runtime.InteropServices.In] string _value)
         {
             if (BICVALUETRANSFORMATIONSCoCHelper.DORTEVIAAxTransformFieldList.Count <= 0)
             {

@@ -5,13 +5,6 @@ namespace Dynamics.AX.Application
 	using System;
 	using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.DirectoryServices;
-    using Microsoft.Dynamics.Ax.Xpp.Runtime;
-    using Microsoft.Dynamics.Ax.Xpp.Security;
-    using Microsoft.Dynamics.Ax.Xpp.Services;
-    using Microsoft.Dynamics.Ax.Xpp.Tooling;
-	using Microsoft.Dynamics.Ax.Xpp.Utility;
-	using Microsoft.Dynamics.Framework.Diagnostics;
     using Common = Microsoft.Dynamics.Ax.Xpp.Common;
     
     /// <summary>

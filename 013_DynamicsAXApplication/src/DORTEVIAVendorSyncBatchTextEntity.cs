@@ -7,10 +7,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using Microsoft.Dynamics.AX.DataAccess.Kernel;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.GeneratedTypes;
-using Microsoft.Dynamics.Ax.TableProperty;
-using Microsoft.Dynamics.Ax.Xpp.Collections;
-using Microsoft.Dynamics.Ax.ValueProperty;
 using Dynamics.AX.Application;
 
 namespace Dynamics.AX.Application
