@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using Business.Concur;
 using System.Text.RegularExpressions;
-using PhoneNumbers;
 using System.Linq;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json;
-using System.Data;
-using System.Web;
-using System.IO.Compression;
 
 namespace Business
 {
@@ -21,7 +15,14 @@ namespace Business
             OBE = 1,
             VAT = 2,
             Attendee = 3,
-            CashAdvanceApplication = 4
+            CashAdvanceApplication = 4,
+            Both = 5,
+            Line = 6,
+            Employee = 7,
+            ExpenseLine = 8,
+            Journal = 9,
+            ReimbursementReceipt = 10,
+            Template = 11
         }
 
         protected delegate string Closure();

@@ -1,19 +1,7 @@
-using Newtonsoft.Json;
 using System.Collections.Generic;
-using System.Xml.Serialization;
 using System;
-using System.Xml.Schema;
 using System.Linq;
-using Newtonsoft.Json.Linq;
-using System.Text.RegularExpressions;
-using System.Data;
-using Business.Exceptions;
 using Business.Concur;
-using Business.Helpers;
-using PhoneNumbers;
-using Business.Nav.Models;
-using Microsoft.VisualBasic.FileIO;
-using System.Net.Mail;
 
 namespace Business
 {

@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
-using AppServices;
 
 namespace Business.Concur
 {
-	public class ConcurHelper
+	public static class ConcurHelper
 	{
 		/// <summary>
 		/// Only a token that has a refresh token is refreshed and saved; otherwise it is left
@@ -27,7 +25,7 @@ namespace Business.Concur
 		/// Returns the first non-empty value in the order the levels are given, or an empty string
 		/// if none has one.
 		/// </summary>
-		public static string GetValueOrEmpty(IEnumerable<IConcurObject> levels, string fieldName)
+		public static string GetValueOrEmpty(this IEnumerable<IConcurObject> levels, string fieldName)
 		{
 			string value = string.Empty;
 			foreach(IConcurObject o in levels)

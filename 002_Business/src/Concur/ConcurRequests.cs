@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Xml;
 using System.Net;
 using System.Web;
@@ -10,7 +9,6 @@ using System.Configuration;
 using System.Text;
 using System.Linq;
 using System.Threading;
-using System.Globalization;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -1834,16 +1832,16 @@ namespace Business.Concur
                         }
 
                         ExtractFile extractFile = null;
-                        if (definition.ProcessType == (int)IConstants.PROCESS_TYPE.PAYMENT_CONF)
+                        if (definition.ProcessType == (int)ProcessTypes.Confirmations)
                         {
-                            if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.INVOICE) extractFile = new InvoicePaymentExtractFile(rawData, definition);
-                            else if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.EXPENSE) extractFile = new ExpensePaymentExtractFile(rawData, definition);
+                            if (definition.ConcurProduct == (int)ConcurProduct.Invoice) extractFile = new InvoicePaymentExtractFile(rawData, definition);
+                            else if (definition.ConcurProduct == (int)ConcurProduct.Expense) extractFile = new ExpensePaymentExtractFile(rawData, definition);
                         }
                         else
                         {
-                            if (definition.ConcurVersion == (int)IConstants.CONCUR_VERSION.STANDARD) extractFile = new StandardExtractFile(rawData, definition);
-                            else if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.EXPENSE) extractFile = new ExpenseProfessionalExtractFile(rawData, definition);
-                            else if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.INVOICE) extractFile = new InvoiceProfessionalExtractFile(rawData, definition);
+                            if (definition.ConcurVersion == (int)ConcurVersions.Standard) extractFile = new StandardExtractFile(rawData, definition);
+                            else if (definition.ConcurProduct == (int)ConcurProduct.Expense) extractFile = new ExpenseProfessionalExtractFile(rawData, definition);
+                            else if (definition.ConcurProduct == (int)ConcurProduct.Invoice) extractFile = new InvoiceProfessionalExtractFile(rawData, definition);
                         }
                         // Only the product, version and process-type combinations above are
                         // supported. Any other combination throws.
@@ -1851,7 +1849,7 @@ namespace Business.Concur
 
                         string sig = extractFile.UniqueSignature.Trim();
                         //Workaround Duplicate Created in Concur
-                        if(definition.ConcurVersion == (int)IConstants.CONCUR_VERSION.PRO && !string.IsNullOrEmpty(sig) && uniqueSigs.Contains(sig))
+                        if(definition.ConcurVersion == (int)ConcurVersions.Professional && !string.IsNullOrEmpty(sig) && uniqueSigs.Contains(sig))
                         {
                             Trace.WriteLineIf(AppTraceLevel.TraceInfo, "Duplicate extract job: " + sig);
                             continue;

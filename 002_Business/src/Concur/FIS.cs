@@ -1,5 +1,3 @@
-using Business.Fieldmap;
-using Business.Rqp;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
