@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             [OptionalParameterGeneratedMethodAttribute()]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(AlvobexFISResponseEntity _alvobexFISResponseEntity, string disabledConfigKey, [DefaultParameterValue(true)] bool __OptionalParameter1)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(AlvobexFISResponseEntity _alvobexFISResponseEntity, string disabledConfigKey = null, bool __OptionalParameter1 = true)
             {
                 bool traceEnabled = false;
                 try

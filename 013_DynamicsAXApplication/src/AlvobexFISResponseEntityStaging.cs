@@ -275,19 +275,19 @@ namespace Dynamics.AX.Application
         public AlvobexFISResponseEntityStaging orig()
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.orig();
-            return (AlvobexFISResponseEntityStaging) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new AlvobexFISResponseEntityStaging(){ __propsNull = true});
+            return (AlvobexFISResponseEntityStaging) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new AlvobexFISResponseEntityStaging().SetNullCursor());
         }
 
         public AlvobexFISResponseEntityStaging data()
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.data();
-            return (AlvobexFISResponseEntityStaging) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new AlvobexFISResponseEntityStaging(){ __propsNull = true});
+            return (AlvobexFISResponseEntityStaging) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new AlvobexFISResponseEntityStaging().SetNullCursor());
         }
 
         public AlvobexFISResponseEntityStaging data(Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.data(_record);
-            return (AlvobexFISResponseEntityStaging) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new AlvobexFISResponseEntityStaging(){ __propsNull = true});
+            return (AlvobexFISResponseEntityStaging) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new AlvobexFISResponseEntityStaging().SetNullCursor());
         }
 
         public class AlvobexFISResponseEntityStagingCoCHelper

@@ -96,19 +96,19 @@ namespace Dynamics.AX.Application
         public BECSAEFILEDETAILS orig()
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.orig();
-            return (BECSAEFILEDETAILS) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BECSAEFILEDETAILS(){ __propsNull = true});
+            return (BECSAEFILEDETAILS) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BECSAEFILEDETAILS().SetNullCursor());
         }
 
         public BECSAEFILEDETAILS data()
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.data();
-            return (BECSAEFILEDETAILS) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BECSAEFILEDETAILS(){ __propsNull = true});
+            return (BECSAEFILEDETAILS) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BECSAEFILEDETAILS().SetNullCursor());
         }
 
         public BECSAEFILEDETAILS data(Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.data(_record);
-            return (BECSAEFILEDETAILS) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BECSAEFILEDETAILS(){ __propsNull = true});
+            return (BECSAEFILEDETAILS) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BECSAEFILEDETAILS().SetNullCursor());
         }
 
         public class BECSAEFILEDETAILSCoCHelper

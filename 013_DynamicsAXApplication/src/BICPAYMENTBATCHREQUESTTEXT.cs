@@ -124,17 +124,17 @@ namespace Dynamics.AX.Application
     public BICPAYMENTBATCHREQUESTTEXT orig()
     {
       var rbuf = base.orig();
-      return (rbuf.GetType() == typeof(Common)) ? new BICPAYMENTBATCHREQUESTTEXT() { Table = this.Table } : (BICPAYMENTBATCHREQUESTTEXT)rbuf.MapTable;
+      return (rbuf.GetType() == typeof(Common)) ? (BICPAYMENTBATCHREQUESTTEXT)new BICPAYMENTBATCHREQUESTTEXT().SetNullCursor() : (BICPAYMENTBATCHREQUESTTEXT)rbuf.GetMapTable();
     }
     public BICPAYMENTBATCHREQUESTTEXT data()
     {
       var rbuf = base.data();
-      return (rbuf.GetType() == typeof(Common)) ? new BICPAYMENTBATCHREQUESTTEXT() { Table = this.Table } : (BICPAYMENTBATCHREQUESTTEXT)rbuf.MapTable;
+      return (rbuf.GetType() == typeof(Common)) ? (BICPAYMENTBATCHREQUESTTEXT)new BICPAYMENTBATCHREQUESTTEXT().SetNullCursor() : (BICPAYMENTBATCHREQUESTTEXT)rbuf.GetMapTable();
     }
     public BICPAYMENTBATCHREQUESTTEXT data(Common _data)
     {
       var rbuf = base.data(_data);
-      return (rbuf.GetType() == typeof(Common)) ? new BICPAYMENTBATCHREQUESTTEXT() { Table = this.Table } : (BICPAYMENTBATCHREQUESTTEXT)rbuf.MapTable;
+      return (rbuf.GetType() == typeof(Common)) ? (BICPAYMENTBATCHREQUESTTEXT)new BICPAYMENTBATCHREQUESTTEXT().SetNullCursor() : (BICPAYMENTBATCHREQUESTTEXT)rbuf.GetMapTable();
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.RootHidden)]
     internal object __Extensions

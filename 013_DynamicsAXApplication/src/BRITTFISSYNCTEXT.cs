@@ -110,17 +110,17 @@ namespace Dynamics.AX.Application
     public BRITTFISSYNCTEXT orig()
     {
       var rbuf = base.orig();
-      return (rbuf.GetType() == typeof(Common)) ? new BRITTFISSYNCTEXT() { Table = this.Table } : (BRITTFISSYNCTEXT)rbuf.MapTable;
+      return (rbuf.GetType() == typeof(Common)) ? (BRITTFISSYNCTEXT)new BRITTFISSYNCTEXT().SetNullCursor() : (BRITTFISSYNCTEXT)rbuf.GetMapTable();
     }
     public BRITTFISSYNCTEXT data()
     {
       var rbuf = base.data();
-      return (rbuf.GetType() == typeof(Common)) ? new BRITTFISSYNCTEXT() { Table = this.Table } : (BRITTFISSYNCTEXT)rbuf.MapTable;
+      return (rbuf.GetType() == typeof(Common)) ? (BRITTFISSYNCTEXT)new BRITTFISSYNCTEXT().SetNullCursor() : (BRITTFISSYNCTEXT)rbuf.GetMapTable();
     }
     public BRITTFISSYNCTEXT data(Common _data)
     {
       var rbuf = base.data(_data);
-      return (rbuf.GetType() == typeof(Common)) ? new BRITTFISSYNCTEXT() { Table = this.Table } : (BRITTFISSYNCTEXT)rbuf.MapTable;
+      return (rbuf.GetType() == typeof(Common)) ? (BRITTFISSYNCTEXT)new BRITTFISSYNCTEXT().SetNullCursor() : (BRITTFISSYNCTEXT)rbuf.GetMapTable();
     }
     [DebuggerBrowsableAttribute(DebuggerBrowsableState.RootHidden)]
     internal object __Extensions

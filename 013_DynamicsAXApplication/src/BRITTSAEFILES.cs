@@ -96,19 +96,19 @@ namespace Dynamics.AX.Application
         public BRITTSAEFILES orig()
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.orig();
-            return (BRITTSAEFILES) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BRITTSAEFILES(){ __propsNull = true});
+            return (BRITTSAEFILES) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BRITTSAEFILES().SetNullCursor());
         }
 
         public BRITTSAEFILES data()
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.data();
-            return (BRITTSAEFILES) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BRITTSAEFILES(){ __propsNull = true});
+            return (BRITTSAEFILES) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BRITTSAEFILES().SetNullCursor());
         }
 
         public BRITTSAEFILES data(Microsoft.Dynamics.Ax.Xpp.Common _record)
         {
             Microsoft.Dynamics.Ax.Xpp.Common r = base.data(_record);
-            return (BRITTSAEFILES) (r.GetType()==typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BRITTSAEFILES(){ __propsNull = true});
+            return (BRITTSAEFILES) (r.GetType()!=typeof(Microsoft.Dynamics.Ax.Xpp.Common) ? r.GetMapTable() : new BRITTSAEFILES().SetNullCursor());
         }
 
         public class BRITTSAEFILESCoCHelper

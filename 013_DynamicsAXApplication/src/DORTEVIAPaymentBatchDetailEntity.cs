@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
             }
 
             [OptionalParameterGeneratedMethodAttribute, EditorBrowsable(EditorBrowsableState.Never)]
-            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(DORTEVIAPaymentBatchDetailEntity _dorteViaPaymentBatchDetailEntity, string disabledConfigKey, [DefaultParameterValue(true)] bool useDefaultDisabledConfigKey)
+            protected virtual bool isAnyMappedDataSourceFieldSet_DS1(DORTEVIAPaymentBatchDetailEntity _dorteViaPaymentBatchDetailEntity, string disabledConfigKey = null, bool useDefaultDisabledConfigKey = true)
             {
                 bool flag = false;
                 bool isSet;

@@ -533,9 +533,9 @@ namespace Dynamics.AX.Application
                 [In]
                 DORTEVIAVendorSyncBatchHeaderEntity  _dorteViaVendorSyncBatchHeaderEntity,
                 [In]
-                string  disabledConfigKey,
+                string  disabledConfigKey = null,
                 [In]
-                bool  disabledConfigKeyDefaulted)
+                bool  disabledConfigKeyDefaulted = true)
             {
                 bool publisherScopeEntered = false;
                 try

@@ -1,5 +1,6 @@
 // Stand-in for the Dynamics 365 Finance and Operations host: the infolog (Info, and Global's info,
-// warning and error, which add a message to it) and the X++ Exception values.
+// warning and error, which add a message to it), the X++ Exception values, and the Global functions
+// the tables and data entities call (configuration keys, enum and int64 conversions).
 using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -81,6 +82,27 @@ namespace Dynamics.AX.Application
         public static XppExceptionType error(string text)
         {
             return Info.Current.add(XppExceptionType.Error, text);
+        }
+
+        /// <summary>Configuration keys: every key is enabled in the stand-in.</summary>
+        public static bool isConfigurationkeyEnabled(int configurationKeyId)
+        {
+            return true;
+        }
+
+        public static int configurationKeyName2Id(string name)
+        {
+            return PredefinedFunctions.ConfigurationKeyNum(name);
+        }
+
+        public static int enum2int(object value)
+        {
+            return CastHelper.ObjectToInt(value);
+        }
+
+        public static int int642int(long value)
+        {
+            return (int)value;
         }
     }
 }

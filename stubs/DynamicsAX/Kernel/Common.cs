@@ -131,9 +131,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.externallySet.Clear();
         }
 
-        public void SetNullCursor()
+        /// <summary>Empties the buffer; gives the buffer back.</summary>
+        public Common SetNullCursor()
         {
             this.Clear();
+            return this;
         }
 
         public Common GetMapTable()
@@ -181,7 +183,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.FieldSet(value, PredefinedFunctions.Fieldname2id(this.__tablehandle(), fieldName));
         }
 
-        public void SetInt64FieldValue(string fieldName, long? value)
+        public void SetInt64FieldValue(string fieldName, object value)
         {
             this.FieldSet(value, PredefinedFunctions.Fieldname2id(this.__tablehandle(), fieldName));
         }

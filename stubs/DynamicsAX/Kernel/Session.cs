@@ -195,3 +195,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         Yes = 1,
     }
 }
+
+namespace Microsoft.Dynamics.Ax.Xpp
+{
+    /// <summary>Labels: the stand-in has no label files, so a label reads as its reference (@file:id).</summary>
+    public static class LabelHelper
+    {
+        public static string GetLabel(string labelFile, string labelId)
+        {
+            return "@" + labelFile + ":" + labelId;
+        }
+    }
+}
