@@ -33,10 +33,10 @@ namespace Business
             Transformation curTransformation = null;
             foreach (IRawTransformation rawTransformation in orderedTransformations)
             {
-                // A change of group starts a new transformation. Group 0 always starts a new one,
-                // so every group-0 row is its own single-condition rule even when several rows in
-                // a row are group 0.
-                if (rawTransformation.Group != curGroup || curGroup == 0)
+                // A change of group or destination starts a new transformation. Group 0 always
+                // starts a new one, so every group-0 row is its own single-condition rule even
+                // when several rows in a row are group 0.
+                if (rawTransformation.Group != curGroup || curGroup == 0 || rawTransformation.Destination != curTransformation.Destination)
                 {
                     curTransformation = new Transformation(rawTransformation);
                     _transformations.Add(curTransformation);

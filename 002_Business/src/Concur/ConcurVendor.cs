@@ -31,8 +31,10 @@ namespace Business.Concur
             string keyToUse = "";
             string value = "";
 
-            while (reader.Read())
+            bool onNextNode = false;
+            while (onNextNode || reader.Read())
             {
+                onNextNode = false;
                 name = reader.Name;
                 keyToUse = name;
                 if (reader.NodeType == XmlNodeType.Element)
@@ -47,8 +49,11 @@ namespace Business.Concur
                         keyToUse = $"Bank{name}";
                     }
                     // ReadString moves the reader past text. For elements with child elements it
-                    // returns only leading text, often "".
+                    // returns only leading text, often "", and stops on the first child's start
+                    // tag, which is then read next rather than skipped.
+                    int depth = reader.Depth;
                     value = reader.ReadString();
+                    onNextNode = reader.NodeType == XmlNodeType.Element && reader.Depth > depth;
                     if(!excludedFields.Contains(keyToUse))
                     {
                         currentVendor.SetValue(keyToUse, value);

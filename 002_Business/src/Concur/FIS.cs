@@ -314,9 +314,9 @@ namespace Business.Concur
         {
             FISPaymentDocumentsDetails clearingDetail = new FISPaymentDocumentsDetails();
             clearingDetail.clearingDate = clearingDate;
-            // The amount is always sent as a positive value. For example, -125.5 becomes "125.5".
-            // It uses the current culture's number format.
-            clearingDetail.clearingAmount = Math.Abs(clearingAmount).ToString();
+            // The amount is always sent as a positive value. For example, -125.5 becomes "125.5",
+            // in the invariant number format like every other amount sent to Concur.
+            clearingDetail.clearingAmount = Math.Abs(clearingAmount).ToString(System.Globalization.CultureInfo.InvariantCulture);
             clearingDetail.clearingCurrency = clearingCurrency;
             _clearingDetails.Add(clearingDetail);
             return clearingDetail;
