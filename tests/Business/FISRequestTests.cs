@@ -1,11 +1,13 @@
 using System.Globalization;
 using Business.Concur;
+using Business;
+using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
 namespace BusinessTests
 {
-    public class FISRequestTests
+    public class FISRequestTests : AppSettingsTest
     {
         [Fact]
         public void PostingConfirmationIsTheJsonFISExpects()
@@ -94,6 +96,34 @@ namespace BusinessTests
             request.setIds(new System.Collections.ArrayList { "a", 7 });
 
             Assert.Equal("{\"systemId\":\"SYS1\",\"ids\":[\"a\",\"7\"]}", request.ToString());
+        }
+    
+        [Fact]
+        public void ExpenseDocumentIsFlattenedIntoNumberedJournalTaxAndCashAdvanceLines()
+        {
+            var json = "{'links':[],'page':{'size':25,'totalElements':1,'totalPages':1,'number':0},'content':[{'id':'doc-1','docType':'EXPENSE','companyId':'C1'," +
+                       "'document':{'employee':{'employeeFirstName':'Ann'},'report':{'reportId':'R1','revisionNumber':'3'}," +
+                       "'expenseEntry':[{'entryId':'E1','entryIsBillable':'Y','allocation':[{'allocationPercentage':50," +
+                       "'journal':[{'journalAccountCode':'6100','amountGross':12.5,'taxGuid':['T1']},{'journalAccountCode':'6200','amountGross':7,'taxGuid':[]}]," +
+                       "'tax':[{'taxGuid':'T1','amountTax':2.5,'taxCode':'VAT20'}]}]}],'cashAdvanceApplication':[{}]}}]}";
+            var previous = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var lines = FISExpenseLine.BuildFISExpenseLines(JsonConvert.DeserializeObject<ExpenseTransaction>(json)).ToList();
+
+                Assert.Equal(new[] { 1, 2, 3, 4 }, lines.Select(l => l.lineNumber));
+                Assert.Equal(new[] { Mapping.JournalMappingType.Normal, Mapping.JournalMappingType.VAT, Mapping.JournalMappingType.Normal, Mapping.JournalMappingType.CashAdvanceApplication }, lines.Select(l => l.journalMappingType));
+                Assert.Equal(new[] { "6100", "6100", "6200", "" }, lines.Select(l => l.GetValue("journalAccountCode")));
+                Assert.Equal(("12.5", "2.5", "VAT20"), (lines[0].GetValue("amountGross"), lines[1].GetValue("amountTax"), lines[1].GetValue("taxCode")));
+                Assert.True(lines[0].hasTax);
+                Assert.False(lines[2].hasTax);
+                Assert.Equal(("doc-1", "R1", "Ann", "Y", "50", "3"), (lines[2].GetValue("id"), lines[2].GetValue("reportId"), lines[2].GetValue("employeeFirstName"), lines[2].GetValue("entryisBillable"), lines[2].GetValue("allocationPercentage"), lines[2].GetValue("revisionNumber")));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = previous;
+            }
         }
     }
 }

@@ -92,10 +92,10 @@ namespace Business.Concur
                 token.InstanceUrl = xd.GetElementsByTagName("Instance_Url")[0].InnerText;
                 token.RefreshToken = xd.GetElementsByTagName("Refresh_Token")[0].InnerText;
             }
-            catch (FormatException)
+            catch (FormatException) when (provider == null)
             {
                 // The first parse uses the default provider. If it throws FormatException, the
-                // whole document is parsed again with en-US formatting.
+                // whole document is parsed again, once, with en-US formatting.
                 ParseLogon(token, fullResponse, new System.Globalization.CultureInfo("en-US"));
             }
             catch (Exception ex)
@@ -213,9 +213,9 @@ namespace Business.Concur
                 DateTime expirationTime = ConcurDate.Parse(xd.GetElementsByTagName("Expiration_date")[0].InnerText, provider);
                 return new Tuple<string, DateTime>(token, expirationTime);
             }
-            catch (FormatException)
+            catch (FormatException) when (provider == null)
             {
-                // Retries the parse with en-US date formatting when the default culture fails.
+                // Retries the parse once with en-US date formatting when the default culture fails.
                 return ParseRefreshedToken(fullResponse, new System.Globalization.CultureInfo("en-US"));
             }
             catch (Exception ex)
@@ -411,9 +411,9 @@ namespace Business.Concur
 
                 foreach (Link link in transaction.links)
                 {
-                    // The next link's href is appended to instanceUrl plus "financialintegration",
-                    // and the limit of 25 is added again.
-                    if (link.rel == "next") url = string.Format("{0}financialintegration{1}&limit={2}", instanceUrl, link.href, 25.ToString());
+                    // The next link's href is appended to the base (instanceUrl, or the proxy)
+                    // plus "financialintegration", and the limit of 25 is added again.
+                    if (link.rel == "next") url = TranslatedUri.buildConcurURL(instanceUrl, string.Format("financialintegration{0}&limit={1}", link.href, 25.ToString()));
                 }
 
             } while (totalPages > number+1);

@@ -523,7 +523,8 @@ namespace Business.Concur
 
         /// <summary>
         /// Reads a public field by name. An unknown field or a null value both give "". String
-        /// arrays are joined with commas, for example {"a","b"} becomes "a,b".
+        /// arrays are joined with commas, for example {"a","b"} becomes "a,b". Numbers and dates
+        /// are written in the culture ConcurDecimal and ConcurDate read them back with.
         /// </summary>
         public string GetValue(string fieldName)
         {
@@ -539,7 +540,7 @@ namespace Business.Concur
             else if (value is string[])
                 return String.Join(",", (string[])value);
             else
-                return value.ToString();
+                return Convert.ToString(value, AppSettings.Instance.CultureInfo ?? System.Globalization.CultureInfo.InvariantCulture);
         }
 
         /// <summary>
@@ -553,8 +554,9 @@ namespace Business.Concur
         {
 
             System.Reflection.FieldInfo[] sourceFields = source.GetType().GetFields();
-            // Only public instance fields whose name and type both match get copied. Properties
-            // are never copied.
+            // Public instance fields are matched by name, ignoring case. A value of another simple
+            // type is converted (numbers to text in the invariant culture); one that does not
+            // convert, or an array into a single value, is not copied. Properties are never copied.
             foreach (System.Reflection.FieldInfo sourceField in sourceFields)
             {
                 if (sourceField != null)
@@ -566,12 +568,22 @@ namespace Business.Concur
                     // clear a field that is already set.
                     if (sourceFieldValue != null)
                     {
-                        var destField = GetType().GetField(sourceFieldName);
+                        var destField = GetType().GetField(sourceFieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
                         if (destField != null)
                         {
                             if (destField.FieldType == sourceField.FieldType)
                             {
                                 destField.SetValue(this, sourceFieldValue);
+                            }
+                            else if (sourceFieldValue is IConvertible)
+                            {
+                                try
+                                {
+                                    destField.SetValue(this, Convert.ChangeType(sourceFieldValue, destField.FieldType, System.Globalization.CultureInfo.InvariantCulture));
+                                }
+                                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
+                                {
+                                }
                             }
                         }
                     }
