@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Xml;
 using System.Net;
 using System.Web;
@@ -10,7 +9,6 @@ using System.Configuration;
 using System.Text;
 using System.Linq;
 using System.Threading;
-using System.Globalization;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -94,10 +92,10 @@ namespace Business.Concur
                 token.InstanceUrl = xd.GetElementsByTagName("Instance_Url")[0].InnerText;
                 token.RefreshToken = xd.GetElementsByTagName("Refresh_Token")[0].InnerText;
             }
-            catch (FormatException)
+            catch (FormatException) when (provider == null)
             {
                 // The first parse uses the default provider. If it throws FormatException, the
-                // whole document is parsed again with en-US formatting.
+                // whole document is parsed again, once, with en-US formatting.
                 ParseLogon(token, fullResponse, new System.Globalization.CultureInfo("en-US"));
             }
             catch (Exception ex)
@@ -215,9 +213,9 @@ namespace Business.Concur
                 DateTime expirationTime = ConcurDate.Parse(xd.GetElementsByTagName("Expiration_date")[0].InnerText, provider);
                 return new Tuple<string, DateTime>(token, expirationTime);
             }
-            catch (FormatException)
+            catch (FormatException) when (provider == null)
             {
-                // Retries the parse with en-US date formatting when the default culture fails.
+                // Retries the parse once with en-US date formatting when the default culture fails.
                 return ParseRefreshedToken(fullResponse, new System.Globalization.CultureInfo("en-US"));
             }
             catch (Exception ex)
@@ -413,9 +411,9 @@ namespace Business.Concur
 
                 foreach (Link link in transaction.links)
                 {
-                    // The next link's href is appended to instanceUrl plus "financialintegration",
-                    // and the limit of 25 is added again.
-                    if (link.rel == "next") url = string.Format("{0}financialintegration{1}&limit={2}", instanceUrl, link.href, 25.ToString());
+                    // The next link's href is appended to the base (instanceUrl, or the proxy)
+                    // plus "financialintegration", and the limit of 25 is added again.
+                    if (link.rel == "next") url = TranslatedUri.buildConcurURL(instanceUrl, string.Format("financialintegration{0}&limit={1}", link.href, 25.ToString()));
                 }
 
             } while (totalPages > number+1);
@@ -1834,16 +1832,16 @@ namespace Business.Concur
                         }
 
                         ExtractFile extractFile = null;
-                        if (definition.ProcessType == (int)IConstants.PROCESS_TYPE.PAYMENT_CONF)
+                        if (definition.ProcessType == (int)ProcessTypes.Confirmations)
                         {
-                            if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.INVOICE) extractFile = new InvoicePaymentExtractFile(rawData, definition);
-                            else if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.EXPENSE) extractFile = new ExpensePaymentExtractFile(rawData, definition);
+                            if (definition.ConcurProduct == (int)ConcurProduct.Invoice) extractFile = new InvoicePaymentExtractFile(rawData, definition);
+                            else if (definition.ConcurProduct == (int)ConcurProduct.Expense) extractFile = new ExpensePaymentExtractFile(rawData, definition);
                         }
                         else
                         {
-                            if (definition.ConcurVersion == (int)IConstants.CONCUR_VERSION.STANDARD) extractFile = new StandardExtractFile(rawData, definition);
-                            else if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.EXPENSE) extractFile = new ExpenseProfessionalExtractFile(rawData, definition);
-                            else if (definition.ConcurProduct == (int)IConstants.CONCUR_PRODUCT.INVOICE) extractFile = new InvoiceProfessionalExtractFile(rawData, definition);
+                            if (definition.ConcurVersion == (int)ConcurVersions.Standard) extractFile = new StandardExtractFile(rawData, definition);
+                            else if (definition.ConcurProduct == (int)ConcurProduct.Expense) extractFile = new ExpenseProfessionalExtractFile(rawData, definition);
+                            else if (definition.ConcurProduct == (int)ConcurProduct.Invoice) extractFile = new InvoiceProfessionalExtractFile(rawData, definition);
                         }
                         // Only the product, version and process-type combinations above are
                         // supported. Any other combination throws.
@@ -1851,7 +1849,7 @@ namespace Business.Concur
 
                         string sig = extractFile.UniqueSignature.Trim();
                         //Workaround Duplicate Created in Concur
-                        if(definition.ConcurVersion == (int)IConstants.CONCUR_VERSION.PRO && !string.IsNullOrEmpty(sig) && uniqueSigs.Contains(sig))
+                        if(definition.ConcurVersion == (int)ConcurVersions.Professional && !string.IsNullOrEmpty(sig) && uniqueSigs.Contains(sig))
                         {
                             Trace.WriteLineIf(AppTraceLevel.TraceInfo, "Duplicate extract job: " + sig);
                             continue;
