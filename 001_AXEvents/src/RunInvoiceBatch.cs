@@ -7,11 +7,9 @@ using Dynamics.AX.Application;
 using Microsoft.VisualBasic;
 using Business;
 using Business.DynamicsAX;
-using Gardenex.DynamicsAX.AlvobexShared;
 
 using Business.DynamicsAX.Invoice;
-using Business.DynamicsAX.Common;
-using Business.DynamicsAX.Expense;
+using Settings = Business.DynamicsAX.Invoice.Settings;
 
 using Microsoft.Dynamics.AX.Xpp.Support;
 
@@ -65,7 +63,7 @@ namespace AXEvents
 
                 // Any status other than complete is raised as an exception carrying the batch's
                 // own output text, so the caller sees the stored message.
-                if (batchStatus != AlvobexBATCHSTATUS.BATCHCOMPLETE)
+                if (batchStatus != AlvobexBATCHSTATUS.Successful)
                     throw new Exception(batchOutputText);
 
                 Console.WriteLine(batchOutputText);
@@ -112,7 +110,7 @@ namespace AXEvents
                 // invoice batch with neither listed source falls back to InvoiceTasks.
                 switch (batchType)
                 {
-                    case Dynamics.AX.Application.BICBATCHTYPEENUM.Invoice:
+                    case Dynamics.AX.Application.BICBATCHTYPEENUM.Payment_Requests:
                         if (settings.Source == Settings.SourceTypes.FromFIS)
                             batch = new Business.DynamicsAX.InvoiceFISTasks(this, processDate, token, settings, new TasksBase.ProcessingMessage(ProcessingMessage));
                         else if (settings.Source == Settings.SourceTypes.FromSAEFiles)
@@ -121,7 +119,7 @@ namespace AXEvents
                             batch = new Business.DynamicsAX.InvoiceTasks(this, processDate, token, settings, new TasksBase.ProcessingMessage(ProcessingMessage));
 
                         break;
-                    case Dynamics.AX.Application.BICBATCHTYPEENUM.Confirmation:
+                    case Dynamics.AX.Application.BICBATCHTYPEENUM.Payment_Confirmations:
                         if (settings.Source == Settings.SourceTypes.FromSAEFiles)
                             batch = new Business.DynamicsAX.InvoiceSAEFileConfirmationTasks(this, processDate, token, settings, new TasksBase.ProcessingMessage(ProcessingMessage));
                         else

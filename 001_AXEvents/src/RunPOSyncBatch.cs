@@ -7,7 +7,6 @@ using Dynamics.AX.Application;
 using Microsoft.VisualBasic;
 using Business;
 using Business.DynamicsAX;
-using Gardenex.DynamicsAX.AlvobexShared;
 
 using Microsoft.Dynamics.AX.Xpp.Support;
 
@@ -52,7 +51,7 @@ namespace AXEvents
                 AlvobexBATCHSTATUS batchStatus = (AlvobexBATCHSTATUS)batchResults[0];
                 string batchOutputText = (string)batchResults[1];
 
-                if (batchStatus != AlvobexBATCHSTATUS.BATCHCOMPLETE)
+                if (batchStatus != AlvobexBATCHSTATUS.Successful)
                     throw new Exception(batchOutputText);
 
                 Console.WriteLine(batchOutputText);

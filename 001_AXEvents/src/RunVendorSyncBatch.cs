@@ -7,7 +7,6 @@ using Dynamics.AX.Application;
 using Microsoft.VisualBasic;
 using Business;
 using Business.DynamicsAX;
-using Gardenex.DynamicsAX.AlvobexShared;
 
 using Microsoft.Dynamics.AX.Xpp.Support;
 
@@ -54,7 +53,7 @@ namespace AXEvents
 
                 // A status other than complete is turned into an exception carrying the stored
                 // output text.
-                if (batchStatus != AlvobexBATCHSTATUS.BATCHCOMPLETE)
+                if (batchStatus != AlvobexBATCHSTATUS.Successful)
                     throw new Exception(batchOutputText);
 
                 Console.WriteLine(batchOutputText);

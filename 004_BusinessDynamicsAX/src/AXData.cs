@@ -8,10 +8,8 @@ using System.Security.Principal;
 
 using Business.Concur;
 using Business.DynamicsAX.Expense;
-using Business.Utility;
 
 using Dynamics.AX.Application;
-using Dynamics.AX.Currency;
 
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Microsoft.Dynamics.Ax.Xpp;
@@ -76,10 +74,10 @@ namespace Business.DynamicsAX
         /// entry.
         /// </summary>
         public static Dictionary<int, System.Type> mappingEnums = new Dictionary<int, Type>{
-            { (int)BECMAPPINGDESTINATIONS.LedgerJournalTable, typeof(AlvobexLJOURNAL) },
-            { (int)BECMAPPINGDESTINATIONS.LedgerJournalTrans, typeof(AlvobexLJTRANS) },
-            { (int)BECMAPPINGDESTINATIONS.PaymentJournalTrans, typeof(BICPAYMENTTRANS) },
-            { (int)BECMAPPINGDESTINATIONS.PaymentJournalTable, typeof(BICPAYMENTLEDGER) }
+            { (int)BECMAPPINGDESTINATIONS.Ledger_Journal_Table, typeof(AlvobexLJOURNAL) },
+            { (int)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, typeof(AlvobexLJTRANS) },
+            { (int)BECMAPPINGDESTINATIONS.Payment_Transaction, typeof(BICPAYMENTTRANS) },
+            { (int)BECMAPPINGDESTINATIONS.Payment_Table, typeof(BICPAYMENTLEDGER) }
         };
 
         /// <summary>
@@ -734,10 +732,10 @@ namespace Business.DynamicsAX
         {
             switch (destination)
             {
-                case (short)BECMAPPINGDESTINATIONS.LedgerJournalTable:
+                case (short)BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                     AlvobexAttachFile.AttachToLedgerJournalTrans(companyID, axRecId, fileName);
                     break;
-                case (short)BECMAPPINGDESTINATIONS.VendInvoiceInfoTable:
+                case (short)BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table:
                     AlvobexAttachFile.AttachToVendorInvoiceTable(companyID, axRecId, fileName);
                     break;
                 default:

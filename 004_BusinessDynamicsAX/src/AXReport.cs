@@ -1,14 +1,9 @@
 using System;
 using System.Collections.Generic;
 
-using Business.Helpers;
-using Business.Mapping;
-
-using Gardenex.Business;
-using Gardenex.Json.Schema.Concur;
 
 
-using Business.DynamicsAX.Mapping;
+
 using NorvaDor;
 using Dynamics.AX.Application;
 

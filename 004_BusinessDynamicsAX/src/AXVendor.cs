@@ -6,9 +6,7 @@ using NorvaDor;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Microsoft.Dynamics.Ax.Xpp;
 using System.Xml.Serialization;
-using Business.Utility.Json;
 using Business.DynamicsAX.Expense;
-using Business.Utility;
 
 namespace Business.DynamicsAX
 {

@@ -3,7 +3,6 @@ namespace Business.DynamicsAX
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Gardenex.Business.Concur;
 	using Dynamics.AX.Application;
 	using Business.Concur;
 
@@ -28,7 +27,7 @@ namespace Business.DynamicsAX
 			{
 				CyrilixBatchID = RunBatch.AlvobexBatchId,
 				BatchStatus = initialStatus,
-				BatchType = BECBATCHTYPEENUM.Confirmations
+				BatchType = BECBATCHTYPEENUM.Payment_Confirmations
 			};
 		}
 
@@ -61,10 +60,10 @@ namespace Business.DynamicsAX
 		{
 			// Unlike the SAE file variant, an empty definition list is passed on instead of
 			// raising an error.
-			var extractDefinitions = Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Confirmations).Select(ee => (IExtractDefinition)ee).ToList();
+			var extractDefinitions = Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Payment_Confirmations).Select(ee => (IExtractDefinition)ee).ToList();
 			// Tied to the Confirmations batch type, so payment and confirmation runs each track
 			// their own last success time.
-			var lastSuccessfulBatchTime = Expense.Batch.LastSuccessfulBatchTime(BECBATCHTYPEENUM.Confirmations);
+			var lastSuccessfulBatchTime = Expense.Batch.LastSuccessfulBatchTime(BECBATCHTYPEENUM.Payment_Confirmations);
 
 			return GetExtractSummariesList(setting, extractDefinitions, lastSuccessfulBatchTime);
 		}
@@ -72,7 +71,7 @@ namespace Business.DynamicsAX
 		/// <summary>
 		/// Left empty so confirmation runs never fetch receipt images.
 		/// </summary>
-		public override void DownloadReceiptImages(Mapping mapobj, MappedObject mapped, ReportResult result)
+		public override void DownloadReceiptImages(Business.Mapping mapobj, MappedObject mapped, ReportResult result)
 		{
 		}
 

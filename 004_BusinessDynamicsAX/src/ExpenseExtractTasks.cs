@@ -23,9 +23,9 @@ namespace Business.DynamicsAX
 
         protected override List<IConcurObject> GetSummariesList(ISettings setting)
         {
-            List<IExtractDefinition> extractDefs = (from ee in Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Expense)
+            List<IExtractDefinition> extractDefs = (from ee in Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Payment_Requests)
             select ee).ToList<IExtractDefinition>();
-            DateTime? dateTime = DynamicsAX.Expense.Batch.LastSuccessfulBatchTime(BECBATCHTYPEENUM.Expense);
+            DateTime? dateTime = DynamicsAX.Expense.Batch.LastSuccessfulBatchTime(BECBATCHTYPEENUM.Payment_Requests);
             return base.GetExtractSummariesList(setting, extractDefs, dateTime);
         }
 

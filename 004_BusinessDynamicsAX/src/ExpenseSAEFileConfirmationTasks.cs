@@ -3,7 +3,6 @@ namespace Business.DynamicsAX
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Gardenex.Business.Concur;
 	using Dynamics.AX.Application;
 	using Business.Concur;
 
@@ -29,7 +28,7 @@ namespace Business.DynamicsAX
 			{
 				CyrilixBatchID = RunBatch.AlvobexBatchId,
 				BatchStatus = initialStatus,
-				BatchType = BECBATCHTYPEENUM.Confirmations
+				BatchType = BECBATCHTYPEENUM.Payment_Confirmations
 			};
 		}
 		
@@ -38,7 +37,7 @@ namespace Business.DynamicsAX
 		{
 			// Extract definitions are filtered to the Confirmations batch type, matching the batch
 			// built in BuildBatch.
-			var extractDefinitions = Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Confirmations).Select(ee => (IExtractDefinition)ee).ToList();
+			var extractDefinitions = Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Payment_Confirmations).Select(ee => (IExtractDefinition)ee).ToList();
 			// An empty extract setup is a configuration error, so the run stops here rather than
 			// returning no summaries.
 			if (extractDefinitions.Count() == 0) throw new Exception("No records have been defined in the Concur Extracts form");

@@ -19,7 +19,7 @@ namespace Business.DynamicsAX
 
         protected override List<IConcurObject> GetSummariesList(ISettings setting)
         {
-            List<IExtractDefinition> list = (from ee in Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Expense)
+            List<IExtractDefinition> list = (from ee in Expense.ConcurExtract.GetConcurExtracts(BECBATCHTYPEENUM.Payment_Requests)
                                              select ee).ToList<IExtractDefinition>();
             if (list.Count<IExtractDefinition>() == 0)
             {

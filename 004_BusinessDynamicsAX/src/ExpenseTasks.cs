@@ -63,7 +63,7 @@ namespace Business.DynamicsAX
             {
                 CyrilixBatchID = this.RunBatch.AlvobexBatchId,
                 BatchStatus = initialStatus,
-                BatchType = BECBATCHTYPEENUM.Expense
+                BatchType = BECBATCHTYPEENUM.Payment_Requests
             };
         }
 
@@ -125,7 +125,7 @@ namespace Business.DynamicsAX
                     // onward.
                     startDate = setting.StartDate.Value.ToString("yyy-MM-dd");
                 }
-                DateTime? dateTime = DynamicsAX.Expense.Batch.LastSuccessfulBatchTime(BECBATCHTYPEENUM.Expense);
+                DateTime? dateTime = DynamicsAX.Expense.Batch.LastSuccessfulBatchTime(BECBATCHTYPEENUM.Payment_Requests);
                 // The last successful batch time replaces the configured start date only when a
                 // start date is configured and it is earlier.
                 if (dateTime.HasValue && setting.StartDate.HasValue && setting.StartDate.Value < dateTime.Value)

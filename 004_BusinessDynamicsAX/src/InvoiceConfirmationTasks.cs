@@ -3,7 +3,6 @@ namespace Business.DynamicsAX
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Gardenex.Business.Concur;
 	using Dynamics.AX.Application;
 	using Business.Concur;
 
@@ -29,7 +28,7 @@ namespace Business.DynamicsAX
 			{
 				DorteviaBatchID = RunBatch.AlvobexBatchId,
 				BatchStatus = initialStatus,
-				BatchType = BICBATCHTYPEENUM.Confirmations
+				BatchType = BICBATCHTYPEENUM.Payment_Confirmations
 			};
 		}
 
@@ -37,13 +36,13 @@ namespace Business.DynamicsAX
 		{
 			// With no Confirmations definitions configured, the list is empty and nothing is
 			// fetched.
-			return Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Confirmations).Select(ie => (IExtractDefinition)ie);
+			return Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Payment_Confirmations).Select(ie => (IExtractDefinition)ie);
 		}
 
 		protected override DateTime? LastSuccessfulBatchTime()
 		{
 			// Confirmations keep their own last success time, separate from payment runs.
-			return Invoice.Batch.LastSuccessfulBatchTime(BICBATCHTYPEENUM.Confirmations);
+			return Invoice.Batch.LastSuccessfulBatchTime(BICBATCHTYPEENUM.Payment_Confirmations);
 		}
 
 		protected override Dictionary<string, Func<Dictionary<string, object>, Mapping>> GetMappingFactory()
@@ -54,7 +53,7 @@ namespace Business.DynamicsAX
 			return mappingFactory;
 		}
 
-		public override void DownloadReceiptImages(Mapping mapobj, MappedObject mapped, ReportResult result)
+		public override void DownloadReceiptImages(Business.Mapping mapobj, MappedObject mapped, ReportResult result)
 		{
 			// there's no reason to download receipt images into AP confirmations
 		}

@@ -3,7 +3,6 @@ namespace Business.DynamicsAX
 	using System;
 	using System.Collections.Generic;
 	using System.Text;
-	using Gardenex.Business.Concur;
 	using Dynamics.AX.Application;
 	using Business.Concur;
 

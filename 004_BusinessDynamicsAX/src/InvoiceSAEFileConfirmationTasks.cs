@@ -3,7 +3,6 @@ namespace Business.DynamicsAX
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Gardenex.Business.Concur;
 	using Dynamics.AX.Application;
 	using Business.Concur;
 
@@ -28,14 +27,14 @@ namespace Business.DynamicsAX
 			{
 				DorteviaBatchID = RunBatch.AlvobexBatchId,
 				BatchStatus = initialStatus,
-				BatchType = BICBATCHTYPEENUM.Confirmations
+				BatchType = BICBATCHTYPEENUM.Payment_Confirmations
 			};
 		}
 
 		protected override List<IConcurObject> GetSummariesList(ISettings setting)
 		{
 			// Only the first Confirmations definition is used to choose the file reader.
-			var extractDefinitions = Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Confirmations).Select(ee => (IExtractDefinition)ee).ToList();
+			var extractDefinitions = Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Payment_Confirmations).Select(ee => (IExtractDefinition)ee).ToList();
 			if (extractDefinitions.Count() == 0) throw new Exception("No records have been defined in the Concur Extracts form");
 
 			return GetSummariesFromSAEFile(setting, extractDefinitions.First());

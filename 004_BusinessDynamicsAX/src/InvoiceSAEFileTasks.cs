@@ -3,7 +3,6 @@ namespace Business.DynamicsAX
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Gardenex.Business.Concur;
 	using Dynamics.AX.Application;
 	using Business.Concur;
 
@@ -20,7 +19,7 @@ namespace Business.DynamicsAX
 
 		protected override List<IConcurObject> GetSummariesList(ISettings setting)
 		{
-			var extractDefinitions = Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Payments).Select(ee => (IExtractDefinition)ee).ToList();
+			var extractDefinitions = Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Payment_Requests).Select(ee => (IExtractDefinition)ee).ToList();
 			// With no definition there is no way to read the file, so the run stops.
 			if (extractDefinitions.Count() == 0) throw new Exception("No records have been defined in the Concur Extracts form");
 
@@ -77,7 +76,7 @@ namespace Business.DynamicsAX
 			return summaries;
 		}
 
-		public override void DownloadReceiptImages(Mapping mapobj, MappedObject mapped, ReportResult result)
+		public override void DownloadReceiptImages(Business.Mapping mapobj, MappedObject mapped, ReportResult result)
 		{
 			// there's no way to download images through SAE files
 		}

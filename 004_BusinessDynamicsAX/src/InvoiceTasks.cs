@@ -3,7 +3,6 @@ namespace Business.DynamicsAX
 	using System;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Gardenex.Business.Concur;
 	using Dynamics.AX.Application;
 	using Business.Concur;
 
@@ -39,7 +38,7 @@ namespace Business.DynamicsAX
 			{
 				DorteviaBatchID = RunBatch.AlvobexBatchId,
 				BatchStatus = initialStatus,
-				BatchType = BICBATCHTYPEENUM.Payments
+				BatchType = BICBATCHTYPEENUM.Payment_Requests
 			};
 		}
 
@@ -82,7 +81,7 @@ namespace Business.DynamicsAX
 		/// </summary>
 		protected virtual IEnumerable<IExtractDefinition> GetExtractDefinitions()
 		{
-			return Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Payments).Select(ie => (IExtractDefinition)ie);
+			return Invoice.ConcurExtract.GetConcurExtracts(BICBATCHTYPEENUM.Payment_Requests).Select(ie => (IExtractDefinition)ie);
 		}
 
 		/// <summary>
@@ -90,7 +89,7 @@ namespace Business.DynamicsAX
 		/// </summary>
 		protected virtual DateTime? LastSuccessfulBatchTime()
 		{
-			return Invoice.Batch.LastSuccessfulBatchTime(BICBATCHTYPEENUM.Payments);
+			return Invoice.Batch.LastSuccessfulBatchTime(BICBATCHTYPEENUM.Payment_Requests);
 		}
 
 		protected override List<IConcurObject> GetSummariesList(ISettings setting)

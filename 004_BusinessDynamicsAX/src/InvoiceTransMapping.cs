@@ -38,7 +38,7 @@ namespace Business.DynamicsAX
             // The values are read first from the purchase invoice table, only to find the invoice
             // number that decides the route.
             this.rawSourceValues = transformations.GetRawValues(this, new short[] { this._parent.destination, (short)MappingTable.PurchInvoiceTable });
-            var invoiceId = GetValue(BICPIJOURNAL.InvoiceId_11086);
+            var invoiceId = GetValue(BICPIJOURNAL.Invoice_Number);
 
             // A line without an invoice number goes to the ledger journal. This also switches the
             // parent's destination, which later lines and head mapping read.

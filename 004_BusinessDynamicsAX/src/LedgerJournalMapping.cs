@@ -16,7 +16,7 @@ namespace Business.DynamicsAX
         public LedgerJournalMapping(Dictionary<string, object> args)
             : base(args)
         {
-            lineMappingCons = (mapping, lineItem, levels) => new LedgerJournalTransMapping(mapping, lineItem, levels);
+            lineMappingCons = (mapping, lineItem, levels) => new LedgerJournalTransMapping((Mapping)mapping, lineItem, levels);
             destination = (int)AxTableIds.LedgerJournalTable;
             transformedValues = new Dictionary<int, string>();
         }
@@ -29,9 +29,9 @@ namespace Business.DynamicsAX
             var trans = container.LineItem;
 
             var transCompany = trans.Company;
-            var companyName = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.CompanyName, transCompany), 4).Trim();
+            var companyName = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Credit_Posting_Company, transCompany), 4).Trim();
 
-            var lineCompanyVal = GetValue(AlvobexLJTRANS.LineCompany);
+            var lineCompanyVal = GetValue(AlvobexLJTRANS.Credit_Entity_Company);
             var lineCompanyString = Helper.TruncateLongString(lineCompanyVal, 4).Trim();
             // The line company falls back to the mapped company name when the line company is
             // blank. Both are cut to 4 characters.
@@ -63,7 +63,7 @@ namespace Business.DynamicsAX
             var trans = container.LineItem;
             var project = container.ProjectLineItem;
             var companyName = (string)kwargs["companyName"];
-            var lineCompanyString = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.OffsetCompany), 4).Trim();
+            var lineCompanyString = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Offset_Company), 4).Trim();
             var currentDetailId = detail.ID;
 
             // The tax carry-over only applies within one detail. When the detail ID changes, any
@@ -79,12 +79,12 @@ namespace Business.DynamicsAX
                 accumulatedDetailId = currentDetailId;
             }
 
-            var journalName = GetValue(AlvobexLJOURNAL.JournalName);
+            var journalName = GetValue(AlvobexLJOURNAL.Name);
 
             AXHelper.checkIsValidLedgerName(companyName, journalName, validationErrors);
 
             var currencyCode = trans.CurrencyCode;
-            var transactionType = GetValue(AlvobexLJOURNAL.TransactionType);
+            var transactionType = GetValue(AlvobexLJOURNAL.Grouping_Key);
 
             var groupFlags = new string[] { journalName, currencyCode, companyName, transactionType };
             var transGroupByDups = BuildGroupBy(groupFlags);
@@ -122,18 +122,18 @@ namespace Business.DynamicsAX
 
             string transDate = "";
             string exchRate = "";
-            DateTime? gpDate = getDate(AlvobexLJTRANS.TransDate);
+            DateTime? gpDate = getDate((int)AlvobexLJTRANS.Transaction_Date);
 
             if (gpDate.HasValue)
                 transDate = gpDate.Value.ToGPShortDateString();
 
-            var exchRateVal = GetValue(AlvobexLJTRANS.ExchRate);
+            var exchRateVal = GetValue(AlvobexLJTRANS.Exchange_Rate);
             decimal? exchRateDecimal = getDecimal(exchRateVal);
 
             if (exchRateDecimal.HasValue)
                 exchRate = exchRateDecimal.Value.ToString();
 
-            var paymentType = GetValue(AlvobexLJTRANS.PaymentType);
+            var paymentType = GetValue(AlvobexLJTRANS.Grouping_Key);
 
             var indivGroupFlags = new string[] { transGroupByDups, dimensionName, transDate, exchRate, paymentType };
             var indivGroupByDups = BuildGroupBy(indivGroupFlags);
@@ -224,7 +224,7 @@ namespace Business.DynamicsAX
                 trans.AccountDimensionId = dimensionIdOrig;
                 trans.AccountDimensionMapped = dimensionNameOrig;
 
-                trans.OffsetFinancialTags = GetValue(AlvobexLJTRANS.FinancialTags);
+                trans.OffsetFinancialTags = GetValue(AlvobexLJTRANS.Credit_Financial_Tags);
                 trans.OffsetFinancialTagsId = SaveFinancialTags(trans.OffsetFinancialTags);
 
                 // The flag is reset so mapCreditMappings runs again even if this line was mapped
@@ -249,14 +249,14 @@ namespace Business.DynamicsAX
                     voucherContainer.CreditLine = creditTrans;
                 }
                 creditTrans.Company = companyName;
-                creditTrans.LineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.LineCompany), 4).Trim();
+                creditTrans.LineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Credit_Entity_Company), 4).Trim();
 
                 creditTrans.AccountDimensionId = DimensionId;
                 creditTrans.AccountDimensionMapped = dimensionName;
                 creditTrans.AccountType = AccountType;
                 var groupingDesc = $"Credit offset for voucher key: {creditGroup}";
-                creditTrans.Txt = GetValue(AlvobexLJTRANS.Description, groupingDesc);
-                creditTrans.Invoice = GetValue(AlvobexLJTRANS.Invoice, trans.Invoice);
+                creditTrans.Txt = GetValue(AlvobexLJTRANS.Credit_Description, groupingDesc);
+                creditTrans.Invoice = GetValue(AlvobexLJTRANS.Credit_Invoice_Number, trans.Invoice);
                 creditTrans.CurrencyCode = currencyCode;
                 creditTrans.ExchRate = trans.ExchRate;
                 creditTrans.ReportingCurrencyExchRate = trans.ReportingCurrencyExchRate;
@@ -271,8 +271,8 @@ namespace Business.DynamicsAX
                 creditTrans.Payment = trans.Payment;
                 creditTrans.TransactionType = trans.TransactionType;
 
-                creditTrans.MappedStructure = GetValue(AlvobexLJTRANS.MappedStructure);
-                creditTrans.FinancialTags = GetValue(AlvobexLJTRANS.FinancialTags);
+                creditTrans.MappedStructure = GetValue(AlvobexLJTRANS.Credit_Structure);
+                creditTrans.FinancialTags = GetValue(AlvobexLJTRANS.Credit_Financial_Tags);
                 creditTrans.FinancialTagsId = SaveFinancialTags(creditTrans.FinancialTags);
 
                 creditTrans.CreditAccountTypesMapped = false;
@@ -280,9 +280,9 @@ namespace Business.DynamicsAX
 
 
                 voucherContainer.UserDefinedCredit = new UserDefined(
-                    GetValue(AlvobexLJTRANS.UserText1), GetValue(AlvobexLJTRANS.UserText2),
-                    GetValue(AlvobexLJTRANS.UserText3), GetValue(AlvobexLJTRANS.UserText4),
-                    GetValue(AlvobexLJTRANS.UserText5), GetValue(AlvobexLJTRANS.UserText6), customizationClass);
+                    GetValue(AlvobexLJTRANS.UserDefined1_Credit), GetValue(AlvobexLJTRANS.UserDefined2_Credit),
+                    GetValue(AlvobexLJTRANS.UserDefined3_Credit), GetValue(AlvobexLJTRANS.UserDefined4_Credit),
+                    GetValue(AlvobexLJTRANS.UserDefined5_Credit), GetValue(AlvobexLJTRANS.UserDefined6_Credit), customizationClass);
 
                 if (trans.ApproverId != 0)
                 {
@@ -319,7 +319,7 @@ namespace Business.DynamicsAX
             }
             #endregion
 
-            var journalIsOffsetFlag = GetValue(AlvobexLJOURNAL.Offset);
+            var journalIsOffsetFlag = GetValue(AlvobexLJOURNAL.Vendor_First_Offset);
             // The swap happens only when the journal flag is "true" in any letter case and an
             // offset account exists. It comes after the 1099 and vendor defaults, so those were
             // worked out on the unswapped accounts.
@@ -408,10 +408,10 @@ namespace Business.DynamicsAX
                 if (vend.Tax1099Reports == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes)
                 {
                     trans.Tax1099Fields = vend.Tax1099Fields;
-                    var amount = getAmount((int)AlvobexLJTRANS.Tax1099Amount);
+                    var amount = getAmount((int)AlvobexLJTRANS.Tax1099_Amount);
                     trans.Tax1099Amount = amount.Item2;
-                    trans.Tax1099State = GetValue(AlvobexLJTRANS.Tax1099State);
-                    var stateAmount = getAmount((int)AlvobexLJTRANS.Tax1099StateAmount);
+                    trans.Tax1099State = GetValue(AlvobexLJTRANS.Tax1099_State);
+                    var stateAmount = getAmount((int)AlvobexLJTRANS.Tax1099_State_Amount);
                     trans.Tax1099StateAmount = stateAmount.Item2;
                 }
             }
@@ -428,28 +428,28 @@ namespace Business.DynamicsAX
 
             if (trans == null) trans = creditTrans;
 
-            creditTrans.PaymId = GetValue(AlvobexLJTRANS.PaymId);
-            creditTrans.PaymMode = GetValue(AlvobexLJTRANS.PaymMode);
-            creditTrans.PaymSpec = GetValue(AlvobexLJTRANS.PaymSpec);
-            creditTrans.CustVendBankAccountId = GetValue(AlvobexLJTRANS.BankAccountId);
-            creditTrans.PaymReference = GetValue(AlvobexLJTRANS.PaymReference);
-            creditTrans.BankBillOfExchangeNum = GetValue(AlvobexLJTRANS.BankBillOfExchangeNum);
-            creditTrans.BankTransType = GetValue(AlvobexLJTRANS.BankTransType);
-            creditTrans.PostingProfile = GetValue(AlvobexLJTRANS.PostingProfile);
-            DateTime? backingDocumentOriginalDate = getDate(AlvobexLJTRANS.BackingDocumentOriginalDate);
+            creditTrans.PaymId = GetValue(AlvobexLJTRANS.Credit_Payment_ID);
+            creditTrans.PaymMode = GetValue(AlvobexLJTRANS.Credit_Method_Of_Payment);
+            creditTrans.PaymSpec = GetValue(AlvobexLJTRANS.Credit_Payment_Specification);
+            creditTrans.CustVendBankAccountId = GetValue(AlvobexLJTRANS.Credit_Bank_Account);
+            creditTrans.PaymReference = GetValue(AlvobexLJTRANS.Credit_Payment_Reference);
+            creditTrans.BankBillOfExchangeNum = GetValue(AlvobexLJTRANS.Credit_Bank_Bill_Of_Exchange);
+            creditTrans.BankTransType = GetValue(AlvobexLJTRANS.Credit_Bank_Transaction_Type);
+            creditTrans.PostingProfile = GetValue(AlvobexLJTRANS.Credit_Posting_Profile);
+            DateTime? backingDocumentOriginalDate = getDate((int)AlvobexLJTRANS.Credit_Document_Date);
             if (backingDocumentOriginalDate.HasValue)
                 creditTrans.DocumentDate = backingDocumentOriginalDate.Value;
             else
                 creditTrans.DocumentDate = trans.DocumentDate;
             // Payment is always overwritten from the mapping, but the due date is only set when
             // one is mapped. setVendorPaymentDefaults later fills in a blank payment or due date.
-            creditTrans.Payment = GetValue(AlvobexLJTRANS.Payment);
-            DateTime? dueDate = getDate(AlvobexLJTRANS.DueDate);
+            creditTrans.Payment = GetValue(AlvobexLJTRANS.Credit_Terms_Of_Payment);
+            DateTime? dueDate = getDate((int)AlvobexLJTRANS.Credit_Due_Date);
             if (dueDate.HasValue)
                 creditTrans.Due = dueDate.Value;
 
-            var taxGroup = GetValue(AlvobexLJTRANS.TaxGroup);
-            var taxItemGroup = GetValue(AlvobexLJTRANS.TaxItemGroup);
+            var taxGroup = GetValue(AlvobexLJTRANS.Credit_SalesTax_Group);
+            var taxItemGroup = GetValue(AlvobexLJTRANS.Credit_SalesTax_Item_Group);
 
             // A null tax group keeps the existing value, while an empty string overwrites it.
             if (taxGroup != null)
@@ -459,15 +459,15 @@ namespace Business.DynamicsAX
 
             
             Tuple<long, string> tupleDimension = CreateDefaultDimensionTuple(
-                GetValue(AlvobexLJTRANS.DefaultPositionNames),
-                AlvobexLJTRANS.DefaultDimensionCompany,
-                AlvobexLJTRANS.DefaultDimensionCompany + 5);
+                GetValue(AlvobexLJTRANS.Credit_Default_Dimension_Names),
+                AlvobexLJTRANS.Credit_Default_Dimension_1,
+                AlvobexLJTRANS.Credit_Default_Dimension_1 + 5);
 
             var defaultDimension = tupleDimension.Item1;
             var defaultDimensionMapped = tupleDimension.Item2;
 
 
-            creditTrans.DefaultDimensionNames = GetValue(AlvobexLJTRANS.DefaultPositionNames);
+            creditTrans.DefaultDimensionNames = GetValue(AlvobexLJTRANS.Credit_Default_Dimension_Names);
             creditTrans.DefaultDimensionId = defaultDimension;
             creditTrans.DefaultDimensionMapped = defaultDimensionMapped;
 
@@ -543,21 +543,21 @@ namespace Business.DynamicsAX
 
             if (IsForEmployee() || container.mappingType == JournalMappingType.Employee)
             {
-                creditAccountType = GetAccountType(AlvobexLJTRANS.EmployeeAccountType, "Ledger");
-                creditAccountCodes = GetDimensionSegments(AlvobexLJTRANS.EmployeeAccount, AlvobexLJTRANS.EmployeeAccount + 5);
+                creditAccountType = GetAccountType(AlvobexLJTRANS.Employee_Credit_Account_Type, "Ledger");
+                creditAccountCodes = GetDimensionSegments((int)AlvobexLJTRANS.Employee_Credit_Dimension_1, (int)AlvobexLJTRANS.Employee_Credit_Dimension_1 + 5);
 
             }
             else
             {
-                creditAccountType = GetAccountType(AlvobexLJTRANS.VendorAccountType, "Ledger");
-                creditAccountCodes = GetDimensionSegments(AlvobexLJTRANS.VendorAccount, AlvobexLJTRANS.VendorAccount + 5);
+                creditAccountType = GetAccountType(AlvobexLJTRANS.Company_Credit_Account_Type, "Ledger");
+                creditAccountCodes = GetDimensionSegments((int)AlvobexLJTRANS.Company_Credit_Dimension_1, (int)AlvobexLJTRANS.Company_Credit_Dimension_1 + 5);
             }
 
             // Trailing delimiters from empty segments are removed. With '-' as the delimiter, the
             // segments A, B, "" give "A-B".
             creditDimensionName = string.Join(dimensionDelimiter.ToString(), creditAccountCodes).TrimEnd(dimensionDelimiter);
 
-            var defaultDimensionName = GetValue(AlvobexLJTRANS.MappedStructure);
+            var defaultDimensionName = GetValue(AlvobexLJTRANS.Credit_Structure);
 
             creditDimension = CheckDimension(creditAccountType, creditAccountCodes, dimensionDelimiter, defaultDimensionName);
         }
@@ -580,20 +580,20 @@ namespace Business.DynamicsAX
             string journalName = GetValue(AlvobexLJOURNAL.Name);
             table.Name = journalName;
 
-            string documentNum = GetValue(AlvobexLJOURNAL.DocumentNum);
+            string documentNum = GetValue(AlvobexLJOURNAL.Document_Number);
             table.DocumentNum = documentNum;
 
-            string journalType = GetValue(AlvobexLJOURNAL.JournalType);
+            string journalType = GetValue(AlvobexLJOURNAL.Type);
             if (!string.IsNullOrEmpty(journalType))
             {
                 table.JournalType = journalType;
             }
-            var exchrate = getDecimal(GetValue(AlvobexLJOURNAL.ExchRate));
+            var exchrate = getDecimal(GetValue(AlvobexLJOURNAL.Exchange_Rate));
             if (exchrate.HasValue)
             {
                 table.ExchRate = exchrate.Value;
             }
-            var exchrateSec = getDecimal(GetValue(AlvobexLJOURNAL.ExchRateSecond));
+            var exchrateSec = getDecimal(GetValue(AlvobexLJOURNAL.Secondary_Exchange_Rate));
             if (exchrateSec.HasValue)
             {
                 table.ExchrateSecondary = exchrateSec.Value;
@@ -601,7 +601,7 @@ namespace Business.DynamicsAX
 
             #region financial tags
 
-            table.FinancialTags = GetValue(AlvobexLJOURNAL.FinancialTags);
+            table.FinancialTags = GetValue(AlvobexLJOURNAL.Financial_Tags);
             table.FinancialTagsId = SaveFinancialTags(table.FinancialTags);
 
             #endregion

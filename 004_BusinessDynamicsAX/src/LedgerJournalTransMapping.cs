@@ -30,8 +30,8 @@ namespace Business.DynamicsAX
 
         protected override IEnumerable<object> MapJournal(IConcurObject journal, Business.Mapping.JournalMappingType mappingType = JournalMappingType.Ledger)
         {
-            var journalLineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5562), 4).Trim();
-            var costCenterMapped = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4163), 4).Trim();
+            var journalLineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Credit_Posting_Company), 4).Trim();
+            var costCenterMapped = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Expense_Line_Company), 4).Trim();
             // A company mapped from the cost center takes precedence over the journal's company.
             // If both are empty, mapping runs in the current company.
             var lineCompany = String.IsNullOrEmpty(costCenterMapped) ? journalLineCompany : costCenterMapped;
@@ -61,7 +61,7 @@ namespace Business.DynamicsAX
             var mappingType = (JournalMappingType)kwargs["mappingType"];
             var lineContainer = new LedgerTransContainer();
             lineContainer.mappingType = mappingType;
-            if (setting.SummarizeDebits) lineContainer.LineGroupingKey = GetValue(AlvobexLJTRANS.Expense2NumArchSwitch_5563);
+            if (setting.SummarizeDebits) lineContainer.LineGroupingKey = GetValue(AlvobexLJTRANS.Line_Grouping_Key);
             NorvaDor.LedgerJournalTrans lineItem = new NorvaDor.LedgerJournalTrans();
             lineItem.TransactionType = getInt(49, 0);
             lineItem.JournalId = journal.JournalID;
@@ -74,15 +74,15 @@ namespace Business.DynamicsAX
             lineItem.Company = journalLineCompany;
             lineItem.LineCompany = lineCompany;
             lineItem.LineNum = lineNum;
-            var txt = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3279);
+            var txt = GetValue(AlvobexLJTRANS.Description);
             lineItem.Txt = txt;
-            var currencyCode = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_1005);
+            var currencyCode = GetValue(AlvobexLJTRANS.Currency_Code);
             lineItem.CurrencyCode = currencyCode;
             DateTime? transDate = getDate(191, Today);
             if (transDate.HasValue) lineItem.TransDate = transDate.Value;
-            decimal? exchRate = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_1308));
+            decimal? exchRate = getDecimal(GetValue(AlvobexLJTRANS.Exchange_Rate));
             if (exchRate != null) lineItem.ExchRate = exchRate.Value;
-            decimal? exchRateSecond = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3642));
+            decimal? exchRateSecond = getDecimal(GetValue(AlvobexLJTRANS.Secondary_Exchange_Rate));
             if (exchRateSecond != null) lineItem.ExchRateSecond = exchRateSecond.Value;
             // Rates are looked up only when a transaction date exists. Explicitly mapped rates win
             // over the looked-up ones, but the reporting rates always come from the lookup.
@@ -98,35 +98,35 @@ namespace Business.DynamicsAX
                 if (exchRateSecond == null) lineItem.ExchRateSecond = exchTuple.Item1;
                 lineItem.ReportingCurrencyExchRateSecond = exchTuple.Item2;
             }
-            decimal? qty = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3129));
+            decimal? qty = getDecimal(GetValue(AlvobexLJTRANS.Quantity));
             if (qty != null) lineItem.Qty = qty.Value;
             DateTime? docDate = getDate(212);
             if (docDate != null) lineItem.DocumentDate = docDate.Value;
-            lineItem.DocumentNum = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_1107);
-            lineItem.Invoice = GetValue(AlvobexLJTRANS.PaymentReferenceMx_264);
-            lineItem.UUID_MX = GetValue(AlvobexLJTRANS.FinInvoiceID_4902);
-            lineItem.TaxExemptNumber = GetValue(AlvobexLJTRANS.TaxDocumentDate_4967);
-            lineItem.CustVendNamePL = GetValue(AlvobexLJTRANS.CustVendNamePL_8313);
-            lineItem.AddressingPL = GetValue(AlvobexLJTRANS.AddressingPL_8314);
-            lineItem.PaymentNotes = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_831);
+            lineItem.DocumentNum = GetValue(AlvobexLJTRANS.Document);
+            lineItem.Invoice = GetValue(AlvobexLJTRANS.Invoice_Number);
+            lineItem.UUID_MX = GetValue(AlvobexLJTRANS.CFDIUUID_MX);
+            lineItem.TaxExemptNumber = GetValue(AlvobexLJTRANS.Tax_Exempt_Number);
+            lineItem.CustVendNamePL = GetValue(AlvobexLJTRANS.CustVendNamePL);
+            lineItem.AddressingPL = GetValue(AlvobexLJTRANS.AddressingPL);
+            lineItem.PaymentNotes = GetValue(AlvobexLJTRANS.Payment_Notes);
             // set approver
-            var approverEID = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_3560);
+            var approverEID = GetValue(AlvobexLJTRANS.Approver);
             // Without a mapped approver, the current worker becomes the approver.
             if (!String.IsNullOrEmpty(approverEID)) lineItem.ApproverId = AXHelper.tryWorkerRecId(approverEID, this.validationErrors);
             else lineItem.ApproverId = HcmWorkerLookup.currentWorker();
             // set approved
             lineItem.Approved = NoYesBlank.Yes;
-            var approved = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_2137);
-            if (!String.IsNullOrEmpty(approved)) lineItem.Approved = AXHelper.booleanStringToNoYes(approved);
+            var approved = GetValue(AlvobexLJTRANS.Approved);
+            if (!String.IsNullOrEmpty(approved)) lineItem.Approved = (NoYesBlank)AXHelper.booleanStringToNoYes(approved);
             Tuple<decimal, decimal> amountTuple = null;
             var acType = GetAccountType("Ledger", "Ledger");
             // These defaults (-1 and empty) stay in place for mapping types that set no account,
             // such as ReimbursementReceipt.
             Int64 dim = -1;
             String mapped = "";
-            var dimVal = GetValue(AlvobexLJTRANS.CostCenterNum_4001);
+            var dimVal = GetValue(AlvobexLJTRANS.Expense_Structure);
             lineItem.MappedStructure = dimVal;
-            var financialTags = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6664);
+            var financialTags = GetValue(AlvobexLJTRANS.Financial_Tags);
             lineItem.FinancialTags = financialTags;
             lineItem.FinancialTagsId = this.SaveFinancialTags(lineItem.FinancialTags);
             if (mappingType == JournalMappingType.Reimbursement)
@@ -135,8 +135,8 @@ namespace Business.DynamicsAX
                 // The reimbursement amount is negated, so for example 50.00 becomes -50.00 and
                 // posts on the other side from the expense.
                 amountTuple = new Tuple<decimal, decimal>(amountTuple.Item1, amountTuple.Item2 * -1);
-                acType = GetAccountType(AlvobexLJTRANS.AcctNumType_11405, "Ledger");
-                Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.AcctNum_10912, AlvobexLJTRANS.DimensionMapped_8834, dimVal);
+                acType = GetAccountType(AlvobexLJTRANS.OBE_Employee_Account_Type, "Ledger");
+                Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.OBE_Employee_Dimension_1, AlvobexLJTRANS.OBE_Employee_Dimension_9, dimVal);
                 dim = tuple.Item1;
                 mapped = tuple.Item2;
             }
@@ -147,16 +147,16 @@ namespace Business.DynamicsAX
                 if (IsOwedByEmployee(journal))
                 {
                     amountTuple = getAmount(141);
-                    acType = GetAccountType(AlvobexLJTRANS.AcctNumType_11391, "Ledger");
-                    Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.AcctNum_10891, AlvobexLJTRANS.DimensionMapped_8828, dimVal);
+                    acType = GetAccountType(AlvobexLJTRANS.OBE_Company_Account_Type, "Ledger");
+                    Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.OBE_Company_Dimension_1, AlvobexLJTRANS.OBE_Company_Dimension_9, dimVal);
                     dim = tuple.Item1;
                     mapped = tuple.Item2;
                 }
                 else
                 {
                     amountTuple = getAmount(106);
-                    acType = GetAccountType(AlvobexLJTRANS.AcctNumType_11383, "Ledger");
-                    Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.AcctNum_10867, AlvobexLJTRANS.DimensionMapped_8814, dimVal);
+                    acType = GetAccountType(AlvobexLJTRANS.Expense_Account_Type, "Ledger");
+                    Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.Expense_Dimension_1, AlvobexLJTRANS.Expense_Dimension_9, dimVal);
                     dim = tuple.Item1;
                     mapped = tuple.Item2;
                 }
@@ -166,22 +166,22 @@ namespace Business.DynamicsAX
             {
                 this.setDebitOrCreditAmount(amountTuple, lineItem);
             }
-            var offsetLineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4188), 4).Trim();
+            var offsetLineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Offset_Company), 4).Trim();
             // When an offset company is given, the account and dimension go to the offset side and
             // the offset gets its own default dimensions. Otherwise they fill the main account.
             if (!String.IsNullOrEmpty(offsetLineCompany))
             {
                 AXHelper.checkCompanyIsValid(offsetLineCompany, this.validationErrors);
                 lineItem.OffsetCompany = offsetLineCompany;
-                lineItem.OffsetTxt = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6827, txt);
+                lineItem.OffsetTxt = GetValue(AlvobexLJTRANS.Credit_Description, txt);
                 lineItem.OffsetAccountType = acType;
                 lineItem.OffsetDimensionMapped = mapped;
                 lineItem.OffsetDimensionId = dim;
                 // Create Default Dimensions.
-                var defDimTuple = CreateDefaultDimensionTuple(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5665), AlvobexLJTRANS.AlvobexLJTRANSCompany_4155, AlvobexLJTRANS.CompanyInfo_5970);
+                var defDimTuple = CreateDefaultDimensionTuple(GetValue(AlvobexLJTRANS.Credit_Default_Dimension_Names), AlvobexLJTRANS.Credit_Default_Dimension_1, AlvobexLJTRANS.Credit_Default_Dimension_6);
                 Int64 defDimId = defDimTuple.Item1;
                 String defDimMapped = defDimTuple.Item2;
-                lineItem.OffsetDefaultDimensionNames = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5665);
+                lineItem.OffsetDefaultDimensionNames = GetValue(AlvobexLJTRANS.Credit_Default_Dimension_Names);
                 lineItem.OffsetDefaultDimensionId = defDimId;
                 lineItem.OffsetDefaultDimensionMapped = defDimMapped;
             }
@@ -191,11 +191,11 @@ namespace Business.DynamicsAX
                 lineItem.AccountDimensionMapped = mapped;
                 lineItem.AccountDimensionId = dim;
             }
-            var defDimNamesVal = GetValue(AlvobexLJTRANS.DefaultDimensionNames_6411);
-            var defDimTuple2 = CreateDefaultDimensionTuple(defDimNamesVal, AlvobexLJTRANS.AlvobexLJTRANSCompany_6403, AlvobexLJTRANS.AlvobexLJTRANSCompany_6410);
+            var defDimNamesVal = GetValue(AlvobexLJTRANS.Default_Dimension_Names);
+            var defDimTuple2 = CreateDefaultDimensionTuple(defDimNamesVal, AlvobexLJTRANS.Default_Dimension_1, AlvobexLJTRANS.Default_Dimension_6);
             Int64 defDimId2 = defDimTuple2.Item1;
             String defDimMaped2 = defDimTuple2.Item2;
-            lineItem.DefaultDimensionNames = GetValue(AlvobexLJTRANS.DefaultDimensionNames_6411);
+            lineItem.DefaultDimensionNames = GetValue(AlvobexLJTRANS.Default_Dimension_Names);
             lineItem.DefaultDimensionId = defDimId2;
             lineItem.DefaultDimensionMapped = defDimMaped2;
             Int64 defaultDim = GetDefaultDimension(lineItem.AccountType, lineItem.AccountDimensionId);
@@ -209,32 +209,32 @@ namespace Business.DynamicsAX
             if (lineItem.OffsetDefaultDimensionId == 0) lineItem.OffsetDefaultDimensionId = offsetDefaultDim;
             else lineItem.OffsetDefaultDimensionId = MergeDefaultDimension(lineItem.OffsetDefaultDimensionId, offsetDefaultDim);
             // build project
-            var projectVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4538);
+            var projectVal = GetValue(AlvobexLJTRANS.Project);
             // Reimbursement receipts never get a project, because their main line is not emitted.
             if (mappingType != JournalMappingType.ReimbursementReceipt && !String.IsNullOrEmpty(projectVal))
             {
                 var axProject = buildProject(lineItem, projectVal,
-                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4499),
-                                              GetValue(AlvobexLJTRANS.ActivityNumber_4826),
-                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5926),
-                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4160),
-                                              GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4162),
+                                              GetValue(AlvobexLJTRANS.Project_Category),
+                                              GetValue(AlvobexLJTRANS.Project_Activity_Number),
+                                              GetValue(AlvobexLJTRANS.Project_Line_Property),
+                                              GetValue(AlvobexLJTRANS.Project_SalesTax_Group),
+                                              GetValue(AlvobexLJTRANS.Project_SalesTax_Item_Group),
                                               amountTuple);
                 lineContainer.ProjectLineItem = axProject;
-                lineContainer.UserDefinedProject = new UserDefined(GetValue(AlvobexLJTRANS.ProjectFieldUD01),
-                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD02),
-                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD03),
-                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD04),
-                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD05),
-                                                                    GetValue(AlvobexLJTRANS.ProjectFieldUD06),
+                lineContainer.UserDefinedProject = new UserDefined(GetValue(AlvobexLJTRANS.UserDefined1_Project),
+                                                                    GetValue(AlvobexLJTRANS.UserDefined2_Project),
+                                                                    GetValue(AlvobexLJTRANS.UserDefined3_Project),
+                                                                    GetValue(AlvobexLJTRANS.UserDefined4_Project),
+                                                                    GetValue(AlvobexLJTRANS.UserDefined5_Project),
+                                                                    GetValue(AlvobexLJTRANS.UserDefined6_Project),
                                                                     this.customizationClass);
             }
             // Handle Tax
-            var taxCodeVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_8965);
+            var taxCodeVal = GetValue(AlvobexLJTRANS.SalesTax_Code);
             lineItem.TaxCode = taxCodeVal;
-            var taxGroupVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_4122);
+            var taxGroupVal = GetValue(AlvobexLJTRANS.SalesTax_Group);
             lineItem.TaxGroup = taxGroupVal;
-            var taxItemGroupVal = GetValue(AlvobexLJTRANS.Gratuity_3116);
+            var taxItemGroupVal = GetValue(AlvobexLJTRANS.SalesTax_Item_Group);
             lineItem.TaxItemGroup = taxItemGroupVal;
             var taxTuple = getAmount(234);
             // Tax is attached only for a non-zero tax amount, and only the second tuple item is
@@ -246,12 +246,12 @@ namespace Business.DynamicsAX
                 lineContainer.TaxItems = new List<NorvaDor.TaxUncommitted>() { axTax };
             }
             // User Defined fields.
-            lineContainer.UserDefined = new UserDefined(GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD01),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD02),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD03),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD04),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD05),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD06),
+            lineContainer.UserDefined = new UserDefined(GetValue(AlvobexLJTRANS.UserDefined1),
+                                                        GetValue(AlvobexLJTRANS.UserDefined2),
+                                                        GetValue(AlvobexLJTRANS.UserDefined3),
+                                                        GetValue(AlvobexLJTRANS.UserDefined4),
+                                                        GetValue(AlvobexLJTRANS.UserDefined5),
+                                                        GetValue(AlvobexLJTRANS.UserDefined6),
                                                         this.customizationClass);
             // Handle Taxes
             var amountTPTUple = getAmount(142);
@@ -288,8 +288,8 @@ namespace Business.DynamicsAX
                 taxLineItem.TaxItemGroup = lineItem.TaxItemGroup;
                 taxLineItem.OffsetDefaultDimensionId = lineItem.OffsetDefaultDimensionId;
                 // End Line Number Stuff
-                var csTaxAcType = GetAccountType(AlvobexLJTRANS.AcctNumType_11378, "Ledger");
-                Tuple<Int64, String> csTuple = GetDimensionTuple(csTaxAcType, AlvobexLJTRANS.AcctNum_10857, AlvobexLJTRANS.DimensionMapped_8446, dimVal);
+                var csTaxAcType = GetAccountType(AlvobexLJTRANS.JournalTax_Account_Type, "Ledger");
+                Tuple<Int64, String> csTuple = GetDimensionTuple(csTaxAcType, AlvobexLJTRANS.JournalTax_Dimension_1, AlvobexLJTRANS.JournalTax_Dimension_9, dimVal);
                 Int64 csDim = csTuple.Item1;
                 String csMapped = csTuple.Item2;
                 // The tax account goes on the same side, offset or main, that the main line used.
@@ -307,7 +307,7 @@ namespace Business.DynamicsAX
                     taxLineItem.AccountDimensionId = csDim;
                     taxLineItem.AccountDimensionMapped = csMapped;
                 }
-                var taxtxt = GetValue(AlvobexLJTRANS.Txt_4170);
+                var taxtxt = GetValue(AlvobexLJTRANS.JournalTax_Description);
                 if (!String.IsNullOrEmpty(taxtxt)) taxLineItem.Txt = taxtxt;
                 else
                 {
@@ -317,31 +317,31 @@ namespace Business.DynamicsAX
                     var taxName = concurLevels[0].GetValue("TaxName");
                     if (!String.IsNullOrEmpty(taxName)) taxLineItem.Txt = String.Format("{0} for {1}", taxName, lineItem.Txt);
                 }
-                taxContainer.UserDefined = new UserDefined(GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD01),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD02),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD03),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD04),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD05),
-                                                        GetValue(AlvobexLJTRANS.LedgerJournalTransUDFieldUD06),
+                taxContainer.UserDefined = new UserDefined(GetValue(AlvobexLJTRANS.UserDefined1),
+                                                        GetValue(AlvobexLJTRANS.UserDefined2),
+                                                        GetValue(AlvobexLJTRANS.UserDefined3),
+                                                        GetValue(AlvobexLJTRANS.UserDefined4),
+                                                        GetValue(AlvobexLJTRANS.UserDefined5),
+                                                        GetValue(AlvobexLJTRANS.UserDefined6),
                                                         this.customizationClass);
                 // build project
-                var taxProjectVal = GetValue(AlvobexLJTRANS.ActivityNumber_5445);
+                var taxProjectVal = GetValue(AlvobexLJTRANS.JournalTax_Project);
                 if (!String.IsNullOrEmpty(taxProjectVal))
                 {
                     var axTaxProject = buildProject(taxLineItem, taxProjectVal,
-                                                  GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_7461),
-                                                  GetValue(AlvobexLJTRANS.ActivityNumber_4827),
-                                                  GetValue(AlvobexLJTRANS.LinePropId_7466),
-                                                  GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6685),
-                                                  GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_6686),
+                                                  GetValue(AlvobexLJTRANS.JournalTax_Project_Category),
+                                                  GetValue(AlvobexLJTRANS.JournalTax_Project_Activity_Number),
+                                                  GetValue(AlvobexLJTRANS.JournalTax_Project_Line_Property),
+                                                  GetValue(AlvobexLJTRANS.JournalTax_Project_SalesTax_Group),
+                                                  GetValue(AlvobexLJTRANS.JournalTax_Project_SalesTax_Item_Group),
                                                   amountTPTUple);
                     taxContainer.ProjectLineItem = axTaxProject;
-                    taxContainer.UserDefinedProject = new UserDefined(GetValue(AlvobexLJTRANS.ProjectFieldUD01),
-                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD02),
-                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD03),
-                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD04),
-                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD05),
-                                                                        GetValue(AlvobexLJTRANS.ProjectFieldUD06),
+                    taxContainer.UserDefinedProject = new UserDefined(GetValue(AlvobexLJTRANS.UserDefined1_Project),
+                                                                        GetValue(AlvobexLJTRANS.UserDefined2_Project),
+                                                                        GetValue(AlvobexLJTRANS.UserDefined3_Project),
+                                                                        GetValue(AlvobexLJTRANS.UserDefined4_Project),
+                                                                        GetValue(AlvobexLJTRANS.UserDefined5_Project),
+                                                                        GetValue(AlvobexLJTRANS.UserDefined6_Project),
                                                                         this.customizationClass);
                 }
 
@@ -374,23 +374,23 @@ namespace Business.DynamicsAX
             project.CategoryId = categoryId;
             project.LinePropertyId = linePropertyId;
             project.Qty = lineItem.Qty;
-            String salesCurrId = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_7329, lineItem.CurrencyCode);
+            String salesCurrId = GetValue(AlvobexLJTRANS.Sales_Currency, lineItem.CurrencyCode);
             project.SalesCurrencyId = salesCurrId;
             project.TaxGroupSales = salesTaxGroupId;
             project.TaxItemGroupSales = salesTaxItemGroupId;
-            var weVal = GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_7994);
+            var weVal = GetValue(AlvobexLJTRANS.Worker);
             if (!String.IsNullOrEmpty(weVal))
             {
                 project.WorkerMapped = weVal;
                 project.WorkerId = AXHelper.tryWorkerRecId(weVal, this.validationErrors);
             }
-            var resourceNameVal = GetValue(AlvobexLJTRANS.ResourceName_4591);
+            var resourceNameVal = GetValue(AlvobexLJTRANS.Resource);
             if (!string.IsNullOrEmpty(resourceNameVal))
             {
                 project.ResourceMapped = resourceNameVal;
                 project.ResourceId = AXHelper.tryResourceRecId(resourceNameVal, this.validationErrors);
             }
-            var salesPriceValue = getDecimal(GetValue(AlvobexLJTRANS.AlvobexLJTRANSCompany_5430));
+            var salesPriceValue = getDecimal(GetValue(AlvobexLJTRANS.Sales_Price));
             if (salesPriceValue != null) project.SalesPrice = salesPriceValue.Value;
             else project.SalesPrice = amountTuple.Item1;
             project.CostPrice = amountTuple.Item1;

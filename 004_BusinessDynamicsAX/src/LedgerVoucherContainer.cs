@@ -1,11 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
 using Business.Concur;
-using Business.DynamicsAX.Mapping;
-using Business.Mapping;
 using NorvaDor;
-
-using LedgerJournalTransMapping = Business.DynamicsAX.Mapping.LedgerVoucherMapping.LedgerJournalTransMapping;
+using static Business.Mapping;
 
 namespace Business.DynamicsAX
 {

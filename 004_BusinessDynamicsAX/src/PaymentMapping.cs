@@ -21,8 +21,8 @@ namespace Business.DynamicsAX
         public PaymentMapping(Dictionary<string, object> args)
             : base(args)
         {
-            lineMappingCons = (Mapping mapping, int lineItem, Concur.IConcurObject[] levels) =>
-            new PaymentTransMapping(mapping, lineItem, levels);
+            lineMappingCons = (Business.Mapping mapping, int lineItem, Concur.IConcurObject[] levels) =>
+            new PaymentTransMapping((Mapping)mapping, lineItem, levels);
 
             destination = (short)Destination.LedgerJournalTable;
             transformedValues = new Dictionary<int, string>();

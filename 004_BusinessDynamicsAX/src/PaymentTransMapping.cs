@@ -35,7 +35,7 @@ namespace Business.DynamicsAX {
         protected override IEnumerable<object> MapJournal(IConcurObject journal, JournalMappingType mappingType = JournalMappingType.Normal)
         {
             string prefix;
-            string vendorId = GetValue(BICPAYMENTTRANS.VENDORID, "");
+            string vendorId = GetValue(BICPAYMENTTRANS.Vendor_ID, "");
             string invoiceId = journal.ID;
             IBatchReport axID;
             // A "CYRILIX" prefix marks an expense report batch. Any other prefix is looked up as an
@@ -45,11 +45,11 @@ namespace Business.DynamicsAX {
             } else {
                 axID = Invoice.BatchRequest.FindBatchRequest(invoiceId, vendorId);
             }
-            prefix = GetValue(BICPAYMENTTRANS.COMPANYNAME, "");
+            prefix = GetValue(BICPAYMENTTRANS.Credit_Company, "");
             // The batch's intercompany ID wins. Otherwise the mapped company name is cut to its
             // first four characters and trimmed, e.g. " ACME Ltd" becomes "ACM".
             string companyName = Helper.Coalesce(axID.IntercompanyID, Helper.TruncateLongString(prefix, 4).Trim());
-            string currencyCode = Helper.Coalesce(axID.CurrencyID, GetValue(BICPAYMENTTRANS.CURRENCYCODE, ""));
+            string currencyCode = Helper.Coalesce(axID.CurrencyID, GetValue(BICPAYMENTTRANS.Currency_Code, ""));
             // MapJournalInCompany reads these exact keys and casts their values, so a renamed key
             // or a changed value type fails at run time.
             Dictionary<string, object> kwargs = new Dictionary<string, object> { { "companyName", companyName }, { "currencyCode", currencyCode }, { "vendorId", vendorId }, { "journal", journal }, { "mappingType", mappingType }, { "AXID", axID.GPID }, { "Destination", axID.Destination } };
@@ -92,7 +92,7 @@ namespace Business.DynamicsAX {
             // Template mappings still fill the line but never add it to the result.
             if (mappingType != JournalMappingType.Template)
                 lines.Add(ljtContainer);
-            DateTime? transDate = getDate((int)BICPAYMENTTRANS.TRANSDATE, Today);
+            DateTime? transDate = getDate((int)BICPAYMENTTRANS.Payment_Date, Today);
 
             ljt.Company = companyName;
             ljt.LineNum = lineNum;
@@ -105,10 +105,10 @@ namespace Business.DynamicsAX {
             ljt.AccountDimensionId = accountDimensionId;
             ljt.AccountDimensionMapped = vendorId;
 
-            Tuple<decimal, decimal> amount = getAmount((int)BICPAYMENTTRANS.TRANSACTIONAMOUNT);
+            Tuple<decimal, decimal> amount = getAmount((int)BICPAYMENTTRANS.Payment_Amount);
             setDebitOrCreditAmount(amount, ljt);
 
-            ljt.Txt = GetValue(BICPAYMENTTRANS.NAME, "");
+            ljt.Txt = GetValue(BICPAYMENTTRANS.Description, "");
             ljt.TransDate = transDate.Value;
             if (transDate.HasValue) {
                 string axCompanyName = String.IsNullOrEmpty(ljt.LineCompany) ? ljt.Company : ljt.LineCompany;
@@ -121,51 +121,51 @@ namespace Business.DynamicsAX {
                 ljt.ExchRateSecond              = exchRate2.Item1;
                 ljt.ReportingCurrencyExchRateSecond = exchRate2.Item2;
             }
-            ljt.DocumentNum = GetValue(BICPAYMENTTRANS.EXTERNALID, "");
-            DateTime? documentDate = getDate((int)BICPAYMENTTRANS.EXTERNALTRANSDATE);
+            ljt.DocumentNum = GetValue(BICPAYMENTTRANS.Document, "");
+            DateTime? documentDate = getDate((int)BICPAYMENTTRANS.Document_Date);
             if (documentDate.HasValue)
                 ljt.DocumentDate = documentDate.Value;
-            ljt.PaymId = GetValue(BICPAYMENTTRANS.PAYMENTID, "");
-            ljt.PaymMode = GetValue(BICPAYMENTTRANS.PAYMENTMETHOD, "");
-            ljt.PaymSpec = GetValue(BICPAYMENTTRANS.PAYMENTSPECIFICATION, "");
-            ljt.TaxWithholdGroup = GetValue(BICPAYMENTTRANS.TAXWITHHOLDGROUP, "");
-            ljt.TaxGroup = GetValue(BICPAYMENTTRANS.TAXGROUP, "");
-            ljt.TaxItemGroup = GetValue(BICPAYMENTTRANS.TAXITEMGROUP, "");
-            ljt.PaymentNotes = GetValue(BICPAYMENTTRANS.COMMENTS, "");
+            ljt.PaymId = GetValue(BICPAYMENTTRANS.Payment_ID, "");
+            ljt.PaymMode = GetValue(BICPAYMENTTRANS.Payment_Method, "");
+            ljt.PaymSpec = GetValue(BICPAYMENTTRANS.Payment_Specification, "");
+            ljt.TaxWithholdGroup = GetValue(BICPAYMENTTRANS.Withholding_Tax_Group, "");
+            ljt.TaxGroup = GetValue(BICPAYMENTTRANS.Tax_Group, "");
+            ljt.TaxItemGroup = GetValue(BICPAYMENTTRANS.Tax_Item_Group, "");
+            ljt.PaymentNotes = GetValue(BICPAYMENTTRANS.Payment_Note, "");
             bool prepayment = false;
             // Only text that bool.TryParse accepts as true gives Yes. Empty or unparseable text
             // gives No.
-            bool.TryParse(GetValue(BICPAYMENTTRANS.PREPAYMENT, ""), out prepayment);
+            bool.TryParse(GetValue(BICPAYMENTTRANS.Prepayment_Journal_Voucher, ""), out prepayment);
             ljt.PrePayment = (prepayment) ? NoYesBlank.Yes : NoYesBlank.No;
-            ljt.BankTransType = GetValue(BICPAYMENTTRANS.BANKTRANSACTIONTYPE, "");
-            ljt.PaymReference = GetValue(BICPAYMENTTRANS.PAYMENTREFERENCE, "");
-            ljt.BankAccountId = GetValue(BICPAYMENTTRANS.BANKACCOUNT, "");
-            ljt.CustVendBankAccountId = GetValue(BICPAYMENTTRANS.VENDORBANKACCOUNT, "");
-            ljt.BankCheckNumber = GetValue(BICPAYMENTTRANS.CHECK, "");
-            ljt.PostingProfile = GetValue(BICPAYMENTTRANS.POSTINGPROFILE, "");
+            ljt.BankTransType = GetValue(BICPAYMENTTRANS.Bank_Transaction_Type, "");
+            ljt.PaymReference = GetValue(BICPAYMENTTRANS.Payment_Reference, "");
+            ljt.BankAccountId = GetValue(BICPAYMENTTRANS.Bank_Account, "");
+            ljt.CustVendBankAccountId = GetValue(BICPAYMENTTRANS.CustVend_Bank_Account, "");
+            ljt.BankCheckNumber = GetValue(BICPAYMENTTRANS.Bank_Check_Number, "");
+            ljt.PostingProfile = GetValue(BICPAYMENTTRANS.Posting_Profile, "");
 
             ljt.Approved = NoYesBlank.Yes;
-            string who = GetValue(BICPAYMENTTRANS.NAMEALIAS, "");
+            string who = GetValue(BICPAYMENTTRANS.Approver, "");
             // A mapped alias is resolved to a worker. Without one, the current worker becomes the
             // approver.
             if (!String.IsNullOrEmpty(who))
                 ljt.ApproverId = AXHelper.tryWorkerRecId(who, validationErrors);
             else
                 ljt.ApproverId = HcmWorkerLookup.currentWorker();
-            ljt.PaymentStatus = (int)GetCustVendPaymStatus(BICPAYMENTTRANS.PAYMENTSTATUS, ljt.PaymentStatus.ToString());
+            ljt.PaymentStatus = (int)GetCustVendPaymStatus(BICPAYMENTTRANS.Payment_Status, ljt.PaymentStatus.ToString());
             // This is the voucher number
-            ljt.Payment = GetValue(BICPAYMENTTRANS.VOUCHERNUMBER, "");
+            ljt.Payment = GetValue(BICPAYMENTTRANS.Payment_Terms, "");
 
-            ljt.OffsetAccountType = GetAccountType(GetValue(BICPAYMENTTRANS.OFFSETACCOUNTTYPE, ""), "Ledger");
+            ljt.OffsetAccountType = GetAccountType(GetValue(BICPAYMENTTRANS.Offset_Account_Type, ""), "Ledger");
             // With no mapped offset company, the offset is posted in the line's own company.
-            ljt.OffsetCompany = GetValue(BICPAYMENTTRANS.OFFSETCOMPANY, companyName);
+            ljt.OffsetCompany = GetValue(BICPAYMENTTRANS.Offset_Company, companyName);
             Tuple<long, string> offsetDim = GetDimensionTuple(ljt.OffsetAccountType,
-                (int)BICPAYMENTTRANS.BRITTANYBILLTO, (int)BICPAYMENTTRANS.BRITTANYBUSINESSUNIT);
+                (int)BICPAYMENTTRANS.Offset_Account_Key_1, (int)BICPAYMENTTRANS.Offset_Account_Key_6);
 
             ljt.OffsetDimensionId = offsetDim.Item1;
             ljt.OffsetDimensionMapped = offsetDim.Item2;
 
-            ljt.OffsetTxt = GetValue(BICPAYMENTTRANS.OFFSETTXT, "");
+            ljt.OffsetTxt = GetValue(BICPAYMENTTRANS.Offset_Description, "");
         }
 
         /// <summary>
@@ -180,10 +180,10 @@ namespace Business.DynamicsAX {
             // Only vendor invoice transfer and invoice destinations can be settled. Any other
             // destination throws.
             switch ((BICDESTINATIONS)invoiceDestination) {
-                case BICDESTINATIONS.VENDINVOICETRANSFER:
+                case BICDESTINATIONS.LedgerJournal:
                     confirmations = DORTEVIAPaymentBatchesForm.FindLJVendOpenTrans(companyName, invoiceAXID);
                 break;
-                case BICDESTINATIONS.INVOICEINVOICE:
+                case BICDESTINATIONS.PurchasingInvoice:
                     confirmations = DORTEVIAPaymentBatchesForm.FindVIVendOpenTrans(companyName, invoiceAXID);
                 break;
                 default:

@@ -27,7 +27,7 @@ namespace Business.DynamicsAX
         {
             // Each source line is mapped by a LedgerJournalTransMapping built from this mapping,
             // its line number and the source levels.
-            lineMappingCons = (Mapping mapping, int lineItem, Concur.IConcurObject[] levels) => new LedgerJournalTransMapping(mapping, lineItem, levels);
+            lineMappingCons = (Business.Mapping mapping, int lineItem, Concur.IConcurObject[] levels) => new LedgerJournalTransMapping((Mapping)mapping, lineItem, levels);
             destination = (short)Destination.VendInvoiceInfoTable;
             transformedValues = new Dictionary<int, string>();
         }

@@ -92,7 +92,7 @@ namespace Business.DynamicsAX
 
             VendInvoiceInfoLine trans;
             PurchLine purchTrans;
-            var inventTransId = GetValue(SourceData.PurchasingInvoiceTrans.InventTransactionId);
+            var inventTransId = GetValue(SourceData.PurchasingInvoiceTrans.InventTransId);
             // The purchase line is found from the receipt's inventory transaction first, then from
             // the source id, else an empty purchase line is used so later reads give defaults.
             if (!string.IsNullOrEmpty(vendPackingSlipTrans.InventTransId))

@@ -32,9 +32,9 @@ namespace Business.DynamicsAX
 
             var orderQuery =
                 from c in queryCollection
-                where (int)c.STATUS == (int)AlvobexBATCHSTATUS.Success
-                    && c.PRODUCT == product
-                    && c.BATCHTYPE == syncType
+                where (int)c.STATUS == (int)AlvobexBATCHSTATUS.Successful
+                    && (short)c.PRODUCT == product
+                    && (short)c.BATCHTYPE == syncType
                 orderby c.RecId descending
                 select c;
 
@@ -48,7 +48,7 @@ namespace Business.DynamicsAX
             // Null message and log are saved as empty strings.
             var message = ResultMessage ?? "";
             var log = ErrorLog ?? "";
-            NorvaDor.BRITTFISSYNCForm.saveBatchHeader(DorteviaBatchID, message, (AlvobexBATCHSTATUS)BatchStatus, log);
+            BRITTFISSYNCForm.saveBatchHeader(DorteviaBatchID, message, (AlvobexBATCHSTATUS)BatchStatus, log);
         }
     }
 

@@ -344,7 +344,7 @@ namespace Business.DynamicsAX
             IExtractDefinition extractDefinition = extractDefs.FirstOrDefault<IExtractDefinition>();
             // The first definition's process type applies to every file. Receipt images are never
             // requested for PaymentOnly extracts.
-            ProcessTypes processTypes = ProcessTypes.All;
+            ProcessTypes processTypes = ProcessTypes.Requests;
             if (extractDefinition != null)
             {
                 processTypes = (ProcessTypes)extractDefinition.ProcessType;
@@ -353,7 +353,7 @@ namespace Business.DynamicsAX
             {
                 num++;
                 this.ProcessMessage("Found " + num.ToString() + " summaries");
-                current.GetReceiptImage = (setting.GetReceiptImage && processTypes != ProcessTypes.PaymentOnly);
+                current.GetReceiptImage = (setting.GetReceiptImage && processTypes != ProcessTypes.Confirmations);
                 list.Add(current);
             }
             return list;
@@ -379,7 +379,7 @@ namespace Business.DynamicsAX
                     string value = detail.GetValue("id");
                     // Successful details are always acknowledged. Failed ones are acknowledged
                     // only under the two auto-postback modes that also handle failures.
-                    if (result.Result || base.Setting.FISAutoPostback == Settings.FISAutoPostback.PostingAndSuccessPosting || base.Setting.FISAutoPostback == Settings.FISAutoPostback.PostingAndErrorRecall)
+                    if (result.Result || base.Setting.FISAutoPostback == Settings.FISAutoPostback.SuccessesAndFailures || base.Setting.FISAutoPostback == Settings.FISAutoPostback.FailuresOnly)
                     {
                         ArrayList arrayList = new ArrayList();
                         arrayList.Add(value);
@@ -397,7 +397,7 @@ namespace Business.DynamicsAX
                             return string.Format("FIS Acknowledgement failed for {0}", detail.ID);
                         }
                     }
-                    if (result.Result && (base.Setting.FISAutoPostback == Settings.FISAutoPostback.PostingOnly || base.Setting.FISAutoPostback == Settings.FISAutoPostback.PostingAndSuccessPosting))
+                    if (result.Result && (base.Setting.FISAutoPostback == Settings.FISAutoPostback.SuccessOnly || base.Setting.FISAutoPostback == Settings.FISAutoPostback.SuccessesAndFailures))
                     {
                         FISPostingConfirmationRequest fISPostingConfirmationRequest = new FISPostingConfirmationRequest(Dynamics.AX.Application.FISTransactions.ACCOUNTING_SYSTEM);
                         FISPostingConfirmationRequestItem fISPostingConfirmationRequestItem = fISPostingConfirmationRequest.addConfirmationItem(value, "success");
@@ -412,7 +412,7 @@ namespace Business.DynamicsAX
                             return string.Format("FIS Auto-Posting failed for {0}", detail.ID);
                         }
                     }
-                    else if (!result.Result && (base.Setting.FISAutoPostback == Settings.FISAutoPostback.PostingAndSuccessPosting || base.Setting.FISAutoPostback == Settings.FISAutoPostback.PostingAndErrorRecall))
+                    else if (!result.Result && (base.Setting.FISAutoPostback == Settings.FISAutoPostback.SuccessesAndFailures || base.Setting.FISAutoPostback == Settings.FISAutoPostback.FailuresOnly))
                     {
                         FISPostingConfirmationRequest fISPostingConfirmationRequest2 = new FISPostingConfirmationRequest(Dynamics.AX.Application.FISTransactions.ACCOUNTING_SYSTEM);
                         FISPostingConfirmationRequestItem fISPostingConfirmationRequestItem2 = fISPostingConfirmationRequest2.addConfirmationItem(value, "error");

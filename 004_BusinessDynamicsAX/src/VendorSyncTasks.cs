@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.Linq;
 using Business.Concur;
 using Business.DynamicsAX.Invoice;
@@ -19,11 +18,11 @@ namespace Business.DynamicsAX
             var header = SyncHeader.GetSyncHeader();
             switch (header.SyncOption)
             {
-                case Dynamics.AX.Application.BICSYNCOPTIONS.ALL:
+                case Dynamics.AX.Application.BICSYNCOPTIONS.All_Companies:
                     return Invoice.AxDataArea.GetAllCompanies().Select(da => da.ID);
-                case Dynamics.AX.Application.BICSYNCOPTIONS.CURRENT:
+                case Dynamics.AX.Application.BICSYNCOPTIONS.Current_Company:
                     return new string[] { Dynamics.AX.Application.CompanyInfo.find().Company() };
-                case Dynamics.AX.Application.BICSYNCOPTIONS.SELECT:
+                case Dynamics.AX.Application.BICSYNCOPTIONS.Selected_Companies:
                     return Invoice.SyncDetail.GetSelectedCompanies();
                 default:
                     throw new Exception("Bad Sync Header option");
@@ -75,7 +74,7 @@ namespace Business.DynamicsAX
         /// addresses, then party names. One shared key set makes a vendor found by an earlier query
         /// win, so each vendor and address pair is returned at most once.
         /// </summary>
-        protected override IEnumerable<ConcurVendor> GetVendorList(string currentCompanyIDString, DateTime startDate, Dictionary<int, IFieldMapping> mappings, DateTime endDate)
+        protected override IEnumerable<Business.Concur.ConcurVendor> GetVendorList(string currentCompanyIDString, DateTime startDate, Dictionary<int, IFieldMapping> mappings, DateTime endDate)
         {
             var vendorKeys = new HashSet<string>();
 

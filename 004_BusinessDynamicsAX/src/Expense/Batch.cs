@@ -25,7 +25,7 @@ namespace Business.DynamicsAX.Expense
             var batchHeaders = new QueryCollection<BECBATCHHEADER>(provider);
             // Filtering on batch type keeps each type's last successful time separate, so one
             // type's run does not move another's start point.
-            var qual = batchHeaders.Where(h => h.STATUS == (short)AlvobexBATCHSTATUS.Completed && h.BATCHTYPE == (short)batchType)
+            var qual = batchHeaders.Where(h => h.STATUS == AlvobexBATCHSTATUS.Successful && h.BATCHTYPE == batchType)
                 .OrderByDescending(h => h.RecId);
             BECBATCHHEADER header = qual.FirstOrDefault();
             return (header != null) ? header.CREATEDATE.ValueUtc : (DateTime?)null;
@@ -113,7 +113,7 @@ namespace Business.DynamicsAX.Expense
             var provider = new AXQueryProvider(null);
             var details = new QueryCollection<BECBATCHDETAIL>(provider);
 
-            var qual = details.Where(d => (int)d.SUCCESS == (int)BatchSuccessEnum.Success && d.CONCURREPORTNUMBER == concurReportNumber);
+            var qual = details.Where(d => d.SUCCESS == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes && d.CONCURREPORTNUMBER == concurReportNumber);
 
             var successDetail = qual.FirstOrDefault();
             return successDetail != null;

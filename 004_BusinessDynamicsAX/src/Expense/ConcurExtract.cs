@@ -3,7 +3,6 @@ using System.Data.Common;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using Gardenex.Business.AlvobexConcurLib;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Data.Common;
 using System.Linq;
-using Gardenex.Business.AlvobexConcurLib;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 

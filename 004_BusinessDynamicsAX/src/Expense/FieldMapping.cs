@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.Common;
 using System.Linq;
-using Gardenex.Business.AlvobexConcurLib;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 
@@ -14,6 +13,14 @@ namespace Business.DynamicsAX.Expense
     /// </summary>
     public class FieldMapping : IFieldMapping
     {
+        /// <summary>
+        /// The sources GetAllMappings takes: confirmations come from the extract files.
+        /// </summary>
+        public static class TransactionTypes
+        {
+            public const short ExpenseConfirmation = (short)BECSOURCES.ExtractAPI;
+        }
+
         /// <summary>
         /// Gets or sets the ax rec ID.
         /// </summary>

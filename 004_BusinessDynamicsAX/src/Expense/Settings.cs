@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Business.Settings;
+using static Business.Settings;
 using Dynamics.AX.Application;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 
@@ -120,7 +120,7 @@ namespace Business.DynamicsAX.Expense
                 UseLegacyAPIFiltering = (axSetting.USELEGACYAPIFILTERING > 0),
 
                 FISProductionUse = (axSetting.BECFISPRODUCTIONUSE > 0), 
-                FISAutoPostback = axSetting.BECFISAUTOPOSTBACK,
+                FISAutoPostback = (FISAutoPostback)axSetting.BECFISAUTOPOSTBACK,
 
                 HyphenSubstitution = axSetting.HYPHENSUBSTITUTION,
 
@@ -139,17 +139,17 @@ namespace Business.DynamicsAX.Expense
             // is never empty.
             if (!this.Processing && !this.Extracted && !this.PaymentHolding && !this.PaymentConfirmed && !this.NotPaid)
             {
-                yield return Business.Concur.ConcurRequests.RequestStatuses.PROCESSING.ToString();
+                yield return Business.Concur.ConcurRequests.RequestStatuses.P_PROC.ToString();
             }
             else
             {
-                // Statuses come out in a fixed order, each at most once; Extracted maps to EXTR
-                // and PaymentConfirmed to QUEUED_FOR_PAYMENT.
-                if (this.Processing) yield return Business.Concur.ConcurRequests.RequestStatuses.PROCESSING.ToString();
-                if (this.Extracted) yield return Business.Concur.ConcurRequests.RequestStatuses.EXTR.ToString();
-                if (this.PaymentHolding) yield return Business.Concur.ConcurRequests.RequestStatuses.HOLD_PAYMENT.ToString();
-                if (this.PaymentConfirmed) yield return Business.Concur.ConcurRequests.RequestStatuses.QUEUED_FOR_PAYMENT.ToString();
-                if (this.NotPaid) yield return Business.Concur.ConcurRequests.RequestStatuses.NO_PAY.ToString();
+                // Statuses come out in a fixed order, each at most once; Extracted maps to P_PAID
+                // and PaymentConfirmed to P_PAYC.
+                if (this.Processing) yield return Business.Concur.ConcurRequests.RequestStatuses.P_PROC.ToString();
+                if (this.Extracted) yield return Business.Concur.ConcurRequests.RequestStatuses.P_PAID.ToString();
+                if (this.PaymentHolding) yield return Business.Concur.ConcurRequests.RequestStatuses.P_HOLD.ToString();
+                if (this.PaymentConfirmed) yield return Business.Concur.ConcurRequests.RequestStatuses.P_PAYC.ToString();
+                if (this.NotPaid) yield return Business.Concur.ConcurRequests.RequestStatuses.P_NOTP.ToString();
             }
         }
     }

@@ -43,8 +43,7 @@ namespace Business.DynamicsAX.Expense
 
         public void SaveVersion(IConcurToken token, string cyrilixBatchId, string batchType)
         {
-            // The batchType argument is not passed on; null is sent in its place.
-            API.SaveVersion(CHECK_API_LOCATION, ApiKey, CodeVersion.VersionString(), token, cyrilixBatchId, null);
+            API.SaveVersion(CHECK_API_LOCATION, ApiKey, CodeVersion.VersionString(), token, cyrilixBatchId, batchType);
         }
     }
 }

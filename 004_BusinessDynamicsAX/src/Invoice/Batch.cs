@@ -24,7 +24,7 @@ namespace Business.DynamicsAX.Invoice
             var provider = new AXQueryProvider((DbConnection)null);
             var query = new QueryCollection<Dynamics.AX.Application.BICPAYMENTBATCHHEADER>(provider);
             var header =
-                query.Where(h => h.STATUS == Dynamics.AX.Application.AlvobexBATCHSTATUS.POSTED && h.BATCHTYPE == batchType)
+                query.Where(h => h.STATUS == Dynamics.AX.Application.AlvobexBATCHSTATUS.Successful && h.BATCHTYPE == batchType)
                    .OrderByDescending(h => h.RecId).FirstOrDefault();
             if (header != null)
                 return header.CREATEDDATE.ValueUtc;

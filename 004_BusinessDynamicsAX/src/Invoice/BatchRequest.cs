@@ -32,7 +32,7 @@ namespace Business.DynamicsAX.Invoice
             var provider = new AXQueryProvider((DbConnection)null);
             var query = new QueryCollection<Dynamics.AX.Application.BICPAYMENTBATCHDETAIL>(provider);
             var qResults =
-                    query.Where(d => d.SUCCESS == Dynamics.AX.Application.AlvobexERRORLEVEL.AlvobexNOERROR
+                    query.Where(d => d.SUCCESS == Microsoft.Dynamics.Ax.Xpp.NoYes.Yes
                         && d.CONCURREPORTNUMBER == concurReportNumber);
             var result = qResults.FirstOrDefault();
             return result != null;

@@ -70,7 +70,7 @@ namespace Business.DynamicsAX.Invoice
                         RequestNumber = (short)result.REQUESTNUMBER,
                         RequestName = (short)result.BICREQUESTNAME1,
                         DebitOrCredit = (short)result.DEBITORCREDIT,
-                        ProcessType = (short)Dynamics.AX.Application.BICBATCHTYPEENUM.InvoiceExtract,
+                        ProcessType = (short)Dynamics.AX.Application.BICBATCHTYPEENUM.Payment_Requests,
                     };
                 }
             }

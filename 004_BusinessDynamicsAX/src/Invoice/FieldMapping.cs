@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Dynamics.AX.Application;
-using System.Data.SqlClient;
 using System.Data;
 
 

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Data.SqlClient;
 using System.Data;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Dynamics.AX.Application;
@@ -23,7 +22,7 @@ namespace Business.DynamicsAX.Invoice
         public static DateTime? LastSuccessfulBatchTime()
         {
             BICPOSYNCBATCHHEADER window = (new QueryCollection<BICPOSYNCBATCHHEADER>(new AXQueryProvider()))
-                .Where(h => h.STATUS == AlvobexBATCHSTATUS.COMPLETE)
+                .Where(h => h.STATUS == AlvobexBATCHSTATUS.Successful)
                 .OrderByDescending(h => h.RecId)
                 .FirstOrDefault();
 

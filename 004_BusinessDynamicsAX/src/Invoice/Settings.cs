@@ -2,16 +2,23 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Business;
-using System.Data.SqlClient;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Dynamics.AX.Application;
-using StringConstants;
 
 
 namespace Business.DynamicsAX.Invoice
 {
    public class Settings : Business.Invoice.ISettings
    {
+      /// <summary>
+      /// The values of Source that pick the FIS and SAE file tasks.
+      /// </summary>
+      public static class SourceTypes
+      {
+         public const short FromFIS = (short)BICSOURCES.FIS;
+         public const short FromSAEFiles = (short)BICSOURCES.SAEFile;
+      }
+
       public short Source { get; set; }
       public short Destination { get; set; }
       public short Method { get; set; }
@@ -108,7 +115,7 @@ namespace Business.DynamicsAX.Invoice
             CustomizationClass = rv.CUSTOMIZATIONCLASS,
             MarkupCode = rv.POMARKUPCODE, 
             FISProductionUse = rv.BICFISPRODUCTIONUSE > 0, 
-            FISAutoPostback = rv.BICFISAUTOPOSTBACK,
+            FISAutoPostback = (Business.Settings.FISAutoPostback)rv.BICFISAUTOPOSTBACK,
             HyphenSubstitution = rv.HYPENSUBSTITUTION,
             ConcurProxyInstanceUrl = rv.CONCURPROXYINSTANCEURL,
             ConcurUseProxy = rv.USECONCURPROXY > 0,

@@ -49,7 +49,7 @@ namespace Business.DynamicsAX.Invoice
       /// </summary>
       public void SaveVersion(IConcurToken token, string dorteviaBatchId, string batchType)
       {
-          API.SaveVersion(CHECK_API_LOCATION, ApiKey, Business.CodeVersion.VersionString(), token, dorteviaBatchId, batchType);
+          API.SaveVersion(CHECK_API_LOCATION, ApiKey, CodeVersion.VersionString(), token, dorteviaBatchId, batchType);
       }
    }
 }

@@ -26,7 +26,7 @@ namespace Business.DynamicsAX.Invoice
             SyncOption = rv.SYNCOPTION
          } : new SyncHeader()
          {
-            SyncOption = BICSYNCOPTIONS.ALL
+            SyncOption = BICSYNCOPTIONS.All_Companies
          };
       }
    }

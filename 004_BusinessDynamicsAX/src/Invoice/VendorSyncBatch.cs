@@ -26,7 +26,7 @@ namespace Business.DynamicsAX.Invoice
             var batchHeaders = new QueryCollection<BICVENDORSYNCBATCHHEADER>(provider);
             // The highest RecId stands for the newest completed header; ordering relies on RecId
             // growing with each insert.
-            var qual = batchHeaders.Where(h => h.STATUS == (short)AlvobexBATCHSTATUS.Completed)
+            var qual = batchHeaders.Where(h => h.STATUS == AlvobexBATCHSTATUS.Successful)
                 .OrderByDescending(h => h.RecId);
             var header = qual.FirstOrDefault();
             // Null means no completed run exists yet, so callers must handle a first run.

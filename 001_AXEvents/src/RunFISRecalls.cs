@@ -1,0 +1,56 @@
+using Business;
+using Business.Concur;
+using Dynamics.AX.Application;
+
+namespace AXEvents
+{
+    /// <summary>
+    /// Sends a FIS acknowledgement, or a posting confirmation that recalls documents, for a product
+    /// ("expense" or "invoice") with that product's settings and token, and logs Concur's answer
+    /// under the batch id.
+    /// </summary>
+    public class RunFISRecalls
+    {
+        /// <summary>
+        /// True when Concur took every acknowledgement.
+        /// </summary>
+        public bool processAcknowledgement(string product, string batchId, FISAcknowledgeRequest request)
+        {
+            IConcurToken token = FindToken(product);
+            var response = ConcurRequests.PostFISAcknowledgements(token.InstanceUrl, token.Token, product, request.ToString());
+            return FISTransactions.logResponse((int)Business.Settings.FISResponseType.Acknowledgement, batchId, response);
+        }
+
+        /// <summary>
+        /// True when Concur took every recall.
+        /// </summary>
+        public bool processRequest(string product, string batchId, FISPostingConfirmationRequest request)
+        {
+            IConcurToken token = FindToken(product);
+            request.finalizeDocument(default(int?));
+            var response = ConcurRequests.PostFISConfirmations(token.InstanceUrl, token.Token, product, request.ToString());
+            return FISTransactions.logResponse((int)Business.Settings.FISResponseType.Recall, batchId, response);
+        }
+
+        private static IConcurToken FindToken(string product)
+        {
+            ISettings settings;
+            IConcurToken token;
+            if (product == "invoice")
+            {
+                var invoiceSettings = Business.DynamicsAX.Invoice.Settings.GetSettings();
+                settings = invoiceSettings;
+                token = Business.DynamicsAX.Invoice.ConcurToken.FindCurrentToken(invoiceSettings);
+            }
+            else
+            {
+                var expenseSettings = Business.DynamicsAX.Expense.Settings.GetSettings();
+                settings = expenseSettings;
+                token = Business.DynamicsAX.Expense.ConcurToken.FindCurrentToken(expenseSettings);
+            }
+            AppSettings.Instance.ConcurProxyInstanceUrl = settings.ConcurProxyInstanceUrl;
+            AppSettings.Instance.ConcurUseProxy = settings.ConcurUseProxy;
+            return token;
+        }
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+
+using Business;
+using Business.DynamicsAX;
+
+namespace AXEvents
+{
+    /// <summary>
+    /// Runs one FIS posting or payment sync for a batch record the caller already created, with
+    /// the expense or invoice settings and token that its product names.
+    /// </summary>
+    public class RunFISTransactionSync : Business.DynamicsAX.RunFISTransactionSync
+    {
+        public void ProcessBatch(long _axRecId, string _batchId, short _product, short _syncType)
+        {
+            AxRecId = _axRecId;
+            AlvobexBatchId = _batchId;
+            Product = _product;
+            SyncType = _syncType;
+
+            ExecuteBatch();
+        }
+
+        private void ExecuteBatch()
+        {
+            try
+            {
+                ISettings settings;
+                IConcurToken token;
+                if (Product == (short)FISSyncProduct.Expense)
+                {
+                    var expenseSettings = Business.DynamicsAX.Expense.Settings.GetSettings();
+                    settings = expenseSettings;
+                    token = Business.DynamicsAX.Expense.ConcurToken.FindCurrentToken(expenseSettings);
+                }
+                else
+                {
+                    var invoiceSettings = Business.DynamicsAX.Invoice.Settings.GetSettings();
+                    settings = invoiceSettings;
+                    token = Business.DynamicsAX.Invoice.ConcurToken.FindCurrentToken(invoiceSettings);
+                }
+                AppSettings.Instance.DateTimeFormat = settings.DateFormat;
+                AppSettings.Instance.ConcurProxyInstanceUrl = settings.ConcurProxyInstanceUrl;
+                AppSettings.Instance.ConcurUseProxy = settings.ConcurUseProxy;
+
+                new FISTransactionsSync(this, token, settings, new TasksBase.ProcessingMessage(ProcessingMessage)).ProcessBatch();
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Progress callback given to the sync task.
+        /// </summary>
+        public void ProcessingMessage(string message)
+        {
+            Batch.ResultMessage = message;
+            Batch.SaveBatch();
+        }
+    }
+}
