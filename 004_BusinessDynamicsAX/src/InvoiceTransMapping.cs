@@ -32,7 +32,7 @@ namespace Business.DynamicsAX
             this.transformedValues = new Dictionary<int, string>();
         }
 
-        protected override IEnumerable<object> MapJournal(IConcurObject journal, JournalMappingType mappingType = JournalMappingType.Ledger)
+        protected override IEnumerable<object> MapJournal(IConcurObject journal, JournalMappingType mappingType = JournalMappingType.Normal)
         {
             this.fieldMappings = this.allInvoiceFieldMappings.Where(fm => fm.Destination == (short)MappingTable.PurchInvoiceTable).ToDictionary(fm => fm.FieldNumber);
             // The values are read first from the purchase invoice table, only to find the invoice

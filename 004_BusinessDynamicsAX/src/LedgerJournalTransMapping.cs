@@ -28,7 +28,7 @@ namespace Business.DynamicsAX
             this.transformedValues = new Dictionary<int, string>();
         }
 
-        protected override IEnumerable<object> MapJournal(IConcurObject journal, Business.Mapping.JournalMappingType mappingType = JournalMappingType.Ledger)
+        protected override IEnumerable<object> MapJournal(IConcurObject journal, Business.Mapping.JournalMappingType mappingType = JournalMappingType.Normal)
         {
             var journalLineCompany = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Credit_Posting_Company), 4).Trim();
             var costCenterMapped = Helper.TruncateLongString(GetValue(AlvobexLJTRANS.Expense_Line_Company), 4).Trim();
@@ -129,7 +129,7 @@ namespace Business.DynamicsAX
             var financialTags = GetValue(AlvobexLJTRANS.Financial_Tags);
             lineItem.FinancialTags = financialTags;
             lineItem.FinancialTagsId = this.SaveFinancialTags(lineItem.FinancialTags);
-            if (mappingType == JournalMappingType.Reimbursement)
+            if (mappingType == JournalMappingType.OBE)
             {
                 amountTuple = getAmount(140);
                 // The reimbursement amount is negated, so for example 50.00 becomes -50.00 and
@@ -140,7 +140,7 @@ namespace Business.DynamicsAX
                 dim = tuple.Item1;
                 mapped = tuple.Item2;
             }
-            else if (mappingType == JournalMappingType.Ledger)
+            else if (mappingType == JournalMappingType.Normal)
             {
                 // Lines owed by the employee take a different amount field and account mapping
                 // from company-paid lines.

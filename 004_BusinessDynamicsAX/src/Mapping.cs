@@ -495,7 +495,7 @@ namespace Business.DynamicsAX
         /// <summary>
         /// Throws on the first empty project, category or line property; it never returns false.
         /// </summary>
-        public static bool validateProjectLineItem(LedgerJournalTrans_Project projectLineItem, string duplicatesKey) {
+        public static bool validateProjectLineItem(NorvaDor.LedgerJournalTrans_Project projectLineItem, string duplicatesKey) {
             if (String.IsNullOrEmpty(projectLineItem.ProjId))
                 throw new Exception(string.Format("Voucher {0} missing Project", duplicatesKey));
             if (String.IsNullOrEmpty(projectLineItem.CategoryId))
@@ -505,7 +505,7 @@ namespace Business.DynamicsAX
             return true;
         }
 
-        public static bool validateTaxItem(LedgerJournalTrans lineItem, string duplicatesKey) {
+        public static bool validateTaxItem(NorvaDor.LedgerJournalTrans lineItem, string duplicatesKey) {
             if (String.IsNullOrEmpty(lineItem.TaxGroup))
                 throw new Exception(string.Format("Voucher {0} missing Tax Group", duplicatesKey));
             if (String.IsNullOrEmpty(lineItem.TaxItemGroup))

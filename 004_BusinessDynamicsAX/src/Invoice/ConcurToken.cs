@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Business.DynamicsAX.Invoice
 {
-    public class ConcurToken : Business.Invoice.IConcurToken
+    public class ConcurToken : Business.IConcurToken
     {
         ISettings setting;
 

@@ -8,7 +8,7 @@ using System.Data;
 
 namespace Business.DynamicsAX.Invoice
 {
-   public class FieldMapping : Business.Invoice.IFieldMapping
+   public class FieldMapping : Business.IFieldMapping
    {
       public long AxRecID { get; set; }
       public short Destination { get; set; }

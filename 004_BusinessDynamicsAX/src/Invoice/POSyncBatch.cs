@@ -7,7 +7,7 @@ using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX.Invoice
 {
-    internal class POSyncBatch : Business.Invoice.IBatch
+    internal class POSyncBatch : Business.IBatch
     {
         public string DorteviaBatchID { get; set; }
         public DateTime CreatedDate { get; set; }

@@ -8,7 +8,7 @@ using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX.Invoice
 {
-   public class Settings : Business.Invoice.ISettings
+   public class Settings : Business.ISettings
    {
       /// <summary>
       /// The values of Source that pick the FIS and SAE file tasks.

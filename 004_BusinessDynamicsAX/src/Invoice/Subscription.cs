@@ -6,7 +6,7 @@ using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX.Invoice
 {
-   public class Subscription : Business.Invoice.ISubscription
+   public class Subscription : Business.ISubscription
    {
       public const string CHECK_API_LOCATION = "https://subscription-api.example";
 
