@@ -13,7 +13,6 @@ using Dynamics.AX.Application;
 
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Framework.Data;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Business.DynamicsAX
@@ -124,7 +123,7 @@ namespace Business.DynamicsAX
         public static Dictionary<string, object> buildMappingArgs(string mappingString, DateTime today, string delimiter = "|")
         {
             Dictionary<int, IFieldMapping> mappings = BuildMappings(mappingString);
-            Settings settings = new Settings();
+            Expense.Settings settings = new Expense.Settings();
             settings.DimensionDelimter = delimiter;
             Dictionary<string, object> expenseCallArgs = new Dictionary<string,object>{
                 { "mapping", mappings },

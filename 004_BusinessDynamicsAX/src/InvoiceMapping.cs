@@ -25,7 +25,7 @@ namespace Business.DynamicsAX
             this.ledgerJournalMapping = new LedgerJournalMapping(args);
             this.purchasingInvoiceMapping = new PurchasingInvoiceMapping(args);
             this.lineMappingCons = new Func<Business.Mapping, int, IConcurObject[], Business.Mapping>((mapping, lineItem, levels) => new InvoiceTransMapping((Mapping)mapping, lineItem, levels));
-            this.allInvoiceFieldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList();
+            this.allInvoiceFieldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList<IFieldMapping>();
         }
         protected override void MapHead(IConcurObject detail, Object lineItem, IConcurObject[] levels)
         {

@@ -27,7 +27,7 @@ namespace Business.DynamicsAX
             this._parent = parent;
             this._levels = levels;
             this.SetConcurLevels(levels);                        
-            this.allInvoiceFieldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList();
+            this.allInvoiceFieldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList<IFieldMapping>();
             this.rawSourceValues = new Dictionary<int, string>();
             this.transformedValues = new Dictionary<int, string>();
         }

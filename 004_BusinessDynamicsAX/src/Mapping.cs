@@ -157,7 +157,7 @@ namespace Business.DynamicsAX
         protected bool IsForEmployee()
         {
             foreach (IConcurObject l in this.concurLevels)
-                if (this.helper.IsForEmployee(l))
+                if (this.helper.IsForEmployee(l, JournalMappingType.Normal))
                     return true;
             return false;
         }

@@ -145,7 +145,7 @@ namespace Business.DynamicsAX
         }
         protected override Dictionary<int, IFieldMapping> GetFieldMappings()
         {
-            List<IFieldMapping> fldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList();
+            List<IFieldMapping> fldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList<IFieldMapping>();
             var headerMappings = fldMappings.Where(fm => fm.Destination == 7);
             // These Select calls run when ToDictionary is called and change the shared mapping
             // objects in place.

@@ -311,14 +311,14 @@ namespace Business.DynamicsAX
                 trans.Value = markupAmount.Item2;
                 trans.Txt = markupCode;
                 trans.MarkupCode = markupCode;
-                trans.Level = MarkupTrans.MarkupLevel.NetAmount;
+                trans.Level = MarkupTrans.MarkupLevel.Header;
 
                 // The level is matched by name in any letter case or by its numeric value;
-                // anything else stays at net amount.
+                // anything else stays at the header.
                 if ((!string.IsNullOrEmpty(markupLevelStr) &&
-                    (markupLevelStr.ToLower() == MarkupTrans.MarkupLevel.CostPrice.ToString().ToLower() || markupLevelStr == ((int)MarkupTrans.MarkupLevel.CostPrice).ToString())))
+                    (markupLevelStr.ToLower() == MarkupTrans.MarkupLevel.Line.ToString().ToLower() || markupLevelStr == ((int)MarkupTrans.MarkupLevel.Line).ToString())))
                 {
-                    trans.Level = MarkupTrans.MarkupLevel.CostPrice;
+                    trans.Level = MarkupTrans.MarkupLevel.Line;
                 }
 
                 return trans;

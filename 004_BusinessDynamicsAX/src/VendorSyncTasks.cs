@@ -160,7 +160,7 @@ namespace Business.DynamicsAX
         /// </summary>
         protected override Dictionary<int, IFieldMapping> GetFieldMappings()
         {
-            return FieldMapping.GetAllMappings()
+            return Invoice.FieldMapping.GetAllMappings()
                 .Where(fm => fm.Destination == 4)
                 .Select(fm => (IFieldMapping)fm)
                 .ToDictionary(fm => fm.FieldNumber);

@@ -28,6 +28,11 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
         public int Month => this.Day.Month;
         public int DayOfMonth => this.Day.Day;
 
+        /// <summary>The day as a DateTime at midnight.</summary>
+        public DateTime Value => this.Day;
+        public DateTime DateValue => this.Day;
+        public DateTime ToDateTime(IFormatProvider provider) => this.Day;
+
         public static implicit operator DateTime(Date value) => value.Day;
         public static implicit operator Date(DateTime value) => new Date(value);
 
@@ -37,6 +42,8 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
         public static bool operator >(Date a, Date b) => a.Day > b.Day;
         public static bool operator <=(Date a, Date b) => a.Day <= b.Day;
         public static bool operator >=(Date a, Date b) => a.Day >= b.Day;
+        public static bool operator <(Date a, DateTime b) => a.Day < b;
+        public static bool operator >(Date a, DateTime b) => a.Day > b;
 
         public int CompareTo(Date other) => this.Day.CompareTo(other.Day);
         public bool Equals(Date other) => this == other;
