@@ -27,18 +27,18 @@ namespace Business.DynamicsAX
             this._parent = parent;
             this._levels = levels;
             this.SetConcurLevels(levels);                        
-            this.allInvoiceFieldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList();
+            this.allInvoiceFieldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList<IFieldMapping>();
             this.rawSourceValues = new Dictionary<int, string>();
             this.transformedValues = new Dictionary<int, string>();
         }
 
-        protected override IEnumerable<object> MapJournal(IConcurObject journal, JournalMappingType mappingType = JournalMappingType.Ledger)
+        protected override IEnumerable<object> MapJournal(IConcurObject journal, JournalMappingType mappingType = JournalMappingType.Normal)
         {
             this.fieldMappings = this.allInvoiceFieldMappings.Where(fm => fm.Destination == (short)MappingTable.PurchInvoiceTable).ToDictionary(fm => fm.FieldNumber);
             // The values are read first from the purchase invoice table, only to find the invoice
             // number that decides the route.
             this.rawSourceValues = transformations.GetRawValues(this, new short[] { this._parent.destination, (short)MappingTable.PurchInvoiceTable });
-            var invoiceId = GetValue(BICPIJOURNAL.InvoiceId_11086);
+            var invoiceId = GetValue(BICPIJOURNAL.Invoice_Number);
 
             // A line without an invoice number goes to the ledger journal. This also switches the
             // parent's destination, which later lines and head mapping read.
