@@ -303,7 +303,7 @@ namespace Dynamics.AX.Application
                 {
                     switch (this.DESTINATIONID)
                     {
-                        case BECMAPPINGDESTINATIONS.LJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                             {
                                 // Str2Enum turns the incoming text into an enum value. The ordinal
                                 // is then stored in FieldNum, so the row keeps a number rather
@@ -312,19 +312,19 @@ namespace Dynamics.AX.Application
                                 this.FieldNum = Global.enum2int(_alvobexLjournal);
                                 break;
                             }
-                        case BECMAPPINGDESTINATIONS.LJTRANS:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction:
                             {
                                 AlvobexLJTRANS _alvobexLjtrans = (AlvobexLJTRANS)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(default(AlvobexLJTRANS), _value));
                                 this.FieldNum = Global.enum2int(_alvobexLjtrans);
                                 break;
                             }
-                        case BECMAPPINGDESTINATIONS.PROPAY:
+                        case BECMAPPINGDESTINATIONS.Payment_Table:
                             {
                                 BICPAYMENTJOURNAL _dorteviaPaymentJournal = (BICPAYMENTJOURNAL)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(default(BICPAYMENTJOURNAL), _value));
                                 this.FieldNum = Global.enum2int(_dorteviaPaymentJournal);
                                 break;
                             }
-                        case BECMAPPINGDESTINATIONS.PROTRANS:
+                        case BECMAPPINGDESTINATIONS.Payment_Transaction:
                             {
                                 BICPAYMENTTRANS _dorteviaPaymentTrans = (BICPAYMENTTRANS)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(default(BICPAYMENTTRANS), _value));
                                 this.FieldNum = Global.enum2int(_dorteviaPaymentTrans);
@@ -336,7 +336,7 @@ namespace Dynamics.AX.Application
                 {
                     switch (this.DESTINATIONID)
                     {
-                        case BECMAPPINGDESTINATIONS.LJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                             {
                                 DictEnum _enumName = SysDictEnum.newName("AlvobexLJOURNAL");
                                 // The get direction returns the label for the stored ordinal, so
@@ -344,19 +344,19 @@ namespace Dynamics.AX.Application
                                 value2return = EdtHelper.GetEdtStringTruncated(_enumName.value2Label(CastHelper.ObjectToInt(this.FieldNum)), "Name");
                                 break;
                             }
-                        case BECMAPPINGDESTINATIONS.LJTRANS:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction:
                             {
                                 DictEnum _enumName = SysDictEnum.newName("AlvobexLJTRANS");
                                 value2return = EdtHelper.GetEdtStringTruncated(_enumName.value2Label(CastHelper.ObjectToInt(this.FieldNum)), "Name");
                                 break;
                             }
-                        case BECMAPPINGDESTINATIONS.PROPAY:
+                        case BECMAPPINGDESTINATIONS.Payment_Table:
                             {
                                 DictEnum _enumName = SysDictEnum.newName("BICPAYMENTJOURNAL");
                                 value2return = EdtHelper.GetEdtStringTruncated(_enumName.value2Label(CastHelper.ObjectToInt(this.FieldNum)), "Name");
                                 break;
                             }
-                        case BECMAPPINGDESTINATIONS.PROTRANS:
+                        case BECMAPPINGDESTINATIONS.Payment_Transaction:
                             {
                                 DictEnum _enumName = SysDictEnum.newName("BICPAYMENTTRANS");
                                 value2return = EdtHelper.GetEdtStringTruncated(_enumName.value2Label(CastHelper.ObjectToInt(this.FieldNum)), "Name");
@@ -436,15 +436,13 @@ namespace Dynamics.AX.Application
 
                 switch (this.DESTINATIONID)
                 {
-                    case BECMAPPINGDESTINATIONS.LJOURNAL:
+                    case BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                         {
                             DictEnum _enumName = SysDictEnum.newName("AlvobexLJOURNAL");
-                            // LJOURNAL reads the symbol for ordinal 0 whatever FieldNum holds,
-                            // unlike LJTRANS, which uses FieldNum.
-                            retString = EdtHelper.GetEdtStringTruncated(_enumName.value2Symbol(0), "Name");
+                            retString = EdtHelper.GetEdtStringTruncated(_enumName.value2Symbol(Global.int642int(this.FieldNum)), "Name");
                             break;
                         }
-                    case BECMAPPINGDESTINATIONS.LJTRANS:
+                    case BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction:
                         {
                             DictEnum _enumName = SysDictEnum.newName("AlvobexLJTRANS");
                             // FieldNum is stored as a 64-bit value but enum symbols take an int,
@@ -452,15 +450,13 @@ namespace Dynamics.AX.Application
                             retString = EdtHelper.GetEdtStringTruncated(_enumName.value2Symbol(Global.int642int(this.FieldNum)), "Name");
                             break;
                         }
-                    case BECMAPPINGDESTINATIONS.PROPAY:
+                    case BECMAPPINGDESTINATIONS.Payment_Table:
                         {
                             DictEnum _enumName = SysDictEnum.newName("BICPAYMENTJOURNAL");
-                            // PROPAY also reads the symbol for ordinal 0 rather than FieldNum,
-                            // matching the LJOURNAL branch.
-                            retString = EdtHelper.GetEdtStringTruncated(_enumName.value2Symbol(0), "Name");
+                            retString = EdtHelper.GetEdtStringTruncated(_enumName.value2Symbol(Global.int642int(this.FieldNum)), "Name");
                             break;
                         }
-                    case BECMAPPINGDESTINATIONS.PROTRANS:
+                    case BECMAPPINGDESTINATIONS.Payment_Transaction:
                         {
                             DictEnum _enumName = SysDictEnum.newName("BICPAYMENTTRANS");
                             retString = EdtHelper.GetEdtStringTruncated(_enumName.value2Symbol(Global.int642int(this.FieldNum)), "Name");

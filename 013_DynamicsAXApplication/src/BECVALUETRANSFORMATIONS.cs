@@ -269,28 +269,28 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BECMAPPINGDESTINATIONS.AlvobexLJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                         {
                             journalField = (AlvobexLJOURNAL)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(journalField, _value));
                             MappedFieldNum = Global.enum2int(journalField);
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.AlvobexLJTRANS:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction:
                         {
                             journalTransField = (AlvobexLJTRANS)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(journalTransField, _value));
                             MappedFieldNum = Global.enum2int(journalTransField);
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Payment_Table:
                         {
                             paymentJournalField = (BICPAYMENTJOURNAL)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(paymentJournalField, _value));
                             MappedFieldNum = Global.enum2int(paymentJournalField);
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTTRANS:
+                        case BECMAPPINGDESTINATIONS.Payment_Transaction:
                         {
                             paymentTransField = (BICPAYMENTTRANS)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(paymentTransField, _value));
                             MappedFieldNum = Global.enum2int(paymentTransField);
@@ -302,28 +302,28 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BECMAPPINGDESTINATIONS.AlvobexLJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                         {
                             enumName = SysDictEnum.newName("AlvobexLJOURNAL");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)MappedFieldNum)), "Name");
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.AlvobexLJTRANS:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction:
                         {
                             enumName = SysDictEnum.newName("AlvobexLJTRANS");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)MappedFieldNum)), "Name");
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Payment_Table:
                         {
                             enumName = SysDictEnum.newName("BICPAYMENTJOURNAL");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)MappedFieldNum)), "Name");
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTTRANS:
+                        case BECMAPPINGDESTINATIONS.Payment_Transaction:
                         {
                             enumName = SysDictEnum.newName("BICPAYMENTTRANS");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)MappedFieldNum)), "Name");
@@ -401,28 +401,28 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BECMAPPINGDESTINATIONS.AlvobexLJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                         {
                             journalField = (AlvobexLJOURNAL)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(journalField, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int(journalField);
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.AlvobexLJTRANS:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction:
                         {
                             journalTransField = (AlvobexLJTRANS)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(journalTransField, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int(journalTransField);
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Payment_Table:
                         {
                             paymentJournalField = (BICPAYMENTJOURNAL)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(paymentJournalField, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int(paymentJournalField);
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTTRANS:
+                        case BECMAPPINGDESTINATIONS.Payment_Transaction:
                         {
                             paymentTransField = (BICPAYMENTTRANS)CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(paymentTransField, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int(paymentTransField);
@@ -434,28 +434,28 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BECMAPPINGDESTINATIONS.AlvobexLJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                         {
                             enumName = SysDictEnum.newName("AlvobexLJOURNAL");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)TRANSFORMATIONFIELDNUM)), "Name");
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.AlvobexLJTRANS:
+                        case BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction:
                         {
                             enumName = SysDictEnum.newName("AlvobexLJTRANS");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)TRANSFORMATIONFIELDNUM)), "Name");
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTJOURNAL:
+                        case BECMAPPINGDESTINATIONS.Payment_Table:
                         {
                             enumName = SysDictEnum.newName("BICPAYMENTJOURNAL");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)TRANSFORMATIONFIELDNUM)), "Name");
                             break;
                         }
 
-                        case BECMAPPINGDESTINATIONS.BICPAYMENTTRANS:
+                        case BECMAPPINGDESTINATIONS.Payment_Transaction:
                         {
                             enumName = SysDictEnum.newName("BICPAYMENTTRANS");
                             result = EdtHelper.GetEdtStringTruncated(((DictEnum)enumName).value2Label(CastHelper.ObjectToInt((object)TRANSFORMATIONFIELDNUM)), "Name");

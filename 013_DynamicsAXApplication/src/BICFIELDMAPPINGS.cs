@@ -199,57 +199,57 @@ namespace Dynamics.AX.Application
                 if (_set)
                 {
                     BICMAPPINGDESTINATIONSENUM destinationid = this.DESTINATIONID;
-                    if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.CONCUR))
+                    if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table))
                     {
                         alvobexLJOURNAL = (AlvobexLJOURNAL) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(alvobexLJOURNAL, _value));
                         this.FIELDNUM = Global.enum2int(alvobexLJOURNAL);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.CONCURTRANS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction))
                     {
                         alvobexLJTRANS = (AlvobexLJTRANS) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(alvobexLJTRANS, _value));
                         this.FIELDNUM = Global.enum2int(alvobexLJTRANS);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PCARD))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Payment_Table))
                     {
                         bicpaymentjournal = (BICPAYMENTJOURNAL) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicpaymentjournal, _value));
                         this.FIELDNUM = Global.enum2int(bicpaymentjournal);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PCARDTRANS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Payment_Transaction))
                     {
                         bicpaymenttrans = (BICPAYMENTTRANS) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicpaymenttrans, _value));
                         this.FIELDNUM = Global.enum2int(bicpaymenttrans);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCADDRESS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Address))
                     {
                         bicposyncaddress = (BICPOSYNCADDRESS) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicposyncaddress, _value));
                         this.FIELDNUM = Global.enum2int(bicposyncaddress);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCHEADER))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Header))
                     {
                         bicposyncheader = (BICPOSYNCHEADER) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicposyncheader, _value));
                         this.FIELDNUM = Global.enum2int(bicposyncheader);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCLINE))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Line))
                     {
                         bicposyncline = (BICPOSYNCLINE) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicposyncline, _value));
                         this.FIELDNUM = Global.enum2int(bicposyncline);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCRECEIPT))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Receipt))
                     {
                         bicposyncreceipt = (BICPOSYNCRECEIPT) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicposyncreceipt, _value));
                         this.FIELDNUM = Global.enum2int(bicposyncreceipt);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.VENDORSYNCENUM))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Vendor_Sync))
                     {
                         bicvendorsyncEnum = (BICVENDORSYNCENUM) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicvendorsyncEnum, _value));
                         this.FIELDNUM = Global.enum2int(bicvendorsyncEnum);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PROCUREX))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table))
                     {
                         bicpijournal = (BICPIJOURNAL) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicpijournal, _value));
                         this.FIELDNUM = Global.enum2int(bicpijournal);
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PROCUREXTRANS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction))
                     {
                         bicpitrans = (BICPITRANS) CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(bicpitrans, _value));
                         this.FIELDNUM = Global.enum2int(bicpitrans);
@@ -258,57 +258,57 @@ namespace Dynamics.AX.Application
                 else
                 {
                     BICMAPPINGDESTINATIONSENUM destinationid = this.DESTINATIONID;
-                    if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.CONCUR))
+                    if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table))
                     {
                         enum2 = SysDictEnum.newName("AlvobexLJOURNAL");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.CONCURTRANS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction))
                     {
                         enum2 = SysDictEnum.newName("AlvobexLJTRANS");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PCARD))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Payment_Table))
                     {
                         enum2 = SysDictEnum.newName("BICPAYMENTJOURNAL");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PCARDTRANS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Payment_Transaction))
                     {
                         enum2 = SysDictEnum.newName("BICPAYMENTTRANS");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCADDRESS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Address))
                     {
                         enum2 = SysDictEnum.newName("BICPOSYNCADDRESS");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCHEADER))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Header))
                     {
                         enum2 = SysDictEnum.newName("BICPOSYNCHEADER");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCLINE))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Line))
                     {
                         enum2 = SysDictEnum.newName("BICPOSYNCLINE");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.POSYNCRECEIPT))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PO_Sync_Receipt))
                     {
                         enum2 = SysDictEnum.newName("BICPOSYNCRECEIPT");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.VENDORSYNCENUM))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Vendor_Sync))
                     {
                         enum2 = SysDictEnum.newName("BICVENDORSYNCENUM");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PROCUREX))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table))
                     {
                         enum2 = SysDictEnum.newName("BICPIJOURNAL");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");
                     }
-                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.PROCUREXTRANS))
+                    else if (EqualHelper.Equal(destinationid, BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction))
                     {
                         enum2 = SysDictEnum.newName("BICPITRANS");
                         str = EdtHelper.GetEdtStringTruncated(enum2.value2Label(CastHelper.ObjectToInt(this.FIELDNUM)), "Name");

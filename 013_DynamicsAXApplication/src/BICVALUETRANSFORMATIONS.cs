@@ -474,27 +474,27 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BICMAPPINGDESTINATIONSENUM.LJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table:
                             alvobexLJOURNAL = (AlvobexLJOURNAL)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)alvobexLJOURNAL, _value));
                             MAPPEDFIELDNUM = Global.enum2int((object)alvobexLJOURNAL);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.LJTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction:
                             alvobexLJTRANS = (AlvobexLJTRANS)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)alvobexLJTRANS, _value));
                             MAPPEDFIELDNUM = Global.enum2int((object)alvobexLJTRANS);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Table:
                             bICPAYMENTJOURNAL = (BICPAYMENTJOURNAL)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPAYMENTJOURNAL, _value));
                             MAPPEDFIELDNUM = Global.enum2int((object)bICPAYMENTJOURNAL);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Transaction:
                             bICPAYMENTTRANS = (BICPAYMENTTRANS)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPAYMENTTRANS, _value));
                             MAPPEDFIELDNUM = Global.enum2int((object)bICPAYMENTTRANS);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPIJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table:
                             bICPIJOURNAL = (BICPIJOURNAL)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPIJOURNAL, _value));
                             MAPPEDFIELDNUM = Global.enum2int((object)bICPIJOURNAL);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPITRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction:
                             bICPITRANS = (BICPITRANS)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPITRANS, _value));
                             MAPPEDFIELDNUM = Global.enum2int((object)bICPITRANS);
                             break;
@@ -504,27 +504,27 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BICMAPPINGDESTINATIONSENUM.LJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table:
                             sysDictEnum = SysDictEnum.newName(nameof(AlvobexLJOURNAL));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(MAPPEDFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.LJTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction:
                             sysDictEnum = SysDictEnum.newName(nameof(AlvobexLJTRANS));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(MAPPEDFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Table:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPAYMENTJOURNAL));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(MAPPEDFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Transaction:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPAYMENTTRANS));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(MAPPEDFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPIJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPIJOURNAL));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(MAPPEDFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPITRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPITRANS));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(MAPPEDFIELDNUM)), "Name");
                             break;
@@ -606,27 +606,27 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BICMAPPINGDESTINATIONSENUM.LJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table:
                             alvobexLJOURNAL = (AlvobexLJOURNAL)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)alvobexLJOURNAL, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int((object)alvobexLJOURNAL);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.LJTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction:
                             alvobexLJTRANS = (AlvobexLJTRANS)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)alvobexLJTRANS, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int((object)alvobexLJTRANS);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Table:
                             bICPAYMENTJOURNAL = (BICPAYMENTJOURNAL)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPAYMENTJOURNAL, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int((object)bICPAYMENTJOURNAL);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Transaction:
                             bICPAYMENTTRANS = (BICPAYMENTTRANS)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPAYMENTTRANS, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int((object)bICPAYMENTTRANS);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPIJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table:
                             bICPIJOURNAL = (BICPIJOURNAL)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPIJOURNAL, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int((object)bICPIJOURNAL);
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPITRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction:
                             bICPITRANS = (BICPITRANS)Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum((object)bICPITRANS, _value));
                             TRANSFORMATIONFIELDNUM = Global.enum2int((object)bICPITRANS);
                             break;
@@ -636,27 +636,27 @@ namespace Dynamics.AX.Application
                 {
                     switch (DESTINATIONID)
                     {
-                        case BICMAPPINGDESTINATIONSENUM.LJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table:
                             sysDictEnum = SysDictEnum.newName(nameof(AlvobexLJOURNAL));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(TRANSFORMATIONFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.LJTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction:
                             sysDictEnum = SysDictEnum.newName(nameof(AlvobexLJTRANS));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(TRANSFORMATIONFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Table:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPAYMENTJOURNAL));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(TRANSFORMATIONFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.PAYMENTTRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Payment_Transaction:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPAYMENTTRANS));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(TRANSFORMATIONFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPIJOURNAL:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPIJOURNAL));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(TRANSFORMATIONFIELDNUM)), "Name");
                             break;
-                        case BICMAPPINGDESTINATIONSENUM.BICPITRANS:
+                        case BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction:
                             sysDictEnum = SysDictEnum.newName(nameof(BICPITRANS));
                             _retVal = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(sysDictEnum.value2Label(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt(TRANSFORMATIONFIELDNUM)), "Name");
                             break;
