@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application.Forms
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
 
-    public class CYRILIXSubscriptionSettings : FormRun
+    public partial class CYRILIXSubscriptionSettings : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int formRunClassId;
