@@ -401,8 +401,8 @@ namespace Dynamics.AX.Application.Forms
                     else
                     {
                         this.settings = CYRILIXSubscriptionSettingsForm.getSettings();
-                        this.FISBatchButton.visible((int)this.settings.SOURCEID == Global.enum2int(BECSOURCES.ExcelImport));
-                        this.FISTransactionButton.visible((int)this.settings.SOURCEID == Global.enum2int(BECSOURCES.ExcelImport));
+                        this.FISBatchButton.visible((int)this.settings.SOURCEID == Global.enum2int(BECSOURCES.FIS));
+                        this.FISTransactionButton.visible((int)this.settings.SOURCEID == Global.enum2int(BECSOURCES.FIS));
                     }
 
                     if (CYRILIXBatch.initPostHandler != null)
@@ -769,7 +769,7 @@ namespace Dynamics.AX.Application.Forms
 
 
 
-                if (this.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.InProcess)
+                if (this.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.Processing)
                 {
                     this.BECBATCHHEADER_ds.research(true);
                     this.setTimeoutEx(@"AutoRefresh", Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull, CYRILIXBatch.msInterval);
@@ -1416,7 +1416,7 @@ namespace Dynamics.AX.Application.Forms
 
                     restVar = base.active();
 
-                    if ((int)this.form.BECBATCHHEADER.STATUS == Global.enum2int(AlvobexBATCHSTATUS.InProcess))
+                    if ((int)this.form.BECBATCHHEADER.STATUS == Global.enum2int(AlvobexBATCHSTATUS.Processing))
                     {
                         this.form.DeleteButton.enabled(false);
                         this.form.CYRILIXErrorLogButton.enabled(false);
@@ -1894,7 +1894,7 @@ namespace Dynamics.AX.Application.Forms
                     newBatchHeaderID = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64(PredefinedFunctions.qpeek(insertBatchHeaderResults, 1));
                     batchName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(PredefinedFunctions.qpeek(insertBatchHeaderResults, 2));
 
-                    if ((int)this.form.settings.SOURCEID == Global.enum2int(BECSOURCES.ImportExcel))
+                    if ((int)this.form.settings.SOURCEID == Global.enum2int(BECSOURCES.SAEFile))
                     {
                         FileUploadTemporaryStorageResult dlgExcel = null;
                         CommaTextStreamIo stream = null;
@@ -2017,7 +2017,7 @@ namespace Dynamics.AX.Application.Forms
                                             context = @"Batch";
                                         }
                                         setPrefixGuard2.PushPrefix(context);
-                                        if (this.form.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.InProcess || this.form.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.PendingDispatch)
+                                        if (this.form.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.Processing || this.form.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.Successful)
                                         {
                                             object[] CCData = { s };
                                             Global.info(PredefinedFunctions.strfmt(@"%1", CCData));
@@ -2025,7 +2025,7 @@ namespace Dynamics.AX.Application.Forms
                                         else
 
                                         {
-                                            if (this.form.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.PartiallyComplete)
+                                            if (this.form.BECBATCHHEADER.STATUS == AlvobexBATCHSTATUS.ValidationErrors)
                                             {
                                                 object[] CCData_1 = { s };
                                                 Global.warning(PredefinedFunctions.strfmt(@"%1", CCData_1));

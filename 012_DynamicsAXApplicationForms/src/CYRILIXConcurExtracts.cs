@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
                     base.initValue();
                     this.form.CYRILIXConcurExtract.Batchdate = 3;
                     this.form.CYRILIXConcurExtract.ConcurDelimiter = EdtHelper.GetEdtStringTruncated("|", "CYRILIXConcurDelimiter");
-                    this.form.CYRILIXConcurExtract.ConcurVersion = AlvobexConcurVersion.v1;
+                    this.form.CYRILIXConcurExtract.ConcurVersion = AlvobexConcurVersion.Standard;
                     this.form.CYRILIXConcurExtract.BatchNumber = 2;
                     this.form.CYRILIXConcurExtract.Batchdate = 3;
                     this.form.CYRILIXConcurExtract.RequestNumber = 19;

@@ -498,19 +498,19 @@ namespace Dynamics.AX.Application.Forms
 					int num = 0;
 					sysDictEnum2 = SysDictEnum.newName("BECMAPPINGDESTINATIONS");
 					string value = sysDictEnum2.value2Label(this.form.sysFormEnumComboBox.selection());
-					if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.PURCHASEORDER)))
+					if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.Ledger_Journal_Table)))
 					{
 						sysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
 					}
-					else if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.SALESORDER)))
+					else if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction)))
 					{
 						sysDictEnum = SysDictEnum.newName("AlvobexLJTRANS");
 					}
-					else if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.INVOICE)))
+					else if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.Payment_Transaction)))
 					{
 						sysDictEnum = SysDictEnum.newName("BICPAYMENTTRANS");
 					}
-					else if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.VendorPayments)))
+					else if (EqualHelper.Equal(value, PredefinedFunctions.Enum2Str(BECMAPPINGDESTINATIONS.Payment_Table)))
 					{
 						sysDictEnum = SysDictEnum.newName("BICPAYMENTJOURNAL");
 					}
@@ -666,13 +666,13 @@ namespace Dynamics.AX.Application.Forms
 						}
 					}
 					Set set = new Set(Types.Enum);
-					set.add(BECMAPPINGDESTINATIONS.PURCHASEORDER);
-					set.add(BECMAPPINGDESTINATIONS.SALESORDER);
-					set.add(BECMAPPINGDESTINATIONS.VendorPayments);
-					set.add(BECMAPPINGDESTINATIONS.INVOICE);
+					set.add(BECMAPPINGDESTINATIONS.Ledger_Journal_Table);
+					set.add(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction);
+					set.add(BECMAPPINGDESTINATIONS.Payment_Table);
+					set.add(BECMAPPINGDESTINATIONS.Payment_Transaction);
 					this.sysFormEnumComboBox = SysFormEnumComboBox.newParameters(this, this.controlId("FilterDestination"), Global.enumName2Id("BECMAPPINGDESTINATIONS"), set, "Switch Destination: ");
 					base.init();
-					this.sysFormEnumComboBox.select((int)BECMAPPINGDESTINATIONS.SALESORDER);
+					this.sysFormEnumComboBox.select((int)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction);
 					this.cyriLixFieldMappingsFormobj = new CYRILIXFieldMappingsForm();
 					if (CYRILIXFieldMappings.postInitHandler != null)
 					{

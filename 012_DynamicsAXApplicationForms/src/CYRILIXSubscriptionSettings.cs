@@ -689,8 +689,8 @@ namespace Dynamics.AX.Application.Forms
                 {
                     inPublisherScope = ManagedSessionState.EnterPublisherScope("form:CYRILIXSubscriptionSettings.initValue", 30, "Gardenex Systems");
                     base.initValue();
-                    form.BECSETTINGS.SOURCEID = BECSOURCES.Concur;
-                    form.BECSETTINGS.DESTINATIONID = BECDESTINATIONS.D365;
+                    form.BECSETTINGS.SOURCEID = BECSOURCES.ExpenseAPI;
+                    form.BECSETTINGS.DESTINATIONID = BECDESTINATIONS.LedgerJournal;
                     // CULTURECODE starts empty. DATEFORMAT uses the .NET custom pattern
                     // yyyy-MM-dd, so 5 March 2024 would be written as 2024-03-05.
                     form.BECSETTINGS.CULTURECODE = EdtHelper.GetEdtStringTruncated("", "BECCULTURECODE");

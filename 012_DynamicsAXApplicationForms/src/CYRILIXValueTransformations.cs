@@ -722,13 +722,13 @@ namespace Dynamics.AX.Application.Forms
                     Query Query = (Query)null;
                     int i = 0;
                     string str = ((FormControl)this.form.cn).valueStr();
-                    if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.LedgerJournal)))
+                    if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Table)))
                         SysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
-                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.LedgerTrans)))
+                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction)))
                         SysDictEnum = SysDictEnum.newName("AlvobexLJTRANS");
-                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.CustomerPaymentJournal)))
+                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Payment_Table)))
                         SysDictEnum = SysDictEnum.newName("BICPAYMENTJOURNAL");
-                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.CustomerPaymentTransaction)))
+                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Payment_Transaction)))
                         SysDictEnum = SysDictEnum.newName("BICPAYMENTTRANS");
                     Query = (Query)new Query().VerifyKernelClass();
                     Query.addDataSource(CYRILIXTmpFieldLookup.__k_CYRILIXTmpFieldLookupId);
@@ -815,13 +815,13 @@ namespace Dynamics.AX.Application.Forms
                     Query Query = (Query)null;
                     int i = 0;
                     string str = ((FormControl)this.form.cn).valueStr();
-                    if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.LedgerJournal)))
+                    if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Table)))
                         SysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
-                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.LedgerTrans)))
+                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction)))
                         SysDictEnum = SysDictEnum.newName("AlvobexLJTRANS");
-                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.CustomerPaymentJournal)))
+                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Payment_Table)))
                         SysDictEnum = SysDictEnum.newName("BICPAYMENTJOURNAL");
-                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.CustomerPaymentTransaction)))
+                    else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Payment_Transaction)))
                         SysDictEnum = SysDictEnum.newName("BICPAYMENTTRANS");
                     Query = (Query)new Query().VerifyKernelClass();
                     Query.addDataSource(CYRILIXTmpFieldLookup.__k_CYRILIXTmpFieldLookupId);

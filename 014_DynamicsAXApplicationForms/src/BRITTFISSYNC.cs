@@ -948,7 +948,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 #region AsyncTaskResultHandler
 
-                if ( syncRecord.STATUS == AlvobexBATCHSTATUS.Process)
+                if ( syncRecord.STATUS == AlvobexBATCHSTATUS.Processing)
                 {
                     BRITTFISSYNC_ds.research ( true);
                     this.setTimeoutEx ("dalbevexRefresh", ((object[])(Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull)), msInterval);

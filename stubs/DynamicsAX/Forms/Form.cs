@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -72,8 +73,6 @@ namespace Dynamics.AX.Application
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    using Dynamics.AX.Application;
-
     /// <summary>The design node of a form: its controls by name.</summary>
     public class FormBuildDesign
     {
@@ -143,8 +142,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 QuickFilterControl _ => new QuickFilterControlBuild(),
                 SegmentedEntryControl _ => new SegmentedEntryControlBuild(),
                 FormStringControl _ => new FormBuildStringControl(),
-                FormComboBoxControl _ => new FormBuildComboBoxControl(),
                 FormRadioControl _ => new FormBuildRadioControl(),
+                FormComboBoxControl _ => new FormBuildComboBoxControl(),
                 FormCheckBoxControl _ => new FormBuildCheckBoxControl(),
                 FormGroupControl _ => new FormBuildGroupControl(),
                 FormGridControl _ => new FormBuildGridControl(),

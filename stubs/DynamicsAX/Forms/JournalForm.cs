@@ -2,6 +2,7 @@
 // application that a journal form and its number sequence handler use, and the form security and
 // country/region checks a form makes in init.
 using System;
+using System.Linq;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -88,6 +89,30 @@ namespace Dynamics.AX.Application
         public static NumberSeqFormHandler newForm(long numberSequenceId, FormRun formRun, FormDataSource dataSource, int fieldId)
         {
             return new NumberSeqFormHandler(numberSequenceId, formRun, dataSource, fieldId);
+        }
+    }
+
+    /// <summary>The map over the journal tables (LedgerJournalTable and the other journal headers).</summary>
+    public class JournalTableMap : Common
+    {
+        public static readonly int __k_JournalTableMapId = PredefinedFunctions.Tablename2id("JournalTableMap");
+
+        public JournalTableMap() : base(__k_JournalTableMapId)
+        {
+        }
+    }
+
+    public class SysCountryRegionCode
+    {
+        /// <summary>The country/region (ISO code) of each legal entity that has an address; none by default.</summary>
+        public static readonly System.Collections.Generic.Dictionary<string, string> LegalEntityCountryRegion =
+            new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>Whether the current legal entity's country/region is one of the ISO codes in the container.</summary>
+        public static bool isLegalEntityInCountryRegion(object[] isoCodes)
+        {
+            return LegalEntityCountryRegion.TryGetValue(PredefinedFunctions.curext(), out string isoCode)
+                && isoCodes.Any(c => string.Equals(Convert.ToString(c), isoCode, StringComparison.OrdinalIgnoreCase));
         }
     }
 

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using Dynamics.AX.Application;
 using Microsoft.Dynamics.Ax.Xpp;
 
 namespace Dynamics.AX.Application
@@ -91,7 +92,6 @@ namespace Dynamics.AX.Application
     public class SysFormEnumComboBox : XppObjectBase
     {
         private FormComboBoxControl comboBox;
-        private int enumId;
         private Set allowedValues;
         private string label;
 
@@ -100,7 +100,6 @@ namespace Dynamics.AX.Application
             return new SysFormEnumComboBox
             {
                 comboBox = (FormComboBoxControl)formRun.control(controlId),
-                enumId = enumId,
                 allowedValues = allowedValues,
                 label = label ?? "",
             };

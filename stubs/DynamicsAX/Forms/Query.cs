@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application
     {
         private readonly int tableId;
         private readonly List<QueryBuildRange> ranges = new List<QueryBuildRange>();
-        private readonly List<(int FieldId, SortOrder Order)> sortFields = new List<(int, SortOrder)>();
+        private readonly List<(int FieldId, int Order)> sortFields = new List<(int, int)>();
 
         internal QueryBuildDataSource(int tableId)
         {
@@ -72,7 +72,7 @@ namespace Dynamics.AX.Application
 
         public QueryBuildRange range(int number) => this.ranges[number - 1];
 
-        public void addSortField(int fieldId, SortOrder order)
+        public void addSortField(int fieldId, int order)
         {
             this.sortFields.Add((fieldId, order));
         }
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
         internal IEnumerable<Common> Sort(IEnumerable<Common> records)
         {
             IOrderedEnumerable<Common> sorted = null;
-            foreach ((int fieldId, SortOrder order) in this.sortFields)
+            foreach ((int fieldId, int order) in this.sortFields)
             {
                 Func<Common, object> key = r => RecordFields.SortKey(RecordFields.Get(r, fieldId));
                 bool descending = order == SortOrder.Descending;
