@@ -1,19 +1,7 @@
-using Newtonsoft.Json;
 using System.Collections.Generic;
-using System.Xml.Serialization;
 using System;
-using System.Xml.Schema;
 using System.Linq;
-using Newtonsoft.Json.Linq;
-using System.Text.RegularExpressions;
-using System.Data;
-using Business.Exceptions;
 using Business.Concur;
-using Business.Helpers;
-using PhoneNumbers;
-using Business.Nav.Models;
-using Microsoft.VisualBasic.FileIO;
-using System.Net.Mail;
 
 namespace Business
 {
@@ -45,10 +33,10 @@ namespace Business
             Transformation curTransformation = null;
             foreach (IRawTransformation rawTransformation in orderedTransformations)
             {
-                // A change of group starts a new transformation. Group 0 always starts a new one,
-                // so every group-0 row is its own single-condition rule even when several rows in
-                // a row are group 0.
-                if (rawTransformation.Group != curGroup || curGroup == 0)
+                // A change of group or destination starts a new transformation. Group 0 always
+                // starts a new one, so every group-0 row is its own single-condition rule even
+                // when several rows in a row are group 0.
+                if (rawTransformation.Group != curGroup || curGroup == 0 || rawTransformation.Destination != curTransformation.Destination)
                 {
                     curTransformation = new Transformation(rawTransformation);
                     _transformations.Add(curTransformation);
