@@ -27,7 +27,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
-    public static class ReflectionCallHelper
+    public static partial class ReflectionCallHelper
     {
         /// <summary>Registers an X++ type with the runtime: its name gets its class id.</summary>
         public static void InitializeXppType(string typeName)
@@ -40,6 +40,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         Pre = 0,
         Post = 1,
+        Post_ = Post,
+        PostEvent = Post,
     }
 
     /// <summary>The arguments a pre/post event handler sees: the object, named arguments and the return value.</summary>
