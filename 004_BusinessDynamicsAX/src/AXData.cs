@@ -8,14 +8,11 @@ using System.Security.Principal;
 
 using Business.Concur;
 using Business.DynamicsAX.Expense;
-using Business.Utility;
 
 using Dynamics.AX.Application;
-using Dynamics.AX.Currency;
 
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Framework.Data;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 
 namespace Business.DynamicsAX
@@ -76,10 +73,10 @@ namespace Business.DynamicsAX
         /// entry.
         /// </summary>
         public static Dictionary<int, System.Type> mappingEnums = new Dictionary<int, Type>{
-            { (int)BECMAPPINGDESTINATIONS.LedgerJournalTable, typeof(AlvobexLJOURNAL) },
-            { (int)BECMAPPINGDESTINATIONS.LedgerJournalTrans, typeof(AlvobexLJTRANS) },
-            { (int)BECMAPPINGDESTINATIONS.PaymentJournalTrans, typeof(BICPAYMENTTRANS) },
-            { (int)BECMAPPINGDESTINATIONS.PaymentJournalTable, typeof(BICPAYMENTLEDGER) }
+            { (int)BECMAPPINGDESTINATIONS.Ledger_Journal_Table, typeof(AlvobexLJOURNAL) },
+            { (int)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, typeof(AlvobexLJTRANS) },
+            { (int)BECMAPPINGDESTINATIONS.Payment_Transaction, typeof(BICPAYMENTTRANS) },
+            { (int)BECMAPPINGDESTINATIONS.Payment_Table, typeof(BICPAYMENTLEDGER) }
         };
 
         /// <summary>
@@ -126,7 +123,7 @@ namespace Business.DynamicsAX
         public static Dictionary<string, object> buildMappingArgs(string mappingString, DateTime today, string delimiter = "|")
         {
             Dictionary<int, IFieldMapping> mappings = BuildMappings(mappingString);
-            Settings settings = new Settings();
+            Expense.Settings settings = new Expense.Settings();
             settings.DimensionDelimter = delimiter;
             Dictionary<string, object> expenseCallArgs = new Dictionary<string,object>{
                 { "mapping", mappings },
@@ -734,10 +731,10 @@ namespace Business.DynamicsAX
         {
             switch (destination)
             {
-                case (short)BECMAPPINGDESTINATIONS.LedgerJournalTable:
+                case (short)BECMAPPINGDESTINATIONS.Ledger_Journal_Table:
                     AlvobexAttachFile.AttachToLedgerJournalTrans(companyID, axRecId, fileName);
                     break;
-                case (short)BECMAPPINGDESTINATIONS.VendInvoiceInfoTable:
+                case (short)BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table:
                     AlvobexAttachFile.AttachToVendorInvoiceTable(companyID, axRecId, fileName);
                     break;
                 default:
