@@ -70,7 +70,7 @@ namespace Business
             {
                 fetches[i].GetAwaiter().GetResult();
                 Task.ReportNumber++;
-                Task.ProcessMessage(string.Format("Mapping {0} {1} of {2}", Task.SingularLabel, chunkIndex * ChunkSize + i + 1, SummariesCount));
+                Task.ProcessMessage(string.Format("Mapping {0} {1} of {2}", Task.SingularLabel, Task.ReportNumber, SummariesCount));
                 mapobj.Map(states[i].Details);
             }
         }

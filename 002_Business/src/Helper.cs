@@ -196,11 +196,12 @@ namespace Business
     public static class ChunkHelper
     {
         /// <summary>
-        /// Splits the items into consecutive batches of at most chunkSize items.
+        /// Splits the items into consecutive batches of at most chunkSize items; a size below 1
+        /// (an unset setting) gives batches of one.
         /// </summary>
         public static IEnumerable<IEnumerable<T>> Chunk<T>(IEnumerable<T> source, int chunkSize)
         {
-            return source.Chunk(chunkSize);
+            return source.Chunk(Math.Max(1, chunkSize));
         }
     }
 }
