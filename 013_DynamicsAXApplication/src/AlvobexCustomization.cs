@@ -650,7 +650,7 @@ namespace Dynamics.AX.Application
                     switch (_ctype)
                     {
                         case AlvobexCustomizationTypes.LedgerJournalTrans:
-                        case AlvobexCustomizationTypes.LedgerJournalTransInvoice:
+                        case AlvobexCustomizationTypes.LedgerJournalTrans_Credit:
                             customization.ledgerJournalTransPre(axLineItem, proxyLineItem);
                             break;
                         default:
@@ -738,7 +738,7 @@ namespace Dynamics.AX.Application
                     customization.UserDefined5 = _userDefined.UserDefined5;
                     customization.UserDefined6 = _userDefined.UserDefined6;
                     customization.CustomizationClassName = _userDefined.CustomizationClass;
-                    customization.CustomizationType = AlvobexCustomizationTypes.LedgerJournalTransProject;
+                    customization.CustomizationType = AlvobexCustomizationTypes.LedgerJournalTrans_Project;
                     customization.ledgerJournalTransProjectPre(axLineItem, axProjectLineItem, proxyProjectLineItem);
                     _userDefined.UserDefined1 = customization.UserDefined1;
                     _userDefined.UserDefined2 = customization.UserDefined2;
@@ -811,7 +811,7 @@ namespace Dynamics.AX.Application
                     customization.UserDefined5 = _userDefined.UserDefined5;
                     customization.UserDefined6 = _userDefined.UserDefined6;
                     customization.CustomizationClassName = _userDefined.CustomizationClass;
-                    customization.CustomizationType = AlvobexCustomizationTypes.VendInvoiceInfoLine;
+                    customization.CustomizationType = AlvobexCustomizationTypes.VendorInfoLine;
                     customization.vendorLineInfoPre(axLineItem, proxyLineItem);
                     _userDefined.UserDefined1 = customization.UserDefined1;
                     _userDefined.UserDefined2 = customization.UserDefined2;
@@ -894,7 +894,7 @@ namespace Dynamics.AX.Application
                     customization.UserDefined5 = _userDefined.UserDefined5;
                     customization.UserDefined6 = _userDefined.UserDefined6;
                     customization.CustomizationClassName = _userDefined.CustomizationClass;
-                    customization.CustomizationType = AlvobexCustomizationTypes.VendInvoiceInfoLineProject;
+                    customization.CustomizationType = AlvobexCustomizationTypes.VendorInfoLine_Project;
                     customization.vendorLineInfoProjectPre(axLineItem, axProjectLineItem, proxyProjectLineItem);
                     _userDefined.UserDefined1 = customization.UserDefined1;
                     _userDefined.UserDefined2 = customization.UserDefined2;
@@ -963,16 +963,16 @@ namespace Dynamics.AX.Application
                     switch (_ctype)
                     {
                         case AlvobexCustomizationTypes.LedgerJournalTrans:
-                        case AlvobexCustomizationTypes.LedgerJournalTransInvoice:
+                        case AlvobexCustomizationTypes.LedgerJournalTrans_Credit:
                             customization.ledgerJournalTransPost();
                             break;
-                        case AlvobexCustomizationTypes.LedgerJournalTransProject:
+                        case AlvobexCustomizationTypes.LedgerJournalTrans_Project:
                             customization.ledgerJournalTransProjectPost();
                             break;
-                        case AlvobexCustomizationTypes.VendInvoiceInfoLine:
+                        case AlvobexCustomizationTypes.VendorInfoLine:
                             customization.vendorLineInfoPost();
                             break;
-                        case AlvobexCustomizationTypes.VendInvoiceInfoLineProject:
+                        case AlvobexCustomizationTypes.VendorInfoLine_Project:
                             customization.vendorLineInfoProjectPost();
                             break;
                         default:

@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Maps a destination name to a container of [destination enum, field value]. Names must
-        /// match exactly. "Vendor_Sync" maps to PO_Vendor_Sync, and any unlisted name raises an
+        /// match exactly, and any unlisted name raises an
         /// "Invalid destination" error.
         /// </summary>
         protected object[] parseDestinationIC_FC0(string destination, string fieldName)
@@ -213,7 +213,7 @@ namespace Dynamics.AX.Application
                 else if (EqualHelper.Equal(destination, "Payment_Transaction"))
                     returnArray = buildDestinationIC(BICMAPPINGDESTINATIONSENUM.Payment_Transaction, fieldName);
                 else if (EqualHelper.Equal(destination, "Vendor_Sync"))
-                    returnArray = buildDestinationIC(BICMAPPINGDESTINATIONSENUM.PO_Vendor_Sync, fieldName);
+                    returnArray = buildDestinationIC(BICMAPPINGDESTINATIONSENUM.Vendor_Sync, fieldName);
                 else if (EqualHelper.Equal(destination, "PO_Sync_Address"))
                     returnArray = buildDestinationIC(BICMAPPINGDESTINATIONSENUM.PO_Sync_Address, fieldName);
                 else if (EqualHelper.Equal(destination, "PO_Sync_Header"))
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Only the two ledger journal destinations are accepted. Other names raise "Invalid
+        /// The ledger journal and payment destinations are accepted. Other names raise "Invalid
         /// destination", including names that parseDestinationIC accepts.
         /// </summary>
         protected object[] parseDestinationEC_FC0(string destination, string fieldName)
@@ -298,6 +298,10 @@ namespace Dynamics.AX.Application
                     returnArray = buildDestinationEC(BECMAPPINGDESTINATIONS.Ledger_Journal_Table, fieldName);
                 else if (EqualHelper.Equal(destination, "Ledger_Journal_Transaction"))
                     returnArray = buildDestinationEC(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, fieldName);
+                else if (EqualHelper.Equal(destination, "Payment_Table"))
+                    returnArray = buildDestinationEC(BECMAPPINGDESTINATIONS.Payment_Table, fieldName);
+                else if (EqualHelper.Equal(destination, "Payment_Transaction"))
+                    returnArray = buildDestinationEC(BECMAPPINGDESTINATIONS.Payment_Transaction, fieldName);
                 else
                     throw XppExceptions.Throw((int)Global.error("Invalid destination: " + destination));
                 result = returnArray;

@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                     object[] isBatchSuccessfulResult = alvobexFISSYNCForm.isBatchSuccessful(batchRecId);
                     alvobexBATCHSTATUS = ((Dynamics.AX.Application.AlvobexBATCHSTATUS)(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt((Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(isBatchSuccessfulResult,1)))));
                     info = (Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString((Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(isBatchSuccessfulResult,2))));
-                    if (!(alvobexBATCHSTATUS == Dynamics.AX.Application.AlvobexBATCHSTATUS.Completed))
+                    if (!(alvobexBATCHSTATUS == Dynamics.AX.Application.AlvobexBATCHSTATUS.Successful))
                     {
                         throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw((int)Global.error(info));
                     }

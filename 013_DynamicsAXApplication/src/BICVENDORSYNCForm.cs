@@ -36,9 +36,9 @@ namespace Dynamics.AX.Application
             BICVENDORSYNCBATCHHEADER syncBatchHeader = new BICVENDORSYNCBATCHHEADER();
 
             syncBatchHeader.Find(syncBatchHeader.__tablehandle());
-            // True as soon as any header is Executing. Every new batch is inserted as Executing,
+            // True as soon as any header is Processing. Every new batch is inserted as Processing,
             // so this also counts batches that are queued but not yet picked up.
-            WhereEquals(syncBatchHeader, BICVENDORSYNCBATCHHEADER.__k_STATUS_ID, new valueNode((int)AlvobexBATCHSTATUS.Executing));
+            WhereEquals(syncBatchHeader, BICVENDORSYNCBATCHHEADER.__k_STATUS_ID, new valueNode((int)AlvobexBATCHSTATUS.Processing));
             syncBatchHeader.EndFind();
 
             if (syncBatchHeader.RecId != 0)
@@ -109,7 +109,7 @@ namespace Dynamics.AX.Application
             // Truncated to the BICBATCHID type. saveBatchHeader and getPayload later match on this
             // stored, truncated value.
             syncBatchHeader.BATCHID = EdtHelper.GetEdtStringTruncated(numberSeq.num(), "BICBATCHID");
-            syncBatchHeader.STATUS = AlvobexBATCHSTATUS.Executing;
+            syncBatchHeader.STATUS = AlvobexBATCHSTATUS.Processing;
             syncBatchHeader.CREATEDDATE = DateTimeUtil.getSystemDateTime();
             syncBatchHeader.RESULTMESSAGE = EdtHelper.GetEdtStringTruncated("Initalized", "BICRESULTMESSAGE");
             syncBatchHeader.ERRORLOG = EdtHelper.GetEdtStringTruncated("", "BICERRORLOG");

@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
             // record.
             brittfissync1.EndFind();
             brittfissync1.BATCHID = EdtHelper.GetEdtStringTruncated(numberSeq.num(), "BRITTFISBATCHID");
-            brittfissync1.STATUS = AlvobexBATCHSTATUS.Initalized;
+            brittfissync1.STATUS = AlvobexBATCHSTATUS.Processing;
             brittfissync1.RESULTMESSAGE = EdtHelper.GetEdtStringTruncated("Initalized", "BRITTFISRESULTMESSAGE");
             brittfissync1.PRODUCT = product;
             brittfissync1.BATCHTYPE = syncType;

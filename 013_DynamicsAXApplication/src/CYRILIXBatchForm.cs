@@ -670,7 +670,7 @@ namespace Dynamics.AX.Application
                 header.BATCHTYPE = _becbatchtypeenum;
                 header.PROCESSDATE = _processDate;
                 header.RESULTMESSAGE = EdtHelper.GetEdtStringTruncated("Initalized", "BECRESULTMESSAGE");
-                header.STATUS = AlvobexBATCHSTATUS.Running;
+                header.STATUS = AlvobexBATCHSTATUS.Processing;
                 header.Insert();
                 PredefinedFunctions.ttscommit();
 
@@ -823,7 +823,7 @@ namespace Dynamics.AX.Application
                 BECBATCHHEADER header = new BECBATCHHEADER();
                 header.Find(header.__tablehandle());
                 PredefinedFunctions.Where(
-                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, BECBATCHHEADER.__k_STATUS_ID), new valueNode((int)AlvobexBATCHSTATUS.Running), 18),
+                    PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(header, BECBATCHHEADER.__k_STATUS_ID), new valueNode((int)AlvobexBATCHSTATUS.Processing), 18),
                     header);
                 header.EndFind();
 

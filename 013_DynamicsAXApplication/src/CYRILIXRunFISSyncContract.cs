@@ -77,6 +77,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public BRITTFISBATCHTYPE parmSyncType() => parmSyncType(default(BRITTFISBATCHTYPE), true);
+        public BRITTFISBATCHTYPE parmSyncType(BRITTFISBATCHTYPE _value) => parmSyncType(_value, false);
+
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember, SysOperationLabel("Sync Type"), SysOperationHelpText("Integrate Postings or Payment Confirmations"), SysOperationDisplayOrder("1")]
         public virtual BRITTFISBATCHTYPE parmSyncType([System.Runtime.InteropServices.In] BRITTFISBATCHTYPE _syncType, [System.Runtime.InteropServices.In, System.Runtime.InteropServices.DefaultParameterValue(true)] bool _syncTypeUnpack)
         {

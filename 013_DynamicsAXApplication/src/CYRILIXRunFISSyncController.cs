@@ -1,12 +1,6 @@
 #pragma warning disable 1591
 using System;
 using System.Linq;
-using Microsoft.Dynamics.AX.Framework;
-using Microsoft.Dynamics.AX.Framework.Services;
-using Microsoft.Dynamics.AX.Framework.Services.Client;
-using Microsoft.Dynamics.AX.Framework.Services.Client.Extensions;
-using Microsoft.Dynamics.AX.Framework.Services.Extensions;
-using Microsoft.Dynamics.AX.Framework.Tracing;
 
 namespace Dynamics.AX.Application
 {

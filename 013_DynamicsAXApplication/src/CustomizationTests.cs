@@ -101,7 +101,7 @@ namespace Dynamics.AX.Application
                     }
                 }
                 #region Customization Test
-                string customizationClassName = "TestCustomization";
+                string customizationClassName = "TestCustomizationISV";
                 Business.DynamicsAX.UserDefined customizationClass = null;
                 // Get a Gardenex Customization Class
                 customizationClass = new Business.DynamicsAX.UserDefined();

@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application
                 bicpaymentbatchheader.BATCHTYPE = _bicbatchtypeenum;
                 bicpaymentbatchheader.PROCESSDATE = _processDate;
                 bicpaymentbatchheader.RESULTMESSAGE = EdtHelper.GetEdtStringTruncated("Initalized", "BICRESULTMESSAGE");
-                bicpaymentbatchheader.STATUS = AlvobexBATCHSTATUS.Sorting;
+                bicpaymentbatchheader.STATUS = AlvobexBATCHSTATUS.Processing;
                 bicpaymentbatchheader.Insert();
                 PredefinedFunctions.ttscommit();
                 long num3 = bicpaymentbatchheader.RecId;

@@ -490,7 +490,7 @@ namespace Dynamics.AX.Application
                 header.BICBATCHID = EdtHelper.GetEdtStringTruncated(numberSeq.num(), 
                                                "BICBATCHID");
                 
-                header.STATUS = AlvobexBATCHSTATUS.Pending;
+                header.STATUS = AlvobexBATCHSTATUS.Processing;
                 
                 header.CREATEDDATE = DateTimeUtil.getSystemDateTime();
                 

@@ -79,6 +79,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public BRITTFISBATCHTYPE parmSyncType() => parmSyncType(default(BRITTFISBATCHTYPE), true);
+        public BRITTFISBATCHTYPE parmSyncType(BRITTFISBATCHTYPE _value) => parmSyncType(_value, false);
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]

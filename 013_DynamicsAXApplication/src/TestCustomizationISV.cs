@@ -9,6 +9,7 @@ namespace Dynamics.AX.Application
 {
 
     [CompilerType(CompilerElementType.Class)]
+    [Dynamics.AX.Application.Attributes.AlvobexCustomizationAttribute("TestCustomizationISV")]
     public class TestCustomizationISV : AlvobexCustomization
     {
         public delegate void ledgerJournalTransPost_eventHandlerCoC(TestCustomizationISV _this);

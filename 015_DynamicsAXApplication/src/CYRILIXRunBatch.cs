@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application
                 object[] tmpN = _batchForm.isBatchSuccessful(_batchId);
                 _status = (AlvobexBATCHSTATUS)CastHelper.ObjectToInt(PredefinedFunctions.qpeek(tmpN, 1));
                 _batchMessage = CastHelper.ObjectToString(PredefinedFunctions.qpeek(tmpN, 2));
-                if (_status != AlvobexBATCHSTATUS.Completed)
+                if (_status != AlvobexBATCHSTATUS.Successful)
                 {
                     throw XppExceptions.Throw((int)(Global.error(_batchMessage)));
                 }

@@ -83,6 +83,9 @@ namespace Dynamics.AX.Application
             }
         }
 
+        public BECBATCHTYPEENUM parmBatchType() => parmBatchType(default(BECBATCHTYPEENUM), true);
+        public BECBATCHTYPEENUM parmBatchType(BECBATCHTYPEENUM _value) => parmBatchType(_value, false);
+
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
         [DebuggerHidden]
@@ -157,6 +160,9 @@ namespace Dynamics.AX.Application
             }
             return result;
         }
+
+        public alvobexScheduledRunDate parmRunDate() => parmRunDate(default(alvobexScheduledRunDate), true);
+        public alvobexScheduledRunDate parmRunDate(alvobexScheduledRunDate _value) => parmRunDate(_value, false);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]

@@ -7,7 +7,8 @@ namespace Dynamics.AX.Application.Attributes
     
     public partial class AlvobexCustomizationAttribute : Attribute, IXppNetAttribute
     {
-        
+        private SysAttributeXpp xppAttribute;
+
         public AlvobexCustomizationAttribute()
         {
             this.xppAttribute = new Dynamics.AX.Application.AlvobexCustomizationAttribute();
@@ -18,7 +19,7 @@ namespace Dynamics.AX.Application.Attributes
         /// Returns the native attribute built in the constructor, so the platform runtime reads
         /// this instance's settings.
         /// </summary>
-        public override SysAttributeXpp GetXppAttribute()
+        public SysAttributeXpp GetXppAttribute()
         #pragma warning restore 108
         {
             return this.xppAttribute;

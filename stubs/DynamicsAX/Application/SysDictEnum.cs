@@ -1,0 +1,82 @@
+// Stand-in for the Dynamics 365 Finance and Operations host: Microsoft's DictEnum and SysDictEnum,
+// an enum's dictionary entry (its symbols, values and labels, in declaration order). The enums
+// carry no label text, so an element's label is its symbol.
+using System;
+using System.Linq;
+using System.Reflection;
+using Microsoft.Dynamics.Ax.Xpp;
+
+namespace Dynamics.AX.Application
+{
+    public class DictEnum : XppObjectBase
+    {
+        private readonly FieldInfo[] elements;
+
+        protected DictEnum(Type enumType)
+        {
+            elements = enumType.GetFields(BindingFlags.Public | BindingFlags.Static);
+        }
+
+        /// <summary>The value of a symbol; 255 when the enum has no such symbol.</summary>
+        public int symbol2Value(string _symbol)
+        {
+            FieldInfo element = elements.FirstOrDefault(f => string.Equals(f.Name, _symbol, StringComparison.OrdinalIgnoreCase));
+            return element == null ? 255 : Convert.ToInt32(element.GetValue(null));
+        }
+
+        /// <summary>The symbol of a value; the empty string when no element has it.</summary>
+        public string value2Symbol(int _value)
+        {
+            return elements.FirstOrDefault(f => Convert.ToInt32(f.GetValue(null)) == _value)?.Name ?? "";
+        }
+
+        public string value2Label(int _value)
+        {
+            return this.value2Symbol(_value);
+        }
+    }
+
+    public class SysDictEnum : DictEnum
+    {
+        private readonly FieldInfo[] elements;
+
+        private SysDictEnum(Type enumType)
+            : base(enumType)
+        {
+            elements = enumType.GetFields(BindingFlags.Public | BindingFlags.Static);
+        }
+
+        /// <summary>The enum of that name; null when there is none.</summary>
+        public static SysDictEnum newName(string _name)
+        {
+            Type enumType = PredefinedFunctions.FindEnum(_name)
+                ?? AppDomain.CurrentDomain.GetAssemblies()
+                    .Select(a => a.GetType("Microsoft.Dynamics.Ax.Xpp." + _name))
+                    .FirstOrDefault(t => t != null && t.IsEnum);
+            return enumType == null ? null : new SysDictEnum(enumType);
+        }
+
+        /// <summary>The number of elements.</summary>
+        public int values()
+        {
+            return elements.Length;
+        }
+
+        /// <summary>The value of the element at a 0-based position.</summary>
+        public int index2Value(int _index)
+        {
+            return Convert.ToInt32(elements[_index].GetValue(null));
+        }
+
+        public string index2Label(int _index)
+        {
+            return elements[_index].Name;
+        }
+
+        /// <summary>The value of a symbol or label; 255 when the enum has no such element.</summary>
+        public int name2Value(string _name)
+        {
+            return this.symbol2Value(_name);
+        }
+    }
+}
