@@ -286,12 +286,12 @@ namespace Dynamics.AX.Application
 
         public static buildModulesMapDelegateType buildModulesMapDelegate;
 
-        /// <summary>Adds the module of the module class with this class id to the map, by the module's name.</summary>
+        /// <summary>Adds the module class with this class id to the map, under its module.</summary>
         public static void addModuleToMap(int _classId, Map _numberSeqModuleNamesMap)
         {
             Type moduleClass = Dictionary.ApplicationType(PredefinedFunctions.ClassId2Name(_classId));
             var module = (NumberSeqApplicationModule)Activator.CreateInstance(moduleClass);
-            _numberSeqModuleNamesMap.insert(PredefinedFunctions.Enum2Str(module.numberSeqModule()), _classId);
+            _numberSeqModuleNamesMap.insert(module.numberSeqModule(), _classId);
         }
     }
 

@@ -205,5 +205,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             return "@" + labelFile + ":" + labelId;
         }
+
+        /// <summary>An attribute's label text or reference, which reads as given.</summary>
+        public static string GetLabel(string label)
+        {
+            return label;
+        }
     }
 }
