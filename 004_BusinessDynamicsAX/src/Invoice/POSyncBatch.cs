@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Data.SqlClient;
 using System.Data;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Dynamics.AX.Application;
@@ -8,7 +7,7 @@ using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX.Invoice
 {
-    internal class POSyncBatch : Business.Invoice.IBatch
+    internal class POSyncBatch : Business.IBatch
     {
         public string DorteviaBatchID { get; set; }
         public DateTime CreatedDate { get; set; }
@@ -23,7 +22,7 @@ namespace Business.DynamicsAX.Invoice
         public static DateTime? LastSuccessfulBatchTime()
         {
             BICPOSYNCBATCHHEADER window = (new QueryCollection<BICPOSYNCBATCHHEADER>(new AXQueryProvider()))
-                .Where(h => h.STATUS == AlvobexBATCHSTATUS.COMPLETE)
+                .Where(h => h.STATUS == AlvobexBATCHSTATUS.Successful)
                 .OrderByDescending(h => h.RecId)
                 .FirstOrDefault();
 

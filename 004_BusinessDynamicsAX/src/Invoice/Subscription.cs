@@ -6,7 +6,7 @@ using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX.Invoice
 {
-   public class Subscription : Business.Invoice.ISubscription
+   public class Subscription : Business.ISubscription
    {
       public const string CHECK_API_LOCATION = "https://subscription-api.example";
 
@@ -49,7 +49,7 @@ namespace Business.DynamicsAX.Invoice
       /// </summary>
       public void SaveVersion(IConcurToken token, string dorteviaBatchId, string batchType)
       {
-          API.SaveVersion(CHECK_API_LOCATION, ApiKey, Business.CodeVersion.VersionString(), token, dorteviaBatchId, batchType);
+          API.SaveVersion(CHECK_API_LOCATION, ApiKey, CodeVersion.VersionString(), token, dorteviaBatchId, batchType);
       }
    }
 }
