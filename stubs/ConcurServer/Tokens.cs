@@ -160,8 +160,8 @@ namespace ConcurServer
                     new XElement("Refresh_Token", refresh)));
             });
 
-            // OAuth2 token service: grant_type refresh_token, or password with credtype
-            // "password" (user and password) or "authtoken" (an old-style token to migrate).
+            // OAuth2 token service: grant_type refresh_token, or password with credtype "oauth1"
+            // to migrate an old-style token to a bearer token.
             app.MapPost("/oauth2/v0/token", async (HttpRequest request) =>
             {
                 var form = request.HasFormContentType ? await request.ReadFormAsync() : null;
@@ -180,15 +180,9 @@ namespace ConcurServer
                         (access, login, expires) = refreshed.Value;
                         break;
                     case "password":
-                        if (Field("credtype") == "authtoken")
-                            login = tokens.OwnerOfOldToken(Field("password"));
-                        else
-                            lock (tenant.Sync)
-                            {
-                                var user = tenant.FindUser(Field("username"));
-                                login = user != null && Tenant.Text(user, "Password") == Field("password") ? Tenant.Text(user, "LoginID") : null;
-                            }
-                        if (login == null) return OAuthError("invalid_grant", "invalid credentials");
+                        // Migration: the old-style token as username, the consumer key as password.
+                        login = Field("credtype") == "oauth1" && Field("password") == tenant.ConsumerKey ? tokens.OwnerOfOldToken(Field("username")) : null;
+                        if (login == null) return OAuthError("invalid_grant", "unknown old-style token");
                         (access, refresh, expires) = tokens.Issue(login, true);
                         break;
                     default:

@@ -33,6 +33,13 @@ namespace ConcurServer
             };
             if (user["spend"] is JsonObject spend)
                 foreach (var part in spend) scim["urn:ietf:params:scim:schemas:extension:spend:2.0:" + part.Key] = part.Value?.DeepClone();
+            return Kept(user, scim);
+        }
+
+        /// <summary>Stores a SCIM document; a spend user always carries its customData array.</summary>
+        private static JsonObject Kept(JsonObject user, JsonObject scim)
+        {
+            if (scim[Spend[0]] is JsonObject spendUser && spendUser["customData"] == null) spendUser["customData"] = new JsonArray();
             user["scim"] = scim;
             return scim;
         }
@@ -40,7 +47,7 @@ namespace ConcurServer
         /// <summary>Keeps the plain fields in step with a SCIM document the client sent.</summary>
         private static void SetScim(JsonObject user, JsonObject scim)
         {
-            user["scim"] = scim;
+            Kept(user, scim);
             user["LoginID"] = Tenant.Text(scim, "userName");
             if (scim["name"] is JsonObject name)
             {
@@ -215,7 +222,6 @@ namespace ConcurServer
                     if (scim?[Spend[0]] == null) return ScimError("no spend user " + id, 404);
                     var spend = new JsonObject { ["schemas"] = new JsonArray(Spend.Select(s => (JsonNode)s).ToArray()), ["id"] = id };
                     foreach (string part in Spend) spend[part] = scim[part]?.DeepClone() ?? new JsonObject();
-                    if (spend[Spend[0]]["customData"] == null) spend[Spend[0]]["customData"] = new JsonArray();
                     return Tenant.Json(spend);
                 }
             });

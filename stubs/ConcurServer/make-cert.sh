@@ -4,7 +4,8 @@
 # openssl, update-ca-certificates; needs root). Does nothing when the certificate is already there.
 set -euo pipefail
 dir="$(cd "$(dirname "$0")" && pwd)/.cert"
-trusted=/usr/local/share/ca-certificates/concurserver-loopback.crt
+# One trusted file per checkout, so checkouts side by side keep their own certificates.
+trusted=/usr/local/share/ca-certificates/concurserver-$(printf %s "$dir" | sha1sum | cut -c1-12).crt
 if [ -s "$dir/concurserver.crt" ] && [ -s "$dir/concurserver.key" ] && cmp -s "$dir/concurserver.crt" "$trusted"; then exit 0; fi
 mkdir -p "$dir"
 openssl req -x509 -newkey rsa:2048 -nodes -days 825 -subj "/CN=localhost" \
