@@ -3,13 +3,12 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Dynamics.AX.Framework.Linq.Data;
 using Dynamics.AX.Application;
-using System.Data.SqlClient;
 using System.Data;
 
 
 namespace Business.DynamicsAX.Invoice
 {
-   public class FieldMapping : Business.Invoice.IFieldMapping
+   public class FieldMapping : Business.IFieldMapping
    {
       public long AxRecID { get; set; }
       public short Destination { get; set; }
