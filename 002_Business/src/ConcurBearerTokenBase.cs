@@ -75,9 +75,9 @@ namespace Business
                 { "client_id", ConcurKey },
                 { "client_secret", ConcurSecret },
                 { "grant_type", "password" },
-                { "username", concurKey },
-                { "password", oldToken.Token },
-                { "credtype", "authtoken" }
+                { "username", oldToken.Token },
+                { "password", concurKey },
+                { "credtype", "oauth1" }
             });
         }
 
