@@ -9,6 +9,17 @@ namespace Tests.Model.Batches;
 public class NumberSequenceModuleTests
 {
     [Fact]
+    public void NumberSequenceJobLoadsTheConcurModulesDataTypes()
+    {
+        Companies.Current = "mnsj";
+
+        CYRILIXNumberSeqJob.main(null);
+
+        Assert.Equal(NumberSeqModule_Extension1_Values.CYRILIXConcur, NumberSequenceDatatype.find(PredefinedFunctions.Typename2id("BECBATCHIDNUM")).Module);
+        Assert.Equal(NumberSeqModule_Extension1_Values.CYRILIXConcur, NumberSequenceDatatype.find(PredefinedFunctions.Typename2id("BRITTFISBATCHID")).Module);
+    }
+
+    [Fact]
     public void EventHandlerPutsTheConcurModuleInTheModulesMap()
     {
         NumberSeqGlobal.buildModulesMapDelegate = null;
