@@ -1044,7 +1044,7 @@ namespace Dynamics.AX.Application
 			if (!EqualHelper.Equal(creditProxy, null))
 			{
 				creditTransLine = buildAxTrans(tableProxy, creditProxy);
-				AlvobexCustomization.InsertLedgerJournalTransPre(creditTransLine, creditProxy, AlvobexCustomizationTypes.CLine, voucherContainer.UserDefinedCredit);
+				AlvobexCustomization.InsertLedgerJournalTransPre(creditTransLine, creditProxy, AlvobexCustomizationTypes.LedgerJournalTrans_Credit, voucherContainer.UserDefinedCredit);
 				validatedTrans = InsertLineItem(journalNum, voucherNum, companyID, creditTransLine);
 				if (!validatedTrans)
 				{
@@ -1070,7 +1070,7 @@ namespace Dynamics.AX.Application
 				NorvaDor.LedgerJournalTrans lineProxy = expenseLine.LineItem;
 				// Build each line's LedgerJournalTrans
 				LedgerJournalTrans transLine = buildAxTrans(tableProxy, lineProxy);
-				AlvobexCustomization.InsertLedgerJournalTransPre(transLine, lineProxy, AlvobexCustomizationTypes.Line, expenseLine.UserDefined);
+				AlvobexCustomization.InsertLedgerJournalTransPre(transLine, lineProxy, AlvobexCustomizationTypes.LedgerJournalTrans, expenseLine.UserDefined);
 				// Handle the project line
 				// build and combine LJ and LJ-P query lines into AX LJ query lines
 				NorvaDor.LedgerJournalTrans_Project projectItem = expenseLine.ProjectLineItem;
@@ -1115,24 +1115,22 @@ namespace Dynamics.AX.Application
 						VendTransCashDisc cashDisc = new VendTransCashDisc();
 						cashDisc.calcCashDisc(transLine.Company, transLine.CurrencyCode, transLine.amount(), transLine.Due, transLine.TransDate, transLine.CashDiscCode, LedgerJournalTrans.__k_LedgerJournalTransId, ((Common)transLine).RecId);
 					}
-					AlvobexCustomization.InsertPost(lineProxy.RecId, AlvobexCustomizationTypes.Line, expenseLine.UserDefined);
+					AlvobexCustomization.InsertPost(lineProxy.RecId, AlvobexCustomizationTypes.LedgerJournalTrans, expenseLine.UserDefined);
 				}
 				//If the proj line exists connect it to the ledger trans line
-				if (!EqualHelper.Equal(projectTransLine, null))
+				if (!EqualHelper.Equal(projectItem, null))
 				{
-					// projectItem is null when the line has no project data, because only the
-					// non-null branch above assigned projectTransLine from it.
 					projectItem.RecId = projectTransLine.RecId;
 					if (!EqualHelper.Equal(projectTransLine.RecId, 0))
 					{
-						AlvobexCustomization.InsertPost(projectTransLine.RecId, AlvobexCustomizationTypes.Project, expenseLine.UserDefinedProject);
+						AlvobexCustomization.InsertPost(projectTransLine.RecId, AlvobexCustomizationTypes.LedgerJournalTrans_Project, expenseLine.UserDefinedProject);
 					}
 				}
 			}
 			// Process the credit line
 			if (!EqualHelper.Equal(creditProxy, null) ? !EqualHelper.Equal(creditProxy.RecId, 0) : false)
 			{
-				AlvobexCustomization.InsertPost(creditProxy.RecId, AlvobexCustomizationTypes.CLine, voucherContainer.UserDefinedCredit);
+				AlvobexCustomization.InsertPost(creditProxy.RecId, AlvobexCustomizationTypes.LedgerJournalTrans_Credit, voucherContainer.UserDefinedCredit);
 			}
 			// Line failures are counted rather than stopping the loop, so every line is attempted
 			// and each one logs its own error. A single throw at the end then aborts the whole

@@ -337,15 +337,15 @@ namespace Dynamics.AX.Application
 
 				alvobexScheduledRunDate _holder43 = _runDate;
 
-				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder43, alvobexScheduledRunDate.Yesterday))
+				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder43, alvobexScheduledRunDate.PreviousDate))
 				{
 					result = DateTimeUtil.date(DateTimeUtil.addDays(_now, -1));
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder43, alvobexScheduledRunDate.StartOfMonth))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder43, alvobexScheduledRunDate.FirstOfCurrent))
 				{
 					result = Global.dateStartMth(_today);
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder43, alvobexScheduledRunDate.LastMonth))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder43, alvobexScheduledRunDate.LastOfPrevious))
 				{
 					result = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EndMonth(DateTimeUtil.date(DateTimeUtil.addMonths(_now, -1)));
 				}
@@ -430,22 +430,22 @@ namespace Dynamics.AX.Application
 				int _EnumInt = 0;
 				BECMAPPINGDESTINATIONS _holder51 = _DestinationID;
 
-				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.LJ))
+				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.Ledger_Journal_Table))
 				{
 					_SysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
 					_EnumInt = _SysDictEnum.symbol2Value(_name);
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.LJL))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction))
 				{
 					_SysDictEnum = SysDictEnum.newName("AlvobexLJTRANS");
 					_EnumInt = _SysDictEnum.symbol2Value(_name);
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.DORTEVIAPayJ))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.Payment_Table))
 				{
 					_SysDictEnum = SysDictEnum.newName("BICPAYMENTJOURNAL");
 					_EnumInt = _SysDictEnum.symbol2Value(_name);
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.DORTEVIAPayL))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder51, BECMAPPINGDESTINATIONS.Payment_Transaction))
 				{
 					_SysDictEnum = SysDictEnum.newName("BICPAYMENTTRANS");
 					_EnumInt = _SysDictEnum.symbol2Value(_name);
@@ -611,22 +611,22 @@ namespace Dynamics.AX.Application
 				int _enumnum = 0;
 				BECMAPPINGDESTINATIONS _holder56 = DestinationID;
 
-				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.LJ))
+				if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.Ledger_Journal_Table))
 				{
 					_SysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
 					_name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_SysDictEnum.value2Symbol(fieldnumval), "Name");
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.LJL))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction))
 				{
 					_SysDictEnum = SysDictEnum.newName("AlvobexLJTRANS");
 					_name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_SysDictEnum.value2Symbol(fieldnumval), "Name");
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.DORTEVIAPayJ))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.Payment_Table))
 				{
 					_SysDictEnum = SysDictEnum.newName("BICPAYMENTJOURNAL");
 					_name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_SysDictEnum.value2Symbol(fieldnumval), "Name");
 				}
-				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.DORTEVIAPayL))
+				else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder56, BECMAPPINGDESTINATIONS.Payment_Transaction))
 				{
 					_SysDictEnum = SysDictEnum.newName("BICPAYMENTTRANS");
 					_name = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(_SysDictEnum.value2Symbol(fieldnumval), "Name");
@@ -830,47 +830,47 @@ namespace Dynamics.AX.Application
 			SysDictEnum _SysDictEnum = null;
 			BICMAPPINGDESTINATIONSENUM _holder63 = destinationID;
 
-			if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.LJ))
+			if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table))
 			{
 				_SysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.LJL))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction))
 			{
 				_SysDictEnum = SysDictEnum.newName("AlvobexLJTRANS");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.VendorSync))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.Vendor_Sync))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICVENDORSYNCENUM");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.POSyncH))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.PO_Sync_Header))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPOSYNCHEADER");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.POSyncL))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.PO_Sync_Line))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPOSYNCLINE");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.POSyncA))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.PO_Sync_Address))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPOSYNCADDRESS");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.DORTEVIAPayJ))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.Payment_Table))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPAYMENTJOURNAL");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.DORTEVIAPayL))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.Payment_Transaction))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPAYMENTTRANS");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.BICPOH))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.PO_Sync_Receipt))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPOSYNCRECEIPT");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.BICPIJ))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPIJOURNAL");
 			}
-			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.BICPIL))
+			else if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(_holder63, BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction))
 			{
 				_SysDictEnum = SysDictEnum.newName("BICPITRANS");
 			}
@@ -1552,7 +1552,7 @@ namespace Dynamics.AX.Application
 
 				SysInfologEnumerator _InfologEnum = null;
 				SysInfologMessageStruct _SysInfologMessageStruct = null;
-				Exception _Exception = Exception.Info;
+				XppExceptionType _Exception = XppExceptionType.Info;
 				string _AccumulatedMsgs = "";
 
 				_InfologEnum = SysInfologEnumerator.newData((object[])((Info)XppObjectBase.GetInfologVar()).cut());

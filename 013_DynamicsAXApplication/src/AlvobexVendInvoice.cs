@@ -702,7 +702,7 @@ namespace Dynamics.AX.Application
                 vendInvoiceInfoTable.VendInvoiceSaveStatus = VendInvoiceSaveStatus.Pending;
                 vendInvoiceInfoTable.DocumentDate = proxyTable.DocumentDate;
                 vendInvoiceInfoTable.LastMatchVariance = LastMatchVarianceOptions.LineAndHeader;
-                vendInvoiceInfoTable.ParmJobStatus = ParmJobStatus.Completed;
+                vendInvoiceInfoTable.ParmJobStatus = ParmJobStatus.Executed;
                 vendInvoiceInfoTable.Approved = NoYes.Yes;
                 vendInvoiceInfoTable.Approver = proxyTable.ApproverId;
                 vendInvoiceInfoTable.DefaultDimension = vendInvoiceInfoTable.copyDimension(purchTable.DefaultDimension);
@@ -1890,11 +1890,11 @@ namespace Dynamics.AX.Application
                 long recId = proxyLineItem.RecId;
                 if (GreaterThanHelper.GreaterThan(recId, 0))
                 {
-                    AlvobexCustomization.InsertPost(recId, AlvobexCustomizationTypes.VendInvoiceInfoLine, transContainer.UserDefined);
+                    AlvobexCustomization.InsertPost(recId, AlvobexCustomizationTypes.VendorInfoLine, transContainer.UserDefined);
                     long projRecId = proxyLineItem.ProjRecId;
                     if (GreaterThanHelper.GreaterThan(projRecId, 0))
                     {
-                        AlvobexCustomization.InsertPost(projRecId, AlvobexCustomizationTypes.VendInvoiceInfoLine_Project, transContainer.UserDefinedProject);
+                        AlvobexCustomization.InsertPost(projRecId, AlvobexCustomizationTypes.VendorInfoLine_Project, transContainer.UserDefinedProject);
                     }
                 }
             }

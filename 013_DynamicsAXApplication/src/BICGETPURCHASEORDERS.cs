@@ -415,8 +415,8 @@ namespace Dynamics.AX.Application
                         {
                             recvHash = new System.Collections.Hashtable();
 
-                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.ActualPickingDate )] = AlvobexUtil.date2strUTC( (vendPackingSlipTrans.AccountingDate));
-                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.ActualShippingDate )] = AlvobexUtil.date2strUTC( (vendPackingSlipTrans.DeliveryDate));
+                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.AccountingDate )] = AlvobexUtil.date2strUTC( (vendPackingSlipTrans.AccountingDate));
+                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.DeliveryDate )] = AlvobexUtil.date2strUTC( (vendPackingSlipTrans.DeliveryDate));
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.ExternalItemId )] = vendPackingSlipTrans.ExternalItemId;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.FullyMatched )] = vendPackingSlipTrans.FullyMatched;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.InventDate )] = AlvobexUtil.date2strUTC( (vendPackingSlipTrans.InventDate));
@@ -425,12 +425,12 @@ namespace Dynamics.AX.Application
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.InventRefTransId )] = vendPackingSlipTrans.InventRefTransId;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.InventRefType )] = Global.enum2int(vendPackingSlipTrans.InventRefType);
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.InventTransId )] = vendPackingSlipTrans.InventTransId;
-                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.InventTransRecId )] = vendPackingSlipTrans.InventTransId;
+                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.InventTransId )] = vendPackingSlipTrans.InventTransId;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.ItemId )] = vendPackingSlipTrans.ItemId;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.LineNum )] = vendPackingSlipTrans.LineNum;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.Name )] = vendPackingSlipTrans.Name;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.Ordered )] = vendPackingSlipTrans.Ordered;
-                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.OrigPurchid )] = vendPackingSlipTrans.OrigPurchid;
+                            recvHash[Global.enum2int( BICPOSYNCRECEIPT.OrigPurchId )] = vendPackingSlipTrans.OrigPurchid;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.PackingSlipId )] = vendPackingSlipTrans.PackingSlipId;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.PriceUnit )] = vendPackingSlipTrans.PriceUnit;
                             recvHash[Global.enum2int( BICPOSYNCRECEIPT.PurchaseLineLineNumber )] = vendPackingSlipTrans.PurchaseLineLineNumber;
@@ -562,9 +562,9 @@ namespace Dynamics.AX.Application
                     Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime systemDateTimeGet = DateTimeUtil.getSystemDateTime();
                     Microsoft.Dynamics.Ax.Xpp.AxShared.utcdatetime startDateUTC = Global.clrSystemDateTime2UtcDateTime(_startDate);
 
-                    lineFieldIds = new object[] { Global.enum2int( BICPOSYNCLINE.dim1_ ) , Global.enum2int( BICPOSYNCLINE.dim2_ ) , Global.enum2int( BICPOSYNCLINE.dim3_ ) , Global.enum2int( BICPOSYNCLINE.dim4_ ) , Global.enum2int( BICPOSYNCLINE.dim5_ ) , Global.enum2int( BICPOSYNCLINE.dim6_ ) };
+                    lineFieldIds = new object[] { Global.enum2int( BICPOSYNCLINE.Financial_Dimension1 ) , Global.enum2int( BICPOSYNCLINE.Financial_Dimension2 ) , Global.enum2int( BICPOSYNCLINE.Financial_Dimension3 ) , Global.enum2int( BICPOSYNCLINE.Financial_Dimension4 ) , Global.enum2int( BICPOSYNCLINE.Financial_Dimension5 ) , Global.enum2int( BICPOSYNCLINE.Financial_Dimension6 ) };
 
-                    headerFieldIds = new object[] { Global.enum2int( BICPOSYNCHEADER.dim1_ ) , Global.enum2int( BICPOSYNCHEADER.dim2_ ) , Global.enum2int( BICPOSYNCHEADER.dim3_ ) , Global.enum2int( BICPOSYNCHEADER.dim4_ ) , Global.enum2int( BICPOSYNCHEADER.dim5_ ) , Global.enum2int( BICPOSYNCHEADER.dim6_ ) };
+                    headerFieldIds = new object[] { Global.enum2int( BICPOSYNCHEADER.Financial_Dimension1 ) , Global.enum2int( BICPOSYNCHEADER.Financial_Dimension2 ) , Global.enum2int( BICPOSYNCHEADER.Financial_Dimension3 ) , Global.enum2int( BICPOSYNCHEADER.Financial_Dimension4 ) , Global.enum2int( BICPOSYNCHEADER.Financial_Dimension5 ) , Global.enum2int( BICPOSYNCHEADER.Financial_Dimension6 ) };
 
 
                     using (System.IDisposable enterChangeCompany = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.changecompany(company))
@@ -617,10 +617,10 @@ namespace Dynamics.AX.Application
                                     purchId = poLine.PurchId;
                                     poLineHash = new System.Collections.Hashtable();
 
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.Activity )] = poLine.ActivityNumber;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ActivityNumber )] = poLine.ActivityNumber;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.ConfirmedDlv )] = poLine.ConfirmedDlv;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.ConfirmedTaxAmount )] = poLine.ConfirmedTaxAmount;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.Created )] = poLine.createdDateTime;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.createdDateTime )] = poLine.createdDateTime;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.CurrencyCode )] = poLine.CurrencyCode;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.CustomerRef )] = poLine.CustomerRef;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.DeliveryDate )] = AlvobexUtil.date2strUTC( (poLine.DeliveryDate));
@@ -643,11 +643,11 @@ namespace Dynamics.AX.Application
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.PriceUnit )] = poLine.PriceUnit;
                                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(poLine.PriceUnit, 0))
                                     {
-                                        poLineHash[Global.enum2int( BICPOSYNCLINE.PriceUnitAmount )] = poLine.PurchPrice / poLine.PriceUnit;
+                                        poLineHash[Global.enum2int( BICPOSYNCLINE.PurchPriceExt )] = poLine.PurchPrice / poLine.PriceUnit;
                                     }
                                     else
                                     {
-                                        poLineHash[Global.enum2int( BICPOSYNCLINE.PriceUnitAmount )] = poLine.PurchPrice;
+                                        poLineHash[Global.enum2int( BICPOSYNCLINE.PurchPriceExt )] = poLine.PurchPrice;
                                     }
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.PurchaseType )] = Global.enum2int( poLine.PurchaseType );
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.PurchId )] = poLine.PurchId;
@@ -663,28 +663,28 @@ namespace Dynamics.AX.Application
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.VendAccount )] = poLine.VendAccount;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.VendGroup )] = poLine.VendGroup;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.SourceDocumentLine )] = poLine.SourceDocumentLine;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.PurchLineRecId )] = poLine.RecId;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.RecId )] = poLine.RecId;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.InventTransId )] = poLine.InventTransId;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.Company )] = company;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.Company_ID )] = company;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.RemainPurchPhysical )] = poLine.RemainPurchPhysical;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.ProcurementCategory )] = poLine.ProcurementCategory;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProcurementCatName )] = ecoResCategory.Name;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProjId )] = poLine.ProjId;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProcurementCategoryName )] = ecoResCategory.Name;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProjID )] = poLine.ProjId;
                                     poLineHash[Global.enum2int( BICPOSYNCLINE.ProjName )] = projTable.Name;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProjCategoryId )] = poLine.ProjCategoryId;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProjActivityName )] = hierarchyTreeTable.Name;
-                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ItemName )] = retailItemName.Name;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProjCategoryID )] = poLine.ProjCategoryId;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.WBSName )] = hierarchyTreeTable.Name;
+                                    poLineHash[Global.enum2int( BICPOSYNCLINE.ProductName )] = retailItemName.Name;
                                     recIdMainAccount = getMainAccountDimension(Dynamics.AX.Application.ExtensibleEnumValues.InventAccountType_Values.PurchReceipt , poLine );
                                     mainAccount = cacheMainAccount(mainAccounts, recIdMainAccount);
                                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal((Microsoft.Dynamics.Ax.Xpp.Common)mainAccount, (Microsoft.Dynamics.Ax.Xpp.XppObjectBase)null))
                                     {
-                                        poLineHash[Global.enum2int( BICPOSYNCLINE.InventMainAccountId )] = mainAccount.MainAccountId;
-                                        poLineHash[Global.enum2int( BICPOSYNCLINE.InventMainAccountName )] = mainAccount.Name;
+                                        poLineHash[Global.enum2int( BICPOSYNCLINE.ReceiptAccount_Number )] = mainAccount.MainAccountId;
+                                        poLineHash[Global.enum2int( BICPOSYNCLINE.ReceiptAccount_Name )] = mainAccount.Name;
                                     }
                                     sTmp = getPOLineMainAccount( poLine  );
                                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(sTmp, ""))
                                     {
-                                        poLineHash[Global.enum2int( BICPOSYNCLINE.PurchMainAccountId )] = sTmp;
+                                        poLineHash[Global.enum2int( BICPOSYNCLINE.PurchLineAccount_Number )] = sTmp;
                                     }
                                     lineDimFieldNames1 = getDimensionValues((poLine.DefaultDimension));
                                     for (x = 1; x <= Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen( lineFieldIds ); x++)
@@ -704,7 +704,7 @@ namespace Dynamics.AX.Application
                                         poHash[Global.enum2int( BICPOSYNCHEADER.CashDiscPercent )] = purchTable.CashDiscPercent;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.ConfirmedDlv )] = purchTable.ConfirmedDlv;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.ConfirmedDlvEarliest )] = purchTable.ConfirmedDlvEarliest;
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.Created )] = purchTable.createdDateTime;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.CreatedDateTime )] = purchTable.createdDateTime;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.CurrencyCode )] = purchTable.CurrencyCode;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.DeliveryDate )] = AlvobexUtil.date2strUTC( (purchTable.DeliveryDate));
                                         poHash[Global.enum2int( BICPOSYNCHEADER.DeliveryName )] = purchTable.DeliveryName;
@@ -716,7 +716,7 @@ namespace Dynamics.AX.Application
                                         poHash[Global.enum2int( BICPOSYNCHEADER.Email )] = purchTable.Email;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.EndDisc )] = purchTable.EndDisc;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.ExchangeRateDate )] = AlvobexUtil.date2strUTC( (purchTable.ExchangeRateDate));
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.FinalizedDate )] = AlvobexUtil.date2strUTC( (purchTable.FinalizeClosingDate));
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.FinalizeClosingDate )] = AlvobexUtil.date2strUTC( (purchTable.FinalizeClosingDate));
                                         poHash[Global.enum2int( BICPOSYNCHEADER.FixedDueDate )] = AlvobexUtil.date2strUTC( (purchTable.FixedDueDate));
                                         poHash[Global.enum2int( BICPOSYNCHEADER.FixedExchRate )] = purchTable.FixedExchRate;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.InclTax )] = purchTable.InclTax;
@@ -734,22 +734,22 @@ namespace Dynamics.AX.Application
                                         poHash[Global.enum2int( BICPOSYNCHEADER.PurchName )] = purchTable.PurchName;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.PurchStatus )] = Global.enum2int( purchTable.PurchStatus );
                                         poHash[Global.enum2int( BICPOSYNCHEADER.Requester )] = purchTable.Requester;
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.RequesterId )] = hcmWorker2.PersonnelNumber;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.Requester_Number )] = hcmWorker2.PersonnelNumber;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.TaxGroup )] = purchTable.TaxGroup;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.TransactionCode )] = purchTable.TransactionCode;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.URL )] = purchTable.URL;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.VATNum )] = purchTable.VATNum;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.VendGroup )] = purchTable.VendGroup;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.VendorRef )] = purchTable.VendorRef;
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.VendAccountId )] = vendTable.AccountNum;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.Vendor_AccountNum )] = vendTable.AccountNum;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.WorkerPurchPlacer )] = purchTable.WorkerPurchPlacer;
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.WorkerPurchPlacerId )] = hcmWorker1.PersonnelNumber;
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.NumOfDays )] = paymTerm.NumOfDays;
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.Company )] = company;
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.DeliveryStreetDescription )] = logisticsLocation.Description;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.WorkerPurchPlacer_Number )] = hcmWorker1.PersonnelNumber;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.Vendor_PaymTermsDays )] = paymTerm.NumOfDays;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.Company_ID )] = company;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.Vendor_AddressCode )] = logisticsLocation.Description;
                                         poHash[Global.enum2int( BICPOSYNCHEADER.DocumentState )] = Global.enum2int( purchTable.DocumentState );
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.FreightAmount )] = getPOFreightAmount(purchTable, markupCodes);
-                                        poHash[Global.enum2int( BICPOSYNCHEADER.TotalTax )] = 0;
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.ShippingTotal )] = getPOFreightAmount(purchTable, markupCodes);
+                                        poHash[Global.enum2int( BICPOSYNCHEADER.TaxTotal )] = 0;
                                         headerDimFieldNames1 = getDimensionValues((purchTable.DefaultDimension));
                                         for (x = 1;x <= Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qlen( headerFieldIds ); x++)
                                         {
@@ -760,43 +760,43 @@ namespace Dynamics.AX.Application
                                         }
                                         poAddrHash = new System.Collections.Hashtable();
 
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillAddress )] = logisticsPostalAddress.Address;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillBuildingCompliment )] = logisticsPostalAddress.BuildingCompliment;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillCity )] = logisticsPostalAddress.City;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillCounty )] = logisticsPostalAddress.County;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillDistrictName )] = logisticsPostalAddress.DistrictName;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillPostBox )] = logisticsPostalAddress.PostBox;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillState )] = logisticsPostalAddress.State;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillStreet )] = logisticsPostalAddress.Street;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillStreetNumber )] = logisticsPostalAddress.StreetNumber;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTimeZone )] = Global.enum2int( logisticsPostalAddress.TimeZone );
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillZipCode )] = logisticsPostalAddress.ZipCode;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillCountry )] = logisticsPostalAddress.CountryRegionId;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillDeliveryName )] = purchTable.DeliveryName;
-                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillVendName )] = dirPartyTable.Name;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_Full_Address )] = logisticsPostalAddress.Address;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_BuildingCompliment )] = logisticsPostalAddress.BuildingCompliment;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_City )] = logisticsPostalAddress.City;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_County )] = logisticsPostalAddress.County;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_DistrictName )] = logisticsPostalAddress.DistrictName;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_PostBox )] = logisticsPostalAddress.PostBox;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_StateProvince )] = logisticsPostalAddress.State;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_Street )] = logisticsPostalAddress.Street;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_StreetNumber )] = logisticsPostalAddress.StreetNumber;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_TimeZone )] = Global.enum2int( logisticsPostalAddress.TimeZone );
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_ZipPostalCode )] = logisticsPostalAddress.ZipCode;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_CountryCode )] = logisticsPostalAddress.CountryRegionId;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_AddressCode )] = purchTable.DeliveryName;
+                                        poAddrHash[Global.enum2int( BICPOSYNCADDRESS.BillTo_Company_Name )] = dirPartyTable.Name;
                                         poHash[(object)"BillToAddress"] = poAddrHash;
                                         poShippAddrHash = new System.Collections.Hashtable();
 
-                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.Address )] = logisticsPostalAddress.Address;
+                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.Full_Address )] = logisticsPostalAddress.Address;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.BuildingCompliment )] = logisticsPostalAddress.BuildingCompliment;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.City )] = logisticsPostalAddress.City;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.County )] = logisticsPostalAddress.County;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.DistrictName )] = logisticsPostalAddress.DistrictName;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.PostBox )] = logisticsPostalAddress.PostBox;
-                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.State )] = logisticsPostalAddress.State;
+                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.StateProvince )] = logisticsPostalAddress.State;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.Street )] = logisticsPostalAddress.Street;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.StreetNumber )] = logisticsPostalAddress.StreetNumber;
                                         poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.TimeZone )] = Global.enum2int( logisticsPostalAddress.TimeZone );
-                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.ZipCode )] = logisticsPostalAddress.ZipCode;
-                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.Country )] = logisticsPostalAddress.CountryRegionId;
-                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.DeliveryName )] = purchTable.DeliveryName;
-                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.VendName )] = dirPartyTable.Name;
+                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.ZipPostalCode )] = logisticsPostalAddress.ZipCode;
+                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.CountryCode )] = logisticsPostalAddress.CountryRegionId;
+                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.ShipTo_AddressCode )] = purchTable.DeliveryName;
+                                        poShippAddrHash[Global.enum2int( BICPOSYNCADDRESS.Company_Name )] = dirPartyTable.Name;
                                         poHash[(object)"ShipToAddress"] = poShippAddrHash;
                                         purchaseOrders[purchId] = poHash;
                                     }
                                     poHash["Line-" + Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int642str( poLine.RecId )] = poLineHash;
-                                    poHash[Global.enum2int( BICPOSYNCHEADER.TotalTax )] = ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Num(poHash[Global.enum2int( BICPOSYNCHEADER.TotalTax )].ToString())+totalTaxAmount( poLine  ));
-                                    poHash[Global.enum2int( BICPOSYNCHEADER.FreightAmount )] = ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Num(poHash[Global.enum2int( BICPOSYNCHEADER.FreightAmount )].ToString())+getPOLineFreightAmount( poLine , markupCodes));
+                                    poHash[Global.enum2int( BICPOSYNCHEADER.TaxTotal )] = ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Num(poHash[Global.enum2int( BICPOSYNCHEADER.TaxTotal )].ToString())+totalTaxAmount( poLine  ));
+                                    poHash[Global.enum2int( BICPOSYNCHEADER.ShippingTotal )] = ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Num(poHash[Global.enum2int( BICPOSYNCHEADER.ShippingTotal )].ToString())+getPOLineFreightAmount( poLine , markupCodes));
                                 }
                             }
                         }

@@ -89,7 +89,7 @@ namespace Dynamics.AX.Application
           if (scheduledRunToDate1PreHandler != null)
             scheduledRunToDate1PreHandler(xppPrePostArgs);
         }
-        alvobexScheduledRunDate x = alvobexScheduledRunDate.YearEnd;
+        alvobexScheduledRunDate x = alvobexScheduledRunDate.LastOfPrevious;
         AxShared.Date _date1 = PredefinedFunctions.GetNullDate();
         _date1 = AlvobexUtil.scheduledRunToDate(x);
         this.assertEquals(_date1, PredefinedFunctions.EndMonth(DateTimeUtil.date(DateTimeUtil.addMonths(DateTimeUtil.utcNow(), -1))));
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
           if (scheduledRunToDate2PreHandler != null)
             scheduledRunToDate2PreHandler(xppPrePostArgs);
         }
-        alvobexScheduledRunDate x = alvobexScheduledRunDate.YearBegin;
+        alvobexScheduledRunDate x = alvobexScheduledRunDate.PreviousDate;
         AxShared.Date _date1 = PredefinedFunctions.GetNullDate();
         _date1 = AlvobexUtil.scheduledRunToDate(x);
         this.assertEquals(_date1, DateTimeUtil.date(DateTimeUtil.addDays(DateTimeUtil.utcNow(), -1)));
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
           if (scheduledRunToDate3PreHandler != null)
             scheduledRunToDate3PreHandler(xppPrePostArgs);
         }
-        alvobexScheduledRunDate x = alvobexScheduledRunDate.MonthBegin;
+        alvobexScheduledRunDate x = alvobexScheduledRunDate.FirstOfCurrent;
         AxShared.Date _date1 = PredefinedFunctions.GetNullDate();
         _date1 = AlvobexUtil.scheduledRunToDate(x);
         this.assertEquals(_date1, Global.dateStartMth(DateTimeUtil.date(DateTimeUtil.utcNow())));
@@ -260,7 +260,7 @@ namespace Dynamics.AX.Application
           if (scheduledRunToDate4PreHandler != null)
             scheduledRunToDate4PreHandler(xppPrePostArgs);
         }
-        alvobexScheduledRunDate x = alvobexScheduledRunDate.Today;
+        alvobexScheduledRunDate x = alvobexScheduledRunDate.CurrentDate;
         AxShared.Date _date1 = PredefinedFunctions.GetNullDate();
         _date1 = AlvobexUtil.scheduledRunToDate(x);
         this.assertEquals(_date1, DateTimeUtil.date(DateTimeUtil.utcNow()));
@@ -319,7 +319,7 @@ namespace Dynamics.AX.Application
         }
         string _str = "Test message";
         Global.info(_str);
-        ((Info) XppObjectBase.GetInfologVar()).add(Exception.Info, _str);
+        ((Info) XppObjectBase.GetInfologVar()).add(XppExceptionType.Info, _str);
         string _s = AlvobexUtil.lastInfologMessage();
         this.assertEquals((object) _str, (object) _s);
         if (testLastInfologMessagePostHandler != null)

@@ -169,7 +169,7 @@ namespace Dynamics.AX.Application
         public string TaxGroup { get => this.Get<string>(); set => this.Set(value); }
         public string TaxItemGroup { get => this.Get<string>(); set => this.Set(value); }
         public string TaxWithholdGroup { get => this.Get<string>(); set => this.Set(value); }
-        public Tax1099Fields Tax1099Fields { get => this.Get<Tax1099Fields>(); set => this.Set(value); }
+        public long Tax1099Fields { get => this.Get<long>(); set => this.Set(value); }
         public decimal Tax1099Amount { get => this.Get<decimal>(); set => this.Set(value); }
         public string Tax1099State { get => this.Get<string>(); set => this.Set(value); }
         public decimal Tax1099StateAmount { get => this.Get<decimal>(); set => this.Set(value); }
@@ -445,7 +445,7 @@ namespace Dynamics.AX.Application
             return new Date(((System.DateTime)_documentDate).AddDays(find(_cashDiscCode).Days));
         }
 
-        public static decimal cashDiscAmount(string _cashDiscCode, string _currencyCode, decimal _amount, decimal _baseAmount, ModuleCustVend _module)
+        public static decimal cashDiscAmount(string _cashDiscCode, string _currencyCode, decimal _amount, decimal _baseAmount, System.Enum _module)
         {
             return decimal.Round(_baseAmount * find(_cashDiscCode).Percent / 100, 2);
         }
@@ -471,7 +471,7 @@ namespace Dynamics.AX.Application
             this.RefTableId = _refTableId;
             this.RefRecId = _refRecId;
             this.CashDiscDue = CashDisc.cashDiscDate(_cashDiscCode, _transDate);
-            this.CashDiscAmount = CashDisc.cashDiscAmount(_cashDiscCode, _currencyCode, _amount, _amount, default);
+            this.CashDiscAmount = CashDisc.cashDiscAmount(_cashDiscCode, _currencyCode, _amount, _amount, null);
             this.insert();
         }
     }

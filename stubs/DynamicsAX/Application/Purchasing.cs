@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
     public class PurchTotals : XppObjectBase
     {
         private PurchTable purchTable;
-        private Tax tax;
+        private Tax purchTax;
 
         public static PurchTotals newPurchTable(PurchTable _purchTable)
         {
@@ -202,12 +202,12 @@ namespace Dynamics.AX.Application
 
         public void calc()
         {
-            this.tax = new Tax();
+            this.purchTax = new Tax();
         }
 
         public object tax()
         {
-            return this.tax;
+            return this.purchTax;
         }
     }
 

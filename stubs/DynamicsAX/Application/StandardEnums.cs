@@ -48,6 +48,7 @@ namespace Dynamics.AX.Application
     public enum BOMRouteVersionSelect { }
     public enum BOMType { }
     public enum BOMVersionFilter { }
+    public enum BankAccountType { }
     public enum BankClientImportType_RU { }
     public enum BankCodaSettlementType { }
     public enum BankCodaTransType { }
@@ -196,7 +197,7 @@ namespace Dynamics.AX.Application
     public enum CustVendGatewayOperatorOFACIndicator_US { }
     public enum CustVendNegInstStatus { }
     public enum CustVendOutPaymTrade { }
-    public enum CustVendPaymStatus { }
+    public enum CustVendPaymStatus { None = 0 }
     public enum CustVendSecondaryOFACIndicator_US { }
     public enum CustVendTransportPointTypeTransfer { }
     public enum CustVendorBlocked { }
@@ -215,8 +216,10 @@ namespace Dynamics.AX.Application
     public enum DemoDataPostDocumentTarget { }
     public enum DemoDataPostRunStatus { }
     public enum DiagnosticsArea { }
+    public enum DimensionAttributeType { }
     public enum DimensionDefaultingSource { }
     public enum DirPartyRoleView { }
+    public enum DirPartyType { }
     public enum DirSubNameSequenceType { }
     public enum DirViewLocationNodeType { }
     public enum DiscLevel { }
@@ -302,6 +305,7 @@ namespace Dynamics.AX.Application
     public enum HcmCourseInstructorRoleTypeFilter { }
     public enum HcmPositionForecastStatusSelection { }
     public enum HeaderLines_IT { }
+    public enum HeadingLine { Line = 1 }
     public enum HideViewEdit { }
     public enum HierarchyPurpose { }
     public enum HierarchyType { }
@@ -486,6 +490,7 @@ namespace Dynamics.AX.Application
     public enum KanbanQuantityCalculationStatus { }
     public enum KanbanSalesLineEventType { }
     public enum KanbanStockReplenishmentEventType { }
+    public enum LastMatchVarianceOptions { LineAndHeader }
     public enum LeanBOMLineReservationMethod { }
     public enum LeanCostingUnusedQtyType { }
     public enum LeanHandlingUnitEmptyPolicy { }
@@ -511,7 +516,7 @@ namespace Dynamics.AX.Application
     public enum LedgerDataExportFormat { }
     public enum LedgerJournalLinesDisplayOption { }
     public enum LedgerJournalSystemBlockedReason { }
-    public enum LedgerJournalType { }
+    public enum LedgerJournalType { Daily = 0 }
     public enum LedgerJournalWFApprovalModule { }
     public enum LedgerPostingType { }
     public enum LedgerReconciliationStatus { }
@@ -522,7 +527,9 @@ namespace Dynamics.AX.Application
     public enum LedgerTransPerJournal { }
     public enum LedgerTransReportSection_IT { }
     public enum LedgerTransTxt { }
+    public enum LedgerTransType { }
     public enum LedgerTransactionType { }
+    public enum LineDeliveryType { }
     public enum Listcode { }
     public enum LogType { }
     public enum LogisticsAddressElement { }
@@ -779,6 +786,7 @@ namespace Dynamics.AX.Application
     public enum PurchLineBackOrderViews { }
     public enum PurchLineDeliveryFulfillment { }
     public enum PurchLineDeliveryPrecision { }
+    public enum PurchMatchingPolicyOption { }
     public enum PurchMatchingPolicyOverrideOption { }
     public enum PurchPrepayApplicationPolicy { }
     public enum PurchPriceDateType { }
@@ -1106,6 +1114,7 @@ namespace Dynamics.AX.Application
     public enum TSTimesheetLineFilterType { }
     public enum TSTimesheetListPageFilters { }
     public enum TSVendorPerformanceThreshold { }
+    public enum Tax1099Reports { }
     public enum TaxAdjustmentStatus { }
     public enum TaxDeclarationDocumentType { }
     public enum TaxDocumentJsonCleanupOptions { }
@@ -1128,6 +1137,7 @@ namespace Dynamics.AX.Application
     public enum TaxablePaymentsAnnualReportRunType_AU { }
     public enum TelematicForward_IT { }
     public enum ThirdPartyMigrationFeature { }
+    public enum Timezone { }
     public enum TmsUsmcaProducerDetails { }
     public enum TmsUsmcaUseBlanketPeriod { }
     public enum TradeCurencyConversion { }
@@ -1164,12 +1174,14 @@ namespace Dynamics.AX.Application
     public enum UniqueCertificationFieldType_IT { }
     public enum UnitOfMeasureClass { }
     public enum UnitOfMeasureCodeSymbol { }
+    public enum UseCashDisc { }
     public enum UserExternalPartyEntityType { }
     public enum VehicleType_MX { }
     public enum VendAgingProcessingStatus { }
     public enum VendBankAccountChangeProposalFields { }
     public enum VendFieldMetadataGroupType { }
     public enum VendInvoiceCloseCommand { }
+    public enum VendInvoiceSaveStatus { Pending }
     public enum VendNotificationCategorySelection { }
     public enum VendNotificationStatus { }
     public enum VendOutPaymFeeDistribution { }
@@ -1186,7 +1198,9 @@ namespace Dynamics.AX.Application
     public enum VendVendorRequestStatus { }
     public enum VendorInvoiceRegisterApproved { }
     public enum VendorInvoiceSearchOptions { }
+    public enum VendorOperationType_MX { }
     public enum VersioningAction { }
+    public enum VersioningDocumentState { }
     public enum Voided { }
     public enum WHSAllowMaterialOverPick { }
     public enum WHSAllowMaterialOverPickNonLP { }

@@ -46,6 +46,12 @@ namespace Dynamics.AX.Application
             elements = enumType.GetFields(BindingFlags.Public | BindingFlags.Static);
         }
 
+        /// <summary>The enum whose id Global.enumName2Id gave.</summary>
+        public SysDictEnum(int _enumId)
+            : this(PredefinedFunctions.FindEnum(Dictionary.OtherName("type", _enumId)))
+        {
+        }
+
         /// <summary>The enum of that name; null when there is none.</summary>
         public static SysDictEnum newName(string _name)
         {

@@ -42,7 +42,7 @@ namespace Dynamics.AX.Application
         public string PaymSpec { get => this.Get<string>(); set => this.Set(value); }
         public string PaymSched { get => this.Get<string>(); set => this.Set(value); }
         public string Tax1099RegNum { get => this.Get<string>(); set => this.Set(value); }
-        public Tax1099Fields Tax1099Fields { get => this.Get<Tax1099Fields>(); set => this.Set(value); }
+        public long Tax1099Fields { get => this.Get<long>(); set => this.Set(value); }
         public Tax1099Reports Tax1099Reports { get => this.Get<Tax1099Reports>(); set => this.Set(value); }
         public string TaxGroup { get => this.Get<string>(); set => this.Set(value); }
         public string Memo { get => this.Get<string>(); set => this.Set(value); }

@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
         public string DeliveryName { get => this.Get<string>(); set => this.Set(value); }
         public string Num { get => this.Get<string>(); set => this.Set(value); }
         public string Description { get => this.Get<string>(); set => this.Set(value); }
-        public DocumentOrigin DocumentOrigin { get => this.Get<DocumentOrigin>(); set => this.Set(value); }
+        public System.Enum DocumentOrigin { get => this.Get<System.Enum>(); set => this.Set(value); }
         public VendInvoiceSaveStatus VendInvoiceSaveStatus { get => this.Get<VendInvoiceSaveStatus>(); set => this.Set(value); }
         public Date DocumentDate { get => this.Get<Date>(); set => this.Set(value); }
         public Date TransDate { get => this.Get<Date>(); set => this.Set(value); }
         public Date FixedDueDate { get => this.Get<Date>(); set => this.Set(value); }
         public LastMatchVarianceOptions LastMatchVariance { get => this.Get<LastMatchVarianceOptions>(); set => this.Set(value); }
-        public ParmJobStatus ParmJobStatus { get => this.Get<ParmJobStatus>(); set => this.Set(value); }
+        public System.Enum ParmJobStatus { get => this.Get<System.Enum>(); set => this.Set(value); }
         public NoYes Approved { get => this.Get<NoYes>(); set => this.Set(value); }
         public long Approver { get => this.Get<long>(); set => this.Set(value); }
         public long DefaultDimension { get => this.Get<long>(); set => this.Set(value); }
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application
         public long DefaultDimension { get => this.Get<long>(); set => this.Set(value); }
         public string Description { get => this.Get<string>(); set => this.Set(value); }
         public long ProcurementCategory { get => this.Get<long>(); set => this.Set(value); }
-        public DocumentOrigin DocumentOrigin { get => this.Get<DocumentOrigin>(); set => this.Set(value); }
+        public System.Enum DocumentOrigin { get => this.Get<System.Enum>(); set => this.Set(value); }
 
         /// <summary>The quantities to invoice default to what the order line still has to receive.</summary>
         public void defaultRow(PurchLine _purchLine)

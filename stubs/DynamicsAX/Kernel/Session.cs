@@ -17,12 +17,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class ManagedSessionState
     {
         /// <summary>Enters the scope of a publisher's method; true when the caller must leave it again.</summary>
-        public static bool EnterPublisherScope(string methodName, int flags, string publisher)
+        public static bool EnterPublisherScope(string methodName, long flags, string publisher)
         {
             return true;
         }
 
-        public static void LeavePublisherScope(string methodName, int flags, string publisher)
+        public static void LeavePublisherScope(string methodName, long flags, string publisher)
         {
         }
     }

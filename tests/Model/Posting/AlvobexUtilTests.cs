@@ -1,0 +1,74 @@
+using System;
+using System.Collections;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.AxShared;
+using Xunit;
+
+namespace PostingTests
+{
+    /// <summary>The rules of AlvobexUtil that the mappings and batches rest on: run dates, dimensions.</summary>
+    public class AlvobexUtilTests
+    {
+        [Theory]
+        [InlineData(alvobexScheduledRunDate.CurrentDate, 0)]
+        [InlineData(alvobexScheduledRunDate.PreviousDate, 1)]
+        [InlineData(alvobexScheduledRunDate.FirstOfCurrent, 2)]
+        [InlineData(alvobexScheduledRunDate.LastOfPrevious, 3)]
+        public void TheScheduledRunDateIsTheDayTheOptionNames(alvobexScheduledRunDate option, int expected)
+        {
+            DateTime today = DateTime.UtcNow.Date;
+            DateTime[] days = { today, today.AddDays(-1), new DateTime(today.Year, today.Month, 1), new DateTime(today.Year, today.Month, 1).AddDays(-1) };
+
+            Assert.Equal(new Date(days[expected]), AlvobexUtil.scheduledRunToDate(option));
+        }
+
+        [Fact]
+        public void ADefaultDimensionIsStoredOnceAndReadBackByAttributeName()
+        {
+            new DimensionAttribute { Name = "UtilDepartment" }.insert();
+            new DimensionAttribute { Name = "UtilCostCenter" }.insert();
+            object[] attributes = { "UtilDepartment", "UtilCostCenter" };
+
+            long first = AlvobexUtil.createDefaultDimension(attributes, new object[] { "010", "CC-7" });
+            long again = AlvobexUtil.createDefaultDimension(attributes, new object[] { "010", "CC-7" });
+            long other = AlvobexUtil.createDefaultDimension(attributes, new object[] { "020", "CC-7" });
+            Hashtable values = AlvobexUtil.getDefaultDimensions(first);
+
+            Assert.Equal(first, again);
+            Assert.NotEqual(first, other);
+            Assert.Equal(("010", "CC-7"), ((string)values["UtilDepartment"], (string)values["UtilCostCenter"]));
+        }
+
+        [Theory]
+        [InlineData("UtilRegion", "north", true)]
+        [InlineData("UtilNoSuchAttribute", "x", false)]
+        [InlineData("UtilRegion", null, false)]
+        public void ADefaultDimensionNeedsKnownAttributesAndAValueForEach(string attribute, string value, bool valid)
+        {
+            new DimensionAttribute { Name = "UtilRegion" }.insert();
+            object[] values = value == null ? new object[0] : new object[] { value };
+
+            if (valid)
+            {
+                Assert.NotEqual(0L, AlvobexUtil.createDefaultDimension(new object[] { attribute }, values));
+            }
+            else
+            {
+                Assert.ThrowsAny<Exception>(() => AlvobexUtil.createDefaultDimension(new object[] { attribute }, values));
+            }
+        }
+
+        [Fact]
+        public void ALedgerDimensionIsTheMainAccountWithTheValuesItNames()
+        {
+            new MainAccount { MainAccountId = "610500", Name = "Travel" }.insert();
+            new DimensionAttribute { Name = "UtilBusinessUnit" }.insert();
+
+            long ledgerDimension = AlvobexUtil.generateLedgerDimension(new object[] { "610500-BU3", "610500", "1", "UtilBusinessUnit", "BU3" }, "-");
+
+            Assert.Equal("610500-BU3", DimensionAttributeValueCombination.find(ledgerDimension).DisplayValue);
+            Assert.Equal("Travel", MainAccount.findByLedgerDimension(ledgerDimension).Name);
+        }
+    }
+}
