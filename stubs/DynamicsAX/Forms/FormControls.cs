@@ -224,11 +224,7 @@ namespace Dynamics.AX.Application
         public override string valueStr()
         {
             int value = this.selection();
-            if (this.EnumType != null && this.EnumType.IsEnum && Enum.IsDefined(this.EnumType, Enum.ToObject(this.EnumType, value)))
-            {
-                return Enum.GetName(this.EnumType, Enum.ToObject(this.EnumType, value));
-            }
-            return value.ToString();
+            return this.EnumType != null && this.EnumType.IsEnum ? RecordFields.EnumSymbol(this.EnumType, value) : value.ToString();
         }
 
         public virtual bool modified() => true;

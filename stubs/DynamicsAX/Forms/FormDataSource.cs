@@ -161,6 +161,7 @@ namespace Dynamics.AX.Application
             {
                 this.Load(-1);
             }
+            this.refresh();
         }
 
         /// <summary>Runs the query again; with retainPosition the current record stays current.</summary>
@@ -178,6 +179,7 @@ namespace Dynamics.AX.Application
             }
         }
 
+        /// <summary>The host calls this when it shows the data source's records again.</summary>
         public virtual void refresh()
         {
         }
@@ -199,6 +201,7 @@ namespace Dynamics.AX.Application
                     this.records[this.position] = fresh;
                 }
                 this.Copy(fresh);
+                this.refresh();
             }
         }
 

@@ -83,6 +83,38 @@ namespace Dynamics.AX.Application
             return Convert.ToInt32(value.ToString(), CultureInfo.InvariantCulture);
         }
 
+        /// <summary>
+        /// The symbol of an enum value; an extensible enum's symbols are the fields of its
+        /// *_Values classes (namespace Dynamics.AX.Application.ExtensibleEnumValues).
+        /// </summary>
+        internal static string EnumSymbol(Type enumType, int value)
+        {
+            object member = Enum.ToObject(enumType, value);
+            if (Enum.IsDefined(enumType, member))
+            {
+                return Enum.GetName(enumType, member);
+            }
+            lock (extensibleSymbols)
+            {
+                if (!extensibleSymbols.TryGetValue(enumType, out Dictionary<int, string> symbols))
+                {
+                    symbols = new Dictionary<int, string>();
+                    foreach (FieldInfo field in AppDomain.CurrentDomain.GetAssemblies()
+                        .SelectMany(a => { try { return a.GetTypes(); } catch (ReflectionTypeLoadException e) { return e.Types.Where(t => t != null).ToArray(); } })
+                        .Where(t => t.Namespace == "Dynamics.AX.Application.ExtensibleEnumValues" && t.Name.EndsWith("_Values", StringComparison.Ordinal))
+                        .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static))
+                        .Where(f => f.FieldType == enumType))
+                    {
+                        symbols.TryAdd(Convert.ToInt32(field.GetValue(null), CultureInfo.InvariantCulture), field.Name);
+                    }
+                    extensibleSymbols[enumType] = symbols;
+                }
+                return symbols.TryGetValue(value, out string symbol) ? symbol : value.ToString(CultureInfo.InvariantCulture);
+            }
+        }
+
+        private static readonly Dictionary<Type, Dictionary<int, string>> extensibleSymbols = new Dictionary<Type, Dictionary<int, string>>();
+
         internal static bool IsEnumLike(object value) => value is Enum || value is bool || (value != null && value.GetType().Name == "NoYes");
 
         internal static string Text(object value)
@@ -110,7 +142,7 @@ namespace Dynamics.AX.Application
                 {
                     return number.CompareTo(other);
                 }
-                string symbol = fieldValue is Enum e ? Enum.GetName(e.GetType(), e) : fieldValue.ToString();
+                string symbol = fieldValue is Enum e ? EnumSymbol(e.GetType(), number) : fieldValue.ToString();
                 return string.Equals(symbol, token, StringComparison.OrdinalIgnoreCase) ? 0 : string.Compare(symbol, token, StringComparison.OrdinalIgnoreCase);
             }
             switch (fieldValue)
