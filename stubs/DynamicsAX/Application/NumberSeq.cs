@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>Which number sequence a data type takes its numbers from.</summary>
-    public class NumberSequenceReference : Common
+    public partial class NumberSequenceReference : Common
     {
         public static readonly int __k_NumberSequenceReferenceId = PredefinedFunctions.Tablename2id("NumberSequenceReference");
 
@@ -154,7 +154,7 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class NumberSeqReference
+    public partial class NumberSeqReference
     {
         /// <summary>The data type's reference; an empty buffer when none is set up.</summary>
         public static NumberSequenceReference findReference(int _datatypeId, NumberSeqScope _scope = null, bool _forUpdate = false)
@@ -249,7 +249,7 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>A module's number sequence data types.</summary>
-    public abstract class NumberSeqApplicationModule : XppObjectBase
+    public abstract partial class NumberSeqApplicationModule : XppObjectBase
     {
         protected abstract void loadModule();
 
