@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
     {
         private readonly string formName;
         private readonly FormBuildDesign formBuildDesign;
-        private readonly List<FormBuildDataSource> buildDataSources = new List<FormBuildDataSource>();
+        private readonly List<Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource> buildDataSources = new List<Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource>();
 
         public Form(string name, FormRun formRun)
         {
@@ -26,26 +26,26 @@ namespace Dynamics.AX.Application
 
         internal List<FormDataSource> DataSources { get; } = new List<FormDataSource>();
 
-        internal List<FormBuildControl> Controls { get; } = new List<FormBuildControl>();
+        internal List<Microsoft.Dynamics.Ax.Xpp.FormBuildControl> Controls { get; } = new List<Microsoft.Dynamics.Ax.Xpp.FormBuildControl>();
 
         public string name() => this.formName;
 
         public FormBuildDesign design() => this.formBuildDesign;
 
-        public FormBuildDataSource dataSource(string name) => this.buildDataSources.FirstOrDefault(d => string.Equals(d.name(), name, StringComparison.OrdinalIgnoreCase));
+        public Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource dataSource(string name) => this.buildDataSources.FirstOrDefault(d => string.Equals(d.name(), name, StringComparison.OrdinalIgnoreCase));
 
         /// <summary>
         /// Adds a data source over a table. dataSourceClass is the form's own class for the data
         /// source, when the form has one (it derives from FormDataSource).
         /// </summary>
-        public FormBuildDataSource addDataSource(string name, Type table, Type dataSourceClass = null)
+        public Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource addDataSource(string name, Type table, Type dataSourceClass = null)
         {
             FormDataSource dataSource = (FormDataSource)(dataSourceClass == null
                 ? new FormDataSource()
                 : Activator.CreateInstance(dataSourceClass, new object[] { IntPtr.Zero, this.FormRun }));
             dataSource.Bind(this.FormRun, name, table, this.DataSources.Count + 1);
             this.DataSources.Add(dataSource);
-            FormBuildDataSource build = new FormBuildDataSource(dataSource);
+            var build = new Microsoft.Dynamics.Ax.Xpp.FormBuildDataSource(dataSource);
             this.buildDataSources.Add(build);
             return build;
         }
@@ -58,16 +58,40 @@ namespace Dynamics.AX.Application
 
         internal FormControl Control(int id) => id >= 1 && id <= this.Controls.Count ? this.Controls[id - 1].Control : null;
 
-        internal FormBuildControl AddControl(string name, Type controlClass)
+        internal Microsoft.Dynamics.Ax.Xpp.FormBuildControl AddControl(string name, Type controlClass)
         {
             FormControl control = (FormControl)(controlClass.GetConstructor(new[] { typeof(IntPtr), typeof(object) }) != null
                 ? Activator.CreateInstance(controlClass, new object[] { IntPtr.Zero, this.FormRun })
                 : Activator.CreateInstance(controlClass));
             control.Bind(this.FormRun, name, this.Controls.Count + 1);
-            FormBuildControl build = FormBuildControl.For(control);
+            Microsoft.Dynamics.Ax.Xpp.FormBuildControl build = Microsoft.Dynamics.Ax.Xpp.FormBuildControl.For(control);
             this.Controls.Add(build);
             return build;
         }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    // The build objects under the application's names: the form code reaches them under both
+    // these names and the kernel's.
+    public class FormBuildDesign : Microsoft.Dynamics.Ax.Xpp.FormBuildDesign
+    {
+        internal FormBuildDesign(Form form) : base(form)
+        {
+        }
+    }
+
+    public class FormBuildControl : Microsoft.Dynamics.Ax.Xpp.FormBuildControl
+    {
+    }
+
+    public class FormBuildGroupControl : FormBuildControl
+    {
+    }
+
+    public class QuickFilterControlBuild : Microsoft.Dynamics.Ax.Xpp.QuickFilterControlBuild
+    {
     }
 }
 
@@ -76,9 +100,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// <summary>The design node of a form: its controls by name.</summary>
     public class FormBuildDesign
     {
-        private readonly Form form;
+        private readonly global::Dynamics.AX.Application.Form form;
 
-        internal FormBuildDesign(Form form)
+        internal FormBuildDesign(global::Dynamics.AX.Application.Form form)
         {
             this.form = form;
         }
@@ -92,7 +116,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Adds a control of the given class (a Form*Control, or the form's own class for the control).</summary>
         public FormBuildControl addControl(string name, Type controlClass) => this.form.AddControl(name, controlClass);
 
-        internal Form Form => this.form;
+        internal global::Dynamics.AX.Application.Form Form => this.form;
     }
 
     /// <summary>A data source of a form's design.</summary>
@@ -139,18 +163,18 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             FormBuildControl build = control switch
             {
-                QuickFilterControl _ => new QuickFilterControlBuild(),
+                QuickFilterControl _ => new global::Dynamics.AX.Application.QuickFilterControlBuild(),
                 SegmentedEntryControl _ => new SegmentedEntryControlBuild(),
                 FormStringControl _ => new FormBuildStringControl(),
                 FormRadioControl _ => new FormBuildRadioControl(),
                 FormComboBoxControl _ => new FormBuildComboBoxControl(),
                 FormCheckBoxControl _ => new FormBuildCheckBoxControl(),
-                FormGroupControl _ => new FormBuildGroupControl(),
+                FormGroupControl _ => new global::Dynamics.AX.Application.FormBuildGroupControl(),
                 FormGridControl _ => new FormBuildGridControl(),
                 FormCommandButtonControl _ => new FormBuildCommandButtonControl(),
                 FormDateControl _ => new FormBuildDateTimeControl(),
                 FormIntControl _ => new FormBuildIntControl(),
-                _ => new FormBuildControl(),
+                _ => new global::Dynamics.AX.Application.FormBuildControl(),
             };
             build.Control = control;
             return build;

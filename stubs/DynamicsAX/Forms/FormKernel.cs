@@ -36,6 +36,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
     }
 
+    /// <summary>The operators of a where clause's comparison nodes, under the names the form code gives them.</summary>
+    public static class enumsBinaryOp
+    {
+        public const int eq = binNode.Equal;
+    }
+
     /// <summary>
     /// Chain-of-command extensions of a form's nested elements (data sources and controls). The
     /// project has no form extension classes, so no nested element has an extension method.
