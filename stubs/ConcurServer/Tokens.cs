@@ -160,8 +160,8 @@ namespace ConcurServer
                     new XElement("Refresh_Token", refresh)));
             });
 
-            // OAuth2 token service: grant_type refresh_token, or password with credtype
-            // "authtoken" to migrate an old-style token to a bearer token.
+            // OAuth2 token service: grant_type refresh_token, or password with credtype "oauth1"
+            // to migrate an old-style token to a bearer token.
             app.MapPost("/oauth2/v0/token", async (HttpRequest request) =>
             {
                 var form = request.HasFormContentType ? await request.ReadFormAsync() : null;
@@ -180,9 +180,8 @@ namespace ConcurServer
                         (access, login, expires) = refreshed.Value;
                         break;
                     case "password":
-                        // Migration: credtype "authtoken", the consumer key as username and the
-                        // old-style token as password.
-                        login = Field("credtype") == "authtoken" && Field("username") == tenant.ConsumerKey ? tokens.OwnerOfOldToken(Field("password")) : null;
+                        // Migration: the old-style token as username, the consumer key as password.
+                        login = Field("credtype") == "oauth1" && Field("password") == tenant.ConsumerKey ? tokens.OwnerOfOldToken(Field("username")) : null;
                         if (login == null) return OAuthError("invalid_grant", "unknown old-style token");
                         (access, refresh, expires) = tokens.Issue(login, true);
                         break;
