@@ -1645,11 +1645,11 @@ namespace Dynamics.AX.Application
         }
         
         [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
-        [CompilerGenerated]
+        [System.Runtime.CompilerServices.CompilerGenerated]
         internal object __Extensions
         {
             [DebuggerHidden]
-            [CompilerGenerated]
+            [System.Runtime.CompilerServices.CompilerGenerated]
             get
             {
                 return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(CYRILIXBatchForm), this);
