@@ -259,20 +259,20 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return false;
         }
 
-        /// <summary>X++ insert(): the table's insert method.</summary>
+        /// <summary>The kernel insert (the base of a table's insert method, super() in X++).</summary>
         public void Insert()
         {
-            this.insert();
+            this.__doInsert();
         }
 
         public void Update()
         {
-            this.update();
+            this.__doUpdate();
         }
 
         public void Delete()
         {
-            this.delete();
+            this.__doDelete();
         }
 
         /// <summary>X++ doInsert(): the kernel insert, bypassing the table's insert method.</summary>
