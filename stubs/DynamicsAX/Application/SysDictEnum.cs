@@ -14,7 +14,12 @@ namespace Dynamics.AX.Application
 
         protected DictEnum(Type enumType)
         {
-            elements = enumType.GetFields(BindingFlags.Public | BindingFlags.Static);
+            // An extensible enum's symbols beyond those it declares are the fields of its *_Values classes.
+            elements = enumType.GetFields(BindingFlags.Public | BindingFlags.Static)
+                .Concat(AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+                    .Where(t => t.Namespace == "Dynamics.AX.Application.ExtensibleEnumValues" && t.Name.EndsWith("_Values", StringComparison.Ordinal))
+                    .SelectMany(t => t.GetFields(BindingFlags.Public | BindingFlags.Static).Where(f => f.FieldType == enumType)))
+                .ToArray();
         }
 
         /// <summary>The value of a symbol; 255 when the enum has no such symbol.</summary>

@@ -324,7 +324,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         /// <summary>enum2Str: the symbol of an enum value.</summary>
-        public static string Enum2Str(object value) => value is Enum ? value.ToString() : CastHelper.ObjectToString(value);
+        public static string Enum2Str(object value) => value is Enum e ? (Enum.IsDefined(e.GetType(), e) ? e.ToString() : ExtensibleSymbol(e.GetType(), Convert.ToInt32(e)) ?? e.ToString()) : CastHelper.ObjectToString(value);
 
         /// <summary>str2Enum: the value of the enum (given by a value of its type) named by a symbol or a value.</summary>
         public static object Str2Enum(object enumValue, string symbol)
@@ -341,7 +341,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
             {
                 return Enum.ToObject(type, number);
             }
-            return Enum.ToObject(type, 0);
+            int extensible = EnumSymbol2EnumValue(type.Name, symbol?.Trim() ?? "");
+            return Enum.ToObject(type, extensible != 255 ? extensible : 0);
         }
         #endregion
     }

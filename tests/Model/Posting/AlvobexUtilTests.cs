@@ -70,5 +70,36 @@ namespace PostingTests
             Assert.Equal("610500-BU3", DimensionAttributeValueCombination.find(ledgerDimension).DisplayValue);
             Assert.Equal("Travel", MainAccount.findByLedgerDimension(ledgerDimension).Name);
         }
+        [Theory]
+        [InlineData("Ledger")]
+        [InlineData("Vend")]
+        [InlineData("Bank")]
+        public void AnAccountTypeIsReadFromItsNameAndNamedBack(string accountType)
+        {
+            LedgerJournalACType type = AlvobexUtil.getLedgerJournalAccountType(accountType);
+
+            Assert.Equal(accountType, AlvobexUtil.getLedgerJournalAccountTypeName(type));
+        }
+
+        [Fact]
+        public void AnUnknownAccountTypeIsAnError()
+        {
+            Assert.ThrowsAny<Exception>(() => AlvobexUtil.getLedgerJournalAccountType("Nowhere"));
+        }
+
+        [Theory]
+        [InlineData(BECMAPPINGDESTINATIONS.Ledger_Journal_Table, "Document_Number", 12)]
+        [InlineData(BECMAPPINGDESTINATIONS.Payment_Table, "Exchange_Rate", 4)]
+        public void AMappedFieldIsNumberedByTheEnumOfItsDestination(BECMAPPINGDESTINATIONS destination, string field, int number)
+        {
+            Assert.Equal(number, AlvobexUtil.enumNametoValue(destination, field));
+            Assert.Equal(field, AlvobexUtil.enumValue2Name(destination, number));
+        }
+
+        [Fact]
+        public void AReceiptFieldIsNumberedByTheReceiptEnum()
+        {
+            Assert.Equal((int)BICPOSYNCRECEIPT.Qty, AlvobexUtil.enumNametoValueIC(BICMAPPINGDESTINATIONSENUM.PO_Sync_Receipt, "Qty"));
+        }
     }
 }
