@@ -180,6 +180,12 @@ namespace Dynamics.AX.Application
 
         public virtual JournalForm journalForm() => null;
 
+        public virtual LedgerJournalName getSelectedJournal() => null;
+
+        public virtual void setSelectedJournal(LedgerJournalName _ledgerJournalName)
+        {
+        }
+
         public virtual NumberSeqFormHandler numberseqformHandler() => null;
 
         public virtual void numberSeqPreInit()
