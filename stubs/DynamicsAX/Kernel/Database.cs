@@ -127,7 +127,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case Enum e: return Convert.ToInt32(e);
                 case object[] c: return new JsonArray(c.Select(ToJson).ToArray());
                 case Guid g: return g.ToString();
-                default: return JsonValue.Create(value);
+                case string t: return t;
+                case bool b: return b;
+                case int i: return i;
+                case long l: return l;
+                case decimal m: return m;
+                case double d: return d;
+                default: return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
 
