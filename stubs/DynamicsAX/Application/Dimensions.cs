@@ -209,11 +209,53 @@ namespace Dynamics.AX.Application
 
         public string Name { get => this.Get<string>(); set => this.Set(value); }
         public long Ledger { get => this.Get<long>(); set => this.Set(value); }
+        public LedgerJournalACType AccountType { get => this.Get<LedgerJournalACType>(); set => this.Set(value); }
 
-        /// <summary>The account structure a main account takes in a ledger: the ledger's structure.</summary>
-        public static long getAccountStructure(long _mainAccount, long _ledger)
+        /// <summary>The account structure a main account takes in a ledger (the current one when none is given): the ledger's structure.</summary>
+        public static long getAccountStructure(long _mainAccount, long _ledger = 0)
         {
-            return FindFirst<DimensionHierarchy>(false, "Ledger", _ledger).RecId;
+            return FindFirst<DimensionHierarchy>(false, "Ledger", _ledger != 0 ? _ledger : Dynamics.AX.Application.Ledger.current()).RecId;
+        }
+
+        /// <summary>The structure of the accounts of a type, kept apart from the ledgers' structures.</summary>
+        internal static long ofAccountType(int _accountType)
+        {
+            return SelectAll<DimensionHierarchy>(false, "Ledger", 0L).FirstOrDefault(h => (int)h.AccountType == _accountType)?.RecId ?? 0;
+        }
+
+        /// <summary>The number of levels (attributes) of a structure.</summary>
+        public static int getLevelCount(long _dimensionHierarchy)
+        {
+            return SelectAll<DimensionHierarchyLevel>(false, "DimensionHierarchy", _dimensionHierarchy).Count;
+        }
+    }
+
+    /// <summary>A level of an account structure: the attribute at that level, from 1.</summary>
+    public class DimensionHierarchyLevel : StandardTable
+    {
+        public static readonly int __k_DimensionHierarchyLevelId = PredefinedFunctions.Tablename2id("DimensionHierarchyLevel");
+
+        public DimensionHierarchyLevel()
+            : base(__k_DimensionHierarchyLevelId)
+        {
+        }
+
+        public long DimensionHierarchy { get => this.Get<long>(); set => this.Set(value); }
+        public int Level { get => this.Get<int>(); set => this.Set(value); }
+        public long DimensionAttribute { get => this.Get<long>(); set => this.Set(value); }
+
+        public static DimensionHierarchyLevel findByDimensionHierarchyAndLevel(long _dimensionHierarchy, int _level, bool _forUpdate = false)
+        {
+            return FindFirst<DimensionHierarchyLevel>(_forUpdate, "DimensionHierarchy", _dimensionHierarchy, "Level", _level);
+        }
+    }
+
+    public class DimensionHierarchyHelper
+    {
+        /// <summary>The structure of the accounts of a type (of the enum whose id is given).</summary>
+        public static long getHierarchyIdByAccountType(int _accountType, int _enumId)
+        {
+            return DimensionHierarchy.ofAccountType(_accountType);
         }
     }
 

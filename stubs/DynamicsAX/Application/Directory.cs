@@ -25,7 +25,7 @@ namespace Dynamics.AX.Application
             return FindFirst<DirPartyTable>(false, "Name", _name);
         }
 
-        public static DirPartyTable findByNum(string _partyNumber, bool _forUpdate = false)
+        public static DirPartyTable findByNum(string _partyNumber, bool _forUpdate = false, DirPartyType _type = default)
         {
             return FindFirst<DirPartyTable>(_forUpdate, "PartyNumber", _partyNumber);
         }
@@ -208,6 +208,34 @@ namespace Dynamics.AX.Application
         public static HcmWorker findByPersonnelNumber(string _personnelNumber, bool _forUpdate = false)
         {
             return FindFirst<HcmWorker>(_forUpdate, "PersonnelNumber", _personnelNumber);
+        }
+    }
+
+    /// <summary>The person (PersonParty) a user is.</summary>
+    public class DirPersonUser : StandardTable
+    {
+        public static readonly int __k_DirPersonUserId = PredefinedFunctions.Tablename2id("DirPersonUser");
+
+        public DirPersonUser()
+            : base(__k_DirPersonUserId)
+        {
+        }
+
+        public string User { get => this.Get<string>(); set => this.Set(value); }
+        public long PersonParty { get => this.Get<long>(); set => this.Set(value); }
+
+        public static DirPersonUser find(string _user, bool _forUpdate = false)
+        {
+            return FindFirst<DirPersonUser>(_forUpdate, "User", _user);
+        }
+    }
+
+    public class HcmWorkerLookup
+    {
+        /// <summary>The worker the current user is; 0 when the user is no worker.</summary>
+        public static long currentWorker()
+        {
+            return HcmWorker.findByPerson(DirPersonUser.find(PredefinedFunctions.curusrid()).PersonParty).RecId;
         }
     }
 

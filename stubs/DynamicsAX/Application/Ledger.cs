@@ -489,6 +489,10 @@ namespace Dynamics.AX.Application
         public string Name { get => this.Get<string>(); set => this.Set(value); }
         public long PrimaryForLegalEntity { get => this.Get<long>(); set => this.Set(value); }
         public long FiscalCalendar { get => this.Get<long>(); set => this.Set(value); }
+        public string AccountingCurrency { get => this.Get<string>(); set => this.Set(value); }
+        public string ReportingCurrency { get => this.Get<string>(); set => this.Set(value); }
+        public long DefaultExchangeRateType { get => this.Get<long>(); set => this.Set(value); }
+        public long ReportingCurrencyExchangeRateType { get => this.Get<long>(); set => this.Set(value); }
 
         public static Ledger find(long _recId, bool _forUpdate = false)
         {
@@ -499,6 +503,16 @@ namespace Dynamics.AX.Application
         public static long current()
         {
             return FindFirst<Ledger>(false, "PrimaryForLegalEntity", CompanyInfo.find().RecId).RecId;
+        }
+
+        public static long findLedgerRecIdByLegalEntity(long _legalEntity)
+        {
+            return FindFirst<Ledger>(false, "PrimaryForLegalEntity", _legalEntity).RecId;
+        }
+
+        public static string reportingCurrencyByLedger(long _ledger)
+        {
+            return find(_ledger).ReportingCurrency;
         }
 
         public static long fiscalCalendar(long _legalEntity)

@@ -539,6 +539,12 @@ namespace Dynamics.AX.Application
         {
             return FindFirst<ProjTable>(_forUpdate, "ProjId", _projId);
         }
+
+        /// <summary>The project a ledger dimension of the project account type names.</summary>
+        public static ProjTable findByLedgerDimension(long _ledgerDimension, bool _forUpdate = false)
+        {
+            return find(DimensionAttributeValueCombination.find(_ledgerDimension).DisplayValue, _forUpdate);
+        }
     }
 
     public class ProjActivity : StandardTable

@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
     public enum DimensionAttributeType { }
     public enum DimensionDefaultingSource { }
     public enum DirPartyRoleView { }
-    public enum DirPartyType { }
+    public enum DirPartyType { Person = 1 }
     public enum DirSubNameSequenceType { }
     public enum DirViewLocationNodeType { }
     public enum DiscLevel { }
@@ -1114,7 +1114,6 @@ namespace Dynamics.AX.Application
     public enum TSTimesheetLineFilterType { }
     public enum TSTimesheetListPageFilters { }
     public enum TSVendorPerformanceThreshold { }
-    public enum Tax1099Reports { }
     public enum TaxAdjustmentStatus { }
     public enum TaxDeclarationDocumentType { }
     public enum TaxDocumentJsonCleanupOptions { }
@@ -1174,7 +1173,7 @@ namespace Dynamics.AX.Application
     public enum UniqueCertificationFieldType_IT { }
     public enum UnitOfMeasureClass { }
     public enum UnitOfMeasureCodeSymbol { }
-    public enum UseCashDisc { }
+    public enum UseCashDisc { Never = 1 }
     public enum UserExternalPartyEntityType { }
     public enum VehicleType_MX { }
     public enum VendAgingProcessingStatus { }

@@ -18,7 +18,7 @@ namespace Dynamics.AX.Application
                 "DirPartyTable", "DirPersonName", "HcmWorker", "LogisticsCalnezonicAddress", "LogisticsLocation", "LogisticsPostalAddress",
                 "Ledger", "FiscalCalendarYear", "MainAccount", "DimensionAttribute", "DimensionAttributeValue", "DimensionAttributeValueSet",
                 "DimensionAttributeValueSetItemView", "DefaultDimensionView", "DimensionAttributeSetItem", "DimensionAttributeValueCombination",
-                "DimensionHierarchy", "FinTag", "EcoResCategory",
+                "DimensionHierarchy", "DimensionHierarchyLevel", "FinTag", "EcoResCategory", "DirPersonUser",
             });
         }
 

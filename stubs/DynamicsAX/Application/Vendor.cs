@@ -43,7 +43,7 @@ namespace Dynamics.AX.Application
         public string PaymSched { get => this.Get<string>(); set => this.Set(value); }
         public string Tax1099RegNum { get => this.Get<string>(); set => this.Set(value); }
         public long Tax1099Fields { get => this.Get<long>(); set => this.Set(value); }
-        public Tax1099Reports Tax1099Reports { get => this.Get<Tax1099Reports>(); set => this.Set(value); }
+        public NoYes Tax1099Reports { get => this.Get<NoYes>(); set => this.Set(value); }
         public string TaxGroup { get => this.Get<string>(); set => this.Set(value); }
         public string Memo { get => this.Get<string>(); set => this.Set(value); }
         public NoYes BidOnly { get => this.Get<NoYes>(); set => this.Set(value); }
@@ -59,6 +59,18 @@ namespace Dynamics.AX.Application
         public static VendTable find(string _accountNum, bool _forUpdate = false)
         {
             return FindFirst<VendTable>(_forUpdate, "AccountNum", _accountNum);
+        }
+
+        /// <summary>The vendor a ledger dimension of the vendor account type names.</summary>
+        public static VendTable findByLedgerDimension(long _ledgerDimension, bool _forUpdate = false)
+        {
+            return find(DimensionAttributeValueCombination.find(_ledgerDimension).DisplayValue, _forUpdate);
+        }
+
+        /// <summary>The vendor's remittance location: its primary postal address.</summary>
+        public static long getDefaultRemittanceLocation(string _accountNum)
+        {
+            return FindFirst<DirPartyLocation>(false, "Party", find(_accountNum).Party, "IsPostalAddress", NoYes.Yes, "IsPrimary", NoYes.Yes).Location;
         }
     }
 
@@ -210,6 +222,28 @@ namespace Dynamics.AX.Application
         public string OffsetTransVoucher { get => this.Get<string>(); set => this.Set(value); }
         public string OffsetAccountNum { get => this.Get<string>(); set => this.Set(value); }
         public decimal SettleAmountCur { get => this.Get<decimal>(); set => this.Set(value); }
+    }
+
+    /// <summary>A line of a posted vendor invoice.</summary>
+    public class VendInvoiceTrans : StandardTable
+    {
+        public static readonly int __k_VendInvoiceTransId = PredefinedFunctions.Tablename2id("VendInvoiceTrans");
+        public static readonly int __k_PurchID_ID = FieldId("VendInvoiceTrans", "PurchID");
+        public static readonly int __k_InvoiceId_ID = FieldId("VendInvoiceTrans", "InvoiceId");
+        public static readonly int __k_InvoiceDate_ID = FieldId("VendInvoiceTrans", "InvoiceDate");
+        public static readonly int __k_InternalInvoiceId_ID = FieldId("VendInvoiceTrans", "InternalInvoiceId");
+        public static readonly int __k_InventTransId_ID = FieldId("VendInvoiceTrans", "InventTransId");
+
+        public VendInvoiceTrans()
+            : base(__k_VendInvoiceTransId)
+        {
+        }
+
+        public string PurchID { get => this.Get<string>(); set => this.Set(value); }
+        public string InvoiceId { get => this.Get<string>(); set => this.Set(value); }
+        public Date InvoiceDate { get => this.Get<Date>(); set => this.Set(value); }
+        public string InternalInvoiceId { get => this.Get<string>(); set => this.Set(value); }
+        public string InventTransId { get => this.Get<string>(); set => this.Set(value); }
     }
 
     /// <summary>A posted vendor invoice.</summary>
