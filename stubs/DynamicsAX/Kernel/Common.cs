@@ -69,16 +69,41 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void FieldSet(object value, int fieldId)
         {
-            Type type = Dictionary.FieldType(this.__tablehandle(), fieldId);
-            if (value != null && type != null && type.IsEnum && !(value is Enum))
-            {
-                value = Enum.ToObject(type, Convert.ToInt32(value));
-            }
-            this.values[fieldId] = value;
+            this.values[fieldId] = Coerce(value, Dictionary.FieldType(this.__tablehandle(), fieldId));
             if (this.trackExternallySet)
             {
                 this.externallySet.Add(fieldId);
             }
+        }
+
+        /// <summary>A value as the field's own type, so the table's getter can unbox it.</summary>
+        private static object Coerce(object value, Type type)
+        {
+            if (value == null || type == null || type.IsInstanceOfType(value))
+            {
+                return value;
+            }
+            if (type.IsEnum)
+            {
+                return Enum.ToObject(type, Convert.ToInt64(value));
+            }
+            if (type == typeof(Date))
+            {
+                return CastHelper.ObjectToDate(value);
+            }
+            if (type == typeof(utcdatetime))
+            {
+                return CastHelper.ObjectToDateTime(value);
+            }
+            if (type == typeof(string))
+            {
+                return CastHelper.ObjectToString(value);
+            }
+            if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(type))
+            {
+                return Convert.ChangeType(value is Enum ? Convert.ToInt64(value) : value, type, System.Globalization.CultureInfo.InvariantCulture);
+            }
+            return value;
         }
 
         /// <summary>Whether a field was set on this buffer since it was read or cleared.</summary>
