@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
         {
             lock (this.lines)
             {
-                this.lines.Add(new KeyValuePair<XppExceptionType, string>(exception, text ?? string.Empty));
+                this.lines.Add(new KeyValuePair<XppExceptionType, string>(exception, SetPrefixGuard.Apply(text ?? string.Empty)));
             }
             return exception;
         }

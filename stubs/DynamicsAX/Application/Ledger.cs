@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application
         }
     }
 
-    public class LedgerJournalTable : StandardTable
+    public partial class LedgerJournalTable : StandardTable
     {
         public static readonly int __k_LedgerJournalTableId = PredefinedFunctions.Tablename2id("LedgerJournalTable");
         public static readonly int __k_JournalNum_ID = FieldId("LedgerJournalTable", "JournalNum");

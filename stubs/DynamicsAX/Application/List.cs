@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Microsoft.Dynamics.Ax.Xpp
 {
-    public class List : XppObjectBase
+    public partial class List : XppObjectBase
     {
         private readonly Types type;
         internal readonly List<object> Values = new List<object>();
