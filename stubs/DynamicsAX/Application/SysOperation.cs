@@ -37,6 +37,12 @@ namespace Dynamics.AX.Application
         private readonly BatchInfo batch = new BatchInfo();
         private object[] contracts;
 
+        /// <summary>
+        /// What the user enters in the operation's dialog before pressing OK: it is handed each data
+        /// contract. The stand-in has no user; its caller says what the user enters.
+        /// </summary>
+        public static Action<object> Dialog { get; set; }
+
         public void @new()
         {
         }
@@ -80,6 +86,10 @@ namespace Dynamics.AX.Application
             MethodInfo method = this.serviceMethod();
             object service = Activator.CreateInstance(method.DeclaringType);
             object[] arguments = this.contractObjects();
+            foreach (object contract in arguments)
+            {
+                Dialog?.Invoke(contract);
+            }
             try
             {
                 method.Invoke(service, arguments);

@@ -127,7 +127,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 case Enum e: return Convert.ToInt32(e);
                 case object[] c: return new JsonArray(c.Select(ToJson).ToArray());
                 case Guid g: return g.ToString();
-                default: return JsonValue.Create(value);
+                default: return JsonSerializer.SerializeToNode(value, value.GetType());
             }
         }
 
