@@ -25,11 +25,6 @@ namespace Dynamics.AX.Application
             return PredefinedFunctions.ClassId2Name(_classId);
         }
 
-        public static bool strStartsWith(string _text, string _start)
-        {
-            return (_text ?? "").StartsWith(_start ?? "", StringComparison.OrdinalIgnoreCase);
-        }
-
         public static bool strContains(string _text, string _part)
         {
             return (_text ?? "").IndexOf(_part ?? "", StringComparison.OrdinalIgnoreCase) >= 0;

@@ -23,14 +23,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         {
             this.Values.Add(_value);
         }
-
-        /// <summary>The list as a container: [version, type, number of values, the values...].</summary>
-        public object[] pack()
-        {
-            var packed = new List<object> { 1, (int)this.type, this.Values.Count };
-            packed.AddRange(this.Values);
-            return packed.ToArray();
-        }
     }
 
     public class ListIterator : XppObjectBase
