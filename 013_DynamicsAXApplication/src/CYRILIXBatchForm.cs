@@ -1591,7 +1591,7 @@ namespace Dynamics.AX.Application
             instanceStackMap.Remove(_funcName);
         }
 
-        private static object sessionKey(int slot)
+        private static string sessionKey(int slot)
         {
             return XppSessionStaticVariableHelper.GetKey(typeof(CYRILIXBatchForm).TypeHandle.Value.ToInt64(), slot);
         }

@@ -1707,7 +1707,7 @@ namespace Dynamics.AX.Application
 
                         fisDetail.EndFind();
 
-                        fisDetail.EXCEPTION = !success;
+                        fisDetail.EXCEPTION = success ? NoYes.No : NoYes.Yes;
 
                         if (success)
                         {

@@ -21,10 +21,10 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>Writes one record: the container's values (a nested container's values in its place).</summary>
-        public void writeExp(object[] _record)
+        public void writeExp(object _record)
         {
             var fields = new List<string>();
-            AddFields(_record, fields);
+            AddFields(_record as object[] ?? new[] { _record }, fields);
             byte[] line = new UTF8Encoding(false).GetBytes(string.Join(",", fields) + "\r\n");
             stream.Write(line, 0, line.Length);
         }

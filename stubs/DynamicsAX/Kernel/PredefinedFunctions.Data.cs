@@ -198,7 +198,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public static string ObjectToString(object value) => CastHelper.ObjectToString(value);
 
         /// <summary>strFmt: %1..%9 replaced by the arguments.</summary>
-        public static string strfmt(string format, object[] args)
+        public static string strfmt(string format, params object[] args)
         {
             string result = format ?? string.Empty;
             for (int i = (args?.Length ?? 0); i >= 1; i--)
