@@ -77,25 +77,4 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return classidget(instance);
         }
     }
-
-    /// <summary>
-    /// The infolog prefix of a block (X++ setPrefix): the prefix is written to the infolog as the
-    /// heading of the messages that follow, and the block ends when the guard is disposed.
-    /// </summary>
-    public class SetPrefixGuard : IDisposable
-    {
-        public static SetPrefixGuard CreateSetPrefixGuard()
-        {
-            return new SetPrefixGuard();
-        }
-
-        public void PushPrefix(string prefix)
-        {
-            global::Dynamics.AX.Application.Global.info(prefix);
-        }
-
-        public void Dispose()
-        {
-        }
-    }
 }
