@@ -33,17 +33,6 @@ namespace Dynamics.AX.Application
             return _dateTime.ValueUtc.AddMonths(_months);
         }
 
-        /// <summary>A date and time written as yyyy-MM-ddTHH:mm:ss.</summary>
-        public static utcdatetime parse(string _text)
-        {
-            return DateTime.SpecifyKind(DateTime.Parse(_text, System.Globalization.CultureInfo.InvariantCulture), DateTimeKind.Utc);
-        }
-
-        public static string toStr(utcdatetime _dateTime)
-        {
-            return _dateTime.ValueUtc.ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
-        }
-
         /// <summary>The empty utcdatetime.</summary>
         public static utcdatetime minValue()
         {

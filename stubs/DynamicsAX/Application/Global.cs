@@ -20,16 +20,6 @@ namespace Dynamics.AX.Application
             return _dateTime;
         }
 
-        public static string classId2Name(int _classId)
-        {
-            return PredefinedFunctions.ClassId2Name(_classId);
-        }
-
-        public static bool strContains(string _text, string _part)
-        {
-            return (_text ?? "").IndexOf(_part ?? "", StringComparison.OrdinalIgnoreCase) >= 0;
-        }
-
         public static int enumName2Id(string _enumName)
         {
             return PredefinedFunctions.Typename2id(_enumName);
@@ -70,18 +60,6 @@ namespace Dynamics.AX.Application
             string path = _fileName.Substring(0, _fileName.Length - name.Length);
             string extension = System.IO.Path.GetExtension(name);
             return new object[] { path, name.Substring(0, name.Length - extension.Length), extension };
-        }
-    }
-}
-
-namespace Dynamics.AX.Application
-{
-    /// <summary>Microsoft's Error class: the texts of the standard errors.</summary>
-    public class Error
-    {
-        public static string wrongUseOfFunction(string _functionName)
-        {
-            return PredefinedFunctions.strfmt("Function %1 has been incorrectly called.", new object[] { _functionName });
         }
     }
 }

@@ -224,28 +224,6 @@ namespace Dynamics.AX.Application
         public decimal SettleAmountCur { get => this.Get<decimal>(); set => this.Set(value); }
     }
 
-    /// <summary>A line of a posted vendor invoice.</summary>
-    public class VendInvoiceTrans : StandardTable
-    {
-        public static readonly int __k_VendInvoiceTransId = PredefinedFunctions.Tablename2id("VendInvoiceTrans");
-        public static readonly int __k_PurchID_ID = FieldId("VendInvoiceTrans", "PurchID");
-        public static readonly int __k_InvoiceId_ID = FieldId("VendInvoiceTrans", "InvoiceId");
-        public static readonly int __k_InvoiceDate_ID = FieldId("VendInvoiceTrans", "InvoiceDate");
-        public static readonly int __k_InternalInvoiceId_ID = FieldId("VendInvoiceTrans", "InternalInvoiceId");
-        public static readonly int __k_InventTransId_ID = FieldId("VendInvoiceTrans", "InventTransId");
-
-        public VendInvoiceTrans()
-            : base(__k_VendInvoiceTransId)
-        {
-        }
-
-        public string PurchID { get => this.Get<string>(); set => this.Set(value); }
-        public string InvoiceId { get => this.Get<string>(); set => this.Set(value); }
-        public Date InvoiceDate { get => this.Get<Date>(); set => this.Set(value); }
-        public string InternalInvoiceId { get => this.Get<string>(); set => this.Set(value); }
-        public string InventTransId { get => this.Get<string>(); set => this.Set(value); }
-    }
-
     /// <summary>A posted vendor invoice.</summary>
     public class VendInvoiceJour : StandardTable
     {
