@@ -3,9 +3,9 @@
 //   dotnet run --project example -- DATABASE.json WHAT [ARG...]
 // loads the stand-in's database from the file, does WHAT, prints the infolog, and saves the
 // database back. WHAT is
-// - a menu item's class (its static main): ARG is [PARM] [BUTTON] [NAME=VALUE...]. Main gets Args
-//   with PARM. A controller's NAME=VALUEs are what the user enters in its dialog (parmX or X of the
-//   data contract); for a class that opens a form they and BUTTON act on that form, as below;
+// - a menu item's class (its static main): ARG is [parm=PARM] [BUTTON] [NAME=VALUE...]. Main gets
+//   Args with PARM. A controller's NAME=VALUEs are what the user enters in its dialog (parmX or X of
+//   the data contract); for a class that opens a form they and BUTTON act on that form, as below;
 // - a runner (AXEvents.RunInvoiceBatch, ...): ProcessBatchOffline with a new Connection and ARG
 //   (the batch type, by name);
 // - a form's name: ARG is BUTTON [NAME=VALUE...]. The form opens as the host opens it; each
@@ -146,17 +146,18 @@ namespace Example
         private static void RunMenuItem(Type menuItem, List<string> positional, List<KeyValuePair<string, string>> named)
         {
             var menuArgs = new Args();
-            menuArgs.parm(positional.FirstOrDefault() ?? "");
+            menuArgs.parm(named.Where(n => n.Key == "parm").Select(n => n.Value).FirstOrDefault() ?? "");
+            named = named.Where(n => n.Key != "parm").ToList();
             bool controller = typeof(SysOperationServiceController).IsAssignableFrom(menuItem);
             if (controller)
             {
                 SysOperationServiceController.Dialog = contract => FillContract(contract, named);
             }
             Invoke(menuItem.GetMethod("main", BindingFlags.Public | BindingFlags.Static, null, new[] { typeof(Args) }, null), null, new object[] { menuArgs });
-            if (!controller && (positional.Count > 1 || named.Count > 0))
+            if (!controller && (positional.Count > 0 || named.Count > 0))
             {
                 FormRun form = openForms.LastOrDefault() ?? throw new InvalidOperationException(menuItem.Name + " opened no form");
-                Act(form, positional.ElementAtOrDefault(1), named);
+                Act(form, positional.FirstOrDefault(), named);
             }
         }
 
@@ -247,7 +248,18 @@ namespace Example
             }
             Type enumType = typeof(FormControl).GetProperty("EnumType", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(comboBox) as Type
                 ?? throw new ArgumentException(comboBox.name() + " takes a number");
-            return Convert.ToInt32(Enum.Parse(enumType, value, true));
+            return EnumNumber(enumType, value);
+        }
+
+        /// <summary>An enum value by number or by symbol (extensible enums' symbols too).</summary>
+        private static int EnumNumber(Type enumType, string value)
+        {
+            if (int.TryParse(value, out int number))
+            {
+                return number;
+            }
+            int symbolValue = PredefinedFunctions.EnumSymbol2EnumValue(enumType.Name, value);
+            return symbolValue != 255 ? symbolValue : throw new ArgumentException(value + " is no value of " + enumType.Name);
         }
 
         private static object Parse(string text, Type type)
@@ -258,7 +270,7 @@ namespace Example
             }
             if (type.IsEnum)
             {
-                return Enum.Parse(type, text, true);
+                return Enum.ToObject(type, EnumNumber(type, text));
             }
             if (type == typeof(Date))
             {
