@@ -46,10 +46,11 @@ namespace Business.DynamicsAX
         }
         public override IEnumerator<MappedObject> GetEnumerator()
         {
-            // Ledger journal skips and errors are copied in before enumerating. Errors from the
-            // purchasing mapping are not copied here.
+            // The skips and errors of both mappings are copied in before enumerating.
             this.SkippedReports.AddRange(this.ledgerJournalMapping.SkippedReports);
             this.validationErrors.AddRange(this.ledgerJournalMapping.ValidationErrors);
+            this.SkippedReports.AddRange(this.purchasingInvoiceMapping.SkippedReports);
+            this.validationErrors.AddRange(this.purchasingInvoiceMapping.ValidationErrors);
 
             // All ledger journal results come first, followed by all purchase invoice results.
             foreach (MappedObject trans in this.ledgerJournalMapping) yield return trans;

@@ -402,6 +402,7 @@ namespace Business.DynamicsAX
                         FISPostingConfirmationRequest fISPostingConfirmationRequest = new FISPostingConfirmationRequest(Dynamics.AX.Application.FISTransactions.ACCOUNTING_SYSTEM);
                         FISPostingConfirmationRequestItem fISPostingConfirmationRequestItem = fISPostingConfirmationRequest.addConfirmationItem(value, "success");
                         string message = Dynamics.AX.Application.FISTransactions.postingMessage((DateTime.UtcNow).ToString(), result.Id, this.RunBatch.AlvobexBatchId);
+                        fISPostingConfirmationRequestItem.addSystemMessage(Dynamics.AX.Application.FISTransactions.postingMessageId(), message, "EN");
                         fISPostingConfirmationRequestItem.addPostingDoc(((AXMappedObject)mapped).CompanyIdStr, result.Id, (DateTime.UtcNow).ToShortDateString(), default(int?));
                         FISAcknowledgeRequest fISAcknowledgeRequest2 = new FISAcknowledgeRequest(Dynamics.AX.Application.FISTransactions.ACCOUNTING_SYSTEM);
                         fISPostingConfirmationRequest.finalizeDocument(default(int?));

@@ -58,8 +58,8 @@ namespace Business.DynamicsAX.Invoice
                 //ignore empty records
                 if (record.TRANSFORMATIONFIELDNUM == 0 && record.MAPPEDFIELDNUM == 0) continue;
 
-                // Grouped is true only when a transformation field number is set; a row with only
-                // a mapped field is kept but ungrouped.
+                // A row with a transformation field number adds that field; a row with only a
+                // mapped field is grouped: it carries a source and no field.
                 var transform = new ValueTransformation
                 {
                     AxRecId = record.RecId,
@@ -67,11 +67,13 @@ namespace Business.DynamicsAX.Invoice
                     Group = record.GROUPID,
                     TransformFieldId = Convert.ToInt32(record.TRANSFORMATIONFIELDNUM),
                     TransformValue = record.TRANSFORMATIONVALUE,
-                }; transform.Grouped = (record.TRANSFORMATIONFIELDNUM > 0);
+                }; transform.Grouped = !(record.TRANSFORMATIONFIELDNUM > 0);
                 // The stored operation code indexes VTSource.Operations directly, so a code
                 // outside that collection's range throws here.
                 transform.Source = new VTSource { FieldId = Convert.ToInt32(record.MAPPEDFIELDNUM), Operator = VTSource.Operations[(short)record.OPERATION], Value = record.SOURCEVALUE };
                 transform.ExpirationDate = Convert.ToDateTime(record.EXPIRATIONDATE);
+                // An expiration on or before 1 Jan 1900 (an empty date) never expires.
+                transform.Expiration = transform.ExpirationDate > new DateTime(1900, 1, 1) ? transform.ExpirationDate : (DateTime?)null;
 
                 yield return transform;
             }
