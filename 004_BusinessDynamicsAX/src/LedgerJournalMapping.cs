@@ -4,6 +4,9 @@ using NorvaDor;
 using System;
 using System.Linq;
 using Dynamics.AX.Application;
+using LedgerJournalTable = NorvaDor.LedgerJournalTable;
+using LedgerJournalTrans = NorvaDor.LedgerJournalTrans;
+using TaxUncommitted = NorvaDor.TaxUncommitted;
 
 namespace Business.DynamicsAX
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 
 using Business.Concur;
 using Business.DynamicsAX.AIF;
-using Dynamics.AX.Application;
 using NorvaDor;
 
 namespace Business.DynamicsAX

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using NorvaDor;
 using Dynamics.AX.Application;
+using LedgerJournalTrans = NorvaDor.LedgerJournalTrans;
+using SpecTrans = NorvaDor.SpecTrans;
 using Business.Concur;
 
 namespace Business.DynamicsAX {

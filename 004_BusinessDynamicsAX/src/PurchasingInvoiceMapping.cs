@@ -8,6 +8,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 using Microsoft.Dynamics.Ax.Xpp.AxShared;
 using Dynamics.AX.Application;
 using NorvaDor;
+using VendInvoiceInfoTable = NorvaDor.VendInvoiceInfoTable;
 
 
 namespace Business.DynamicsAX

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using Business.DynamicsAX.AIF;
 using Microsoft.Dynamics.Ax.Xpp;
 using NorvaDor;
-using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX
 {
