@@ -5,6 +5,11 @@ using System.Collections.Generic;
 using Business.DynamicsAX.AIF;
 using Microsoft.Dynamics.Ax.Xpp;
 using NorvaDor;
+using Dynamics.AX.Application;
+using VendInvoiceInfoLine = NorvaDor.VendInvoiceInfoLine;
+using VendInvoiceInfoLine_Project = NorvaDor.VendInvoiceInfoLine_Project;
+using VendInvoiceInfoLine_Asset = NorvaDor.VendInvoiceInfoLine_Asset;
+using MarkupTrans = NorvaDor.MarkupTrans;
 
 namespace Business.DynamicsAX
 {
