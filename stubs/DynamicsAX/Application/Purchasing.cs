@@ -95,7 +95,7 @@ namespace Dynamics.AX.Application
         }
 
         public string PurchId { get => this.Get<string>(); set => this.Set(value); }
-        public decimal LineNumber { get => this.Get<decimal>(); set => this.Set(value); }
+        public long LineNumber { get => this.Get<long>(); set => this.Set(value); }
         public string ItemId { get => this.Get<string>(); set => this.Set(value); }
         public string ExternalItemId { get => this.Get<string>(); set => this.Set(value); }
         public string Name { get => this.Get<string>(); set => this.Set(value); }
@@ -258,6 +258,7 @@ namespace Dynamics.AX.Application
         public string OrigPurchid { get => this.Get<string>(); set => this.Set(value); }
         public string PackingSlipId { get => this.Get<string>(); set => this.Set(value); }
         public string InventTransId { get => this.Get<string>(); set => this.Set(value); }
+        public string InventDimId { get => this.Get<string>(); set => this.Set(value); }
         public string ItemId { get => this.Get<string>(); set => this.Set(value); }
         public string ExternalItemId { get => this.Get<string>(); set => this.Set(value); }
         public string Name { get => this.Get<string>(); set => this.Set(value); }
