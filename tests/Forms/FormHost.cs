@@ -30,6 +30,33 @@ namespace FormsTests
 
         internal static FormDataSource DataSource(FormRun form, string name) => (FormDataSource)form.dataSource(name);
 
+        /// <summary>
+        /// The expense settings and a current Concur token of the company: the client goes to the
+        /// Concur replacement through the settings' proxy fields.
+        /// </summary>
+        internal static void ExpenseSetup(ConcurTests.ConcurServerFixture concur)
+        {
+            new BECSETTINGS
+            {
+                SETUPKEY = 1,
+                CONCURDOMAIN = "127.0.0.1:" + concur.TlsPort,
+                CONCURKEY = ConcurTests.ConcurServerFixture.Key,
+                CONCURSECRET = ConcurTests.ConcurServerFixture.Secret,
+                USECONCURPROXY = NoYes.Yes,
+                CONCURPROXYINSTANCEURL = "http://127.0.0.1:" + concur.HttpPort + "/",
+                DATEFORMAT = "yyyy-MM-dd",
+            }.insert();
+            ConcurTests.TestToken token = concur.Logon();
+            new BECCONCURTOKEN
+            {
+                SETUPKEY = 1,
+                TOKEN = token.Token,
+                INSTANCEURL = token.InstanceUrl,
+                REFRESHTOKEN = token.RefreshToken,
+                EXPIRATIONDATE = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(System.DateTime.UtcNow.AddDays(30)),
+            }.insert();
+        }
+
         /// <summary>The infolog's messages since it was last emptied, emptying it.</summary>
         internal static string[] Infolog()
         {
