@@ -285,6 +285,12 @@ namespace Dynamics.AX.Application
             return FindFirst<CompanyInfo>(_forUpdate, "DataArea", _dataArea);
         }
 
+        /// <summary>The company (data area) of the legal entity; the table itself is shared.</summary>
+        public new string Company()
+        {
+            return this.DataArea;
+        }
+
         /// <summary>The number sequence reference of the parameter ids (ParmId) of documents.</summary>
         public static NumberSequenceReference numRefParmId()
         {
