@@ -37,11 +37,11 @@ namespace Dynamics.AX.Application
             return (_text ?? "").Split(new[] { _separator }, StringSplitOptions.None).Cast<object>().ToArray();
         }
 
-        /// <summary>The parts of a text between delimiters, as a list of strings.</summary>
+        /// <summary>The parts of a text between delimiters (each character one), as a list of strings.</summary>
         public static List strSplit(string _text, string _delimiter)
         {
             var list = new List(Types.String);
-            foreach (string part in (_text ?? "").Split(_delimiter.ToCharArray()))
+            foreach (string part in string.IsNullOrEmpty(_delimiter) ? new[] { _text ?? "" } : (_text ?? "").Split(_delimiter.ToCharArray()))
             {
                 list.addEnd(part);
             }

@@ -70,6 +70,26 @@ namespace PostingTests
             Assert.Equal("610500-BU3", DimensionAttributeValueCombination.find(ledgerDimension).DisplayValue);
             Assert.Equal("Travel", MainAccount.findByLedgerDimension(ledgerDimension).Name);
         }
+        [Fact]
+        public void FinancialTagValuesAreStoredOnceAsASet()
+        {
+            using (PredefinedFunctions.changecompany("ft01"))
+            {
+                new FinTagParameters { Delimiter = "|" }.insert();
+
+                long first = AlvobexUtil.saveFinancialTags("Trip-7|Client A");
+                long again = AlvobexUtil.saveFinancialTags("Trip-7|Client A");
+
+                Assert.Equal(first, again);
+                Assert.Equal(0L, AlvobexUtil.saveFinancialTags(""));
+                var tags = new FinTag();
+                tags.Find(tags.__tablehandle());
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(tags, PredefinedFunctions.Fieldname2id(tags.__tablehandle(), "RecId")), new valueNode(first), 18), tags);
+                tags.EndFind();
+                Assert.Equal(("Trip-7", "Client A", ""), (tags.Tag01, tags.Tag02, tags.Tag03));
+            }
+        }
+
         [Theory]
         [InlineData("Ledger")]
         [InlineData("Vend")]
