@@ -6,7 +6,7 @@ using UserFile = Dynamics.AX.Application.File;
 namespace FormsTests
 {
     /// <summary>CYRILIXConcurExtracts: its Export button sends the extract layouts as CSV, its Import button reads such a file in.</summary>
-    [Collection("Forms")]
+    [Collection("Concur server")]
     public class ExtractFormTests
     {
         [Fact]

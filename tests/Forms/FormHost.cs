@@ -4,12 +4,6 @@ using Xunit;
 
 namespace FormsTests
 {
-    /// <summary>The form tests share the user's answers (Box, File) and the forms opened, so they run one at a time.</summary>
-    [CollectionDefinition("Forms")]
-    public class FormsCollection
-    {
-    }
-
     /// <summary>Opens a form as the host does (by name from Args: init, run) and does what the user does on it.</summary>
     internal static class FormHost
     {

@@ -6,7 +6,7 @@ using UserFile = Dynamics.AX.Application.File;
 namespace FormsTests
 {
     /// <summary>CYRILIXFieldMappings: its Export button sends the mappings as CSV, its Import button reads such a file back.</summary>
-    [Collection("Forms")]
+    [Collection("Concur server")]
     public class MappingFormTests
     {
         [Fact]

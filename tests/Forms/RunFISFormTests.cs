@@ -7,7 +7,7 @@ using Xunit;
 namespace FormsTests
 {
     /// <summary>ALVOBEXRunFISForm, the menu item that opens the FIS forms by its parameter.</summary>
-    [Collection("Forms")]
+    [Collection("Concur server")]
     public class RunFISFormTests
     {
         [Theory]
