@@ -270,8 +270,6 @@ namespace Dynamics.AX.Application
             return this.name;
         }
 
-        public string parmName() => this.name;
-
         public string parmValue(string _value)
         {
             this.value = _value;

@@ -254,11 +254,6 @@ namespace Dynamics.AX.Application
         public string id { get => this.Get<string>(); set => this.Set(value); }
         public string name { get => this.Get<string>(); set => this.Set(value); }
         public NoYes isVirtual { get => this.Get<NoYes>(); set => this.Set(value); }
-
-        public static DataArea find(string _id)
-        {
-            return FindFirst<DataArea>(false, "id", _id);
-        }
     }
 
     /// <summary>A legal entity: the company (DataArea) it keeps its books in.</summary>
