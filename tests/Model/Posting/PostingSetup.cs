@@ -14,8 +14,8 @@ namespace PostingTests
     /// calendar, a general journal name, and the number sequences of journals, vouchers and parameter ids.</summary>
     internal static class PostingSetup
     {
-        /// <summary>The collection of tests that read the infolog, run apart from the others.</summary>
-        internal const string Infolog = "Posting infolog";
+        /// <summary>The collection of tests that read the infolog or leave a session static set, run apart from the others.</summary>
+        internal const string Infolog = "Posting session";
 
         internal static void Company(string company)
         {

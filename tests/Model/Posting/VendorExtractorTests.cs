@@ -6,7 +6,9 @@ using Xunit;
 
 namespace PostingTests
 {
-    /// <summary>The vendor extractor: what the vendor sync reads of AX, from rows put there.</summary>
+    /// <summary>The vendor extractor: what the vendor sync reads of AX, from rows put there. Its
+    /// customization factory keeps the class it makes for the whole session, so it runs alone.</summary>
+    [Collection(PostingSetup.Infolog)]
     public class VendorExtractorTests
     {
         [Fact]
