@@ -26,7 +26,7 @@ namespace Business.DynamicsAX
 			if (string.IsNullOrEmpty(thisRecord.ExternalID)) 
 				thisRecord.SetValue("ExternalID", ExternalId);
 			if (string.IsNullOrEmpty(thisRecord.UnitPrice)) 
-				thisRecord.SetValue("UnitPrice", GetValue(24));
+				thisRecord.SetValue("UnitPrice", GetValue(62));
 			if (string.IsNullOrEmpty(thisRecord.Quantity)) 
 				thisRecord.SetValue("Quantity", GetValue(32));
 			
