@@ -69,10 +69,9 @@ public class BatchJobTests
         NumberSequence("BECBATCHIDNUM", "CYRILIXBatchID");
         new BECBATCHHEADER { BECBATCHID = "running", STATUS = AlvobexBATCHSTATUS.Processing }.Insert();
 
-        var refused = Assert.ThrowsAny<Exception>(() => CYRILIXRunBatchController.main(null));
+        Assert.ThrowsAny<ErrorException>(() => CYRILIXRunBatchController.main(null));
 
-        Assert.Equal("Another batch is in process", refused.Message);
-        Assert.Single(Rows<BECBATCHHEADER>());
+        Assert.Equal("running", Assert.Single(Rows<BECBATCHHEADER>()).BECBATCHID);
     }
 
     [Theory]

@@ -13,6 +13,7 @@ namespace Tests.Model.Batches;
 /// The batch lifecycle classes the runners and the batch forms call: a header with the next number
 /// of the batch's number sequence, the running-batch lock, the status the runner saves back.
 /// </summary>
+[Collection(ModelSession.Alone)]
 public class BatchLifecycleTests
 {
     /// <summary>One lifecycle class: how it starts a batch, and the batch header it writes.</summary>

@@ -2,14 +2,24 @@ using System;
 using System.Collections.Generic;
 using Business.DynamicsAX;
 using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
 using Xunit;
 using Hooks = Dynamics.AX.Application.TestCustomizationISV.TestCustomizationISVCoCHelper;
 
 namespace Tests.Model.Batches;
 
-/// <summary>The customization hook: the class a setting names, and the hook each kind of posted line reaches.</summary>
+/// <summary>
+/// The customization hook: the class a setting names, and the hook each kind of posted line reaches.
+/// The hook's class is kept for the session once made, so each test starts a new session.
+/// </summary>
+[Collection(ModelSession.Alone)]
 public class CustomizationHookTests
 {
+    public CustomizationHookTests()
+    {
+        XppSessionStaticVariableHelper.SetObjectInSession(XppSessionStaticVariableHelper.GetKey((long)typeof(AlvobexCustomization).TypeHandle.Value, 2), null);
+    }
+
     [Fact]
     public void TheModelsCustomizationTestsPass()
     {

@@ -10,6 +10,7 @@ using Xunit;
 namespace Tests.Model.Batches;
 
 /// <summary>The CSV export of a setup table read back by its import, as the setup forms' buttons run them.</summary>
+[Collection(ModelSession.Alone)]
 public class ImportExportTests
 {
     private static CommaTextStreamIo Reader(string csv) => CommaTextStreamIo.constructForRead(new MemoryStream(Encoding.UTF8.GetBytes(csv)));
