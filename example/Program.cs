@@ -69,7 +69,7 @@ namespace Example
             }
             catch (Exception exception)
             {
-                Console.WriteLine("Exception: " + exception.GetType().Name + ": " + exception.Message);
+                Console.WriteLine("Exception: " + exception.GetType().Name + (string.IsNullOrEmpty(exception.Message) ? " (no message)" : ": " + exception.Message));
                 exitCode = 1;
             }
             finally
