@@ -1994,7 +1994,7 @@ namespace Dynamics.AX.Application.Forms
                         Microsoft.Dynamics.Ax.Xpp.SetPrefixGuard setPrefixGuard1 = SetPrefixGuard.CreateSetPrefixGuard();
                         try
                         {
-                            errorLog = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Global.strReplace(this.form.BECBATCHHEADER.ERRORLOG, @"\r\n", "\n"), @"BECERRORLOG");
+                            errorLog = Microsoft.Dynamics.Ax.Xpp.EdtHelper.GetEdtStringTruncated(Global.strReplace(this.form.BECBATCHHEADER.ERRORLOG, "\r\n", "\n"), @"BECERRORLOG");
                             errorLogList = Global.strSplit(errorLog, "\n");
                             errorLogListIterator = new Microsoft.Dynamics.Ax.Xpp.ListIterator(errorLogList);
                             setPrefixGuard1.PushPrefix("ExpenseConnect Batch: " + this.form.BECBATCHHEADER.BECBATCHID);

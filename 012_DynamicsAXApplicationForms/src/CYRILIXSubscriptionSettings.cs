@@ -606,7 +606,7 @@ namespace Dynamics.AX.Application.Forms
                     // parmInitCYRILIXSubscription receives the form's current SUBSCRIPTION buffer.
                     // SETUPKEY is then set on whatever record it returns, so the value reaches the
                     // form buffer only if that call returns the same buffer.
-                    subscription = form.cyriLixSubscriptionSettingsForm.parmInitCYRILIXSubscription(form.SUBSCRIPTION);
+                    subscription = form.cyriLixSubscriptionSettingsForm.parmInitCYRILIXSubscription(form.SUBSCRIPTION, false);
                     // SETUPKEY 1 is the fixed key of the single subscription record; the settings
                     // record uses the same value.
                     subscription.SETUPKEY = 1;

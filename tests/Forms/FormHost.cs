@@ -28,7 +28,7 @@ namespace FormsTests
         /// The expense settings and a current Concur token of the company: the client goes to the
         /// Concur replacement through the settings' proxy fields.
         /// </summary>
-        internal static void ExpenseSetup(ConcurTests.ConcurServerFixture concur)
+        internal static void ExpenseSetup(ConcurTests.ConcurServerFixture concur, bool withToken = true)
         {
             new BECSETTINGS
             {
@@ -40,6 +40,10 @@ namespace FormsTests
                 CONCURPROXYINSTANCEURL = "http://127.0.0.1:" + concur.HttpPort + "/",
                 DATEFORMAT = "yyyy-MM-dd",
             }.insert();
+            if (!withToken)
+            {
+                return;
+            }
             ConcurTests.TestToken token = concur.Logon();
             new BECCONCURTOKEN
             {
