@@ -4,12 +4,6 @@ using Xunit;
 
 namespace FormsTests
 {
-    /// <summary>The form tests share the user's answers (Box, File) and the forms opened, so they run one at a time.</summary>
-    [CollectionDefinition("Forms")]
-    public class FormsCollection
-    {
-    }
-
     /// <summary>Opens a form as the host does (by name from Args: init, run) and does what the user does on it.</summary>
     internal static class FormHost
     {
@@ -29,6 +23,33 @@ namespace FormsTests
         internal static void Click(FormRun form, string button) => Control<FormButtonControl>(form, button).clicked();
 
         internal static FormDataSource DataSource(FormRun form, string name) => (FormDataSource)form.dataSource(name);
+
+        /// <summary>
+        /// The expense settings and a current Concur token of the company: the client goes to the
+        /// Concur replacement through the settings' proxy fields.
+        /// </summary>
+        internal static void ExpenseSetup(ConcurTests.ConcurServerFixture concur)
+        {
+            new BECSETTINGS
+            {
+                SETUPKEY = 1,
+                CONCURDOMAIN = "127.0.0.1:" + concur.TlsPort,
+                CONCURKEY = ConcurTests.ConcurServerFixture.Key,
+                CONCURSECRET = ConcurTests.ConcurServerFixture.Secret,
+                USECONCURPROXY = NoYes.Yes,
+                CONCURPROXYINSTANCEURL = "http://127.0.0.1:" + concur.HttpPort + "/",
+                DATEFORMAT = "yyyy-MM-dd",
+            }.insert();
+            ConcurTests.TestToken token = concur.Logon();
+            new BECCONCURTOKEN
+            {
+                SETUPKEY = 1,
+                TOKEN = token.Token,
+                INSTANCEURL = token.InstanceUrl,
+                REFRESHTOKEN = token.RefreshToken,
+                EXPIRATIONDATE = new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(System.DateTime.UtcNow.AddDays(30)),
+            }.insert();
+        }
 
         /// <summary>The infolog's messages since it was last emptied, emptying it.</summary>
         internal static string[] Infolog()
