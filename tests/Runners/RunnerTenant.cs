@@ -13,11 +13,13 @@ namespace RunnerTests
                 ["consumerSecret"] = ConcurStandIn.Secret,
                 ["company"] = new JsonObject { ["companyName"] = "Runner Company" },
                 ["users"] = JsonNode.Parse($"[{{\"LoginID\":\"{ConcurStandIn.Login}\",\"Password\":\"{ConcurStandIn.Password}\",\"EmployeeID\":\"E100\",\"FirstName\":\"Ann\",\"LastName\":\"Lee\"}}]"),
-                ["reports"] = new JsonArray(),
-                ["extracts"] = new JsonArray(),
+                ["reports"] = JsonNode.Parse("[{\"ID\":\"R1\",\"Name\":\"Trip one\",\"OwnerLoginID\":\"" + ConcurStandIn.Login + "\",\"PaymentStatusCode\":\"P_PAID\",\"LastModifiedDate\":\"2026-06-01\",\"PaidDate\":\"2026-06-01\"," +
+                    "\"Details\":{\"EmployeeName\":\"Ann Lee\",\"ExpenseEntriesList\":{\"ExpenseEntry\":[{\"ReportEntryID\":\"E1\",\"AllocationsList\":{\"Allocation\":[{\"AllocationID\":\"A1\",\"JournalEntriesList\":{\"JournalEntry\":[{\"JournalID\":\"JE1\",\"PostedAmount\":\"10.00\"}]}}]}}]}}}]"),
+                ["extracts"] = JsonNode.Parse("[{\"id\":\"D1\",\"name\":\"SAE\",\"jobs\":[{\"id\":\"J1\",\"status\":\"Completed\",\"startTime\":\"2026-06-01T02:00:00\",\"file\":{\"text\":\"Extract\\nDETAIL|B1|2026-06-01|R1|Trip one|DR|10.00\\n\"}}]}]"),
                 ["financialDocuments"] = new JsonObject
                 {
-                    ["expense"] = JsonNode.Parse("[{\"id\":\"FX1\",\"docStatus\":\"ACKNOWLEDGED\",\"erpSystemId\":\"ERP1\",\"document\":{\"report\":{\"reportId\":\"R9\"}}}]"),
+                    ["expense"] = JsonNode.Parse("[{\"id\":\"FX1\",\"docStatus\":\"ACKNOWLEDGED\",\"erpSystemId\":\"ERP1\",\"document\":{\"report\":{\"reportId\":\"R9\"}}}," +
+                        "{\"id\":\"FX2\",\"docStatus\":\"NEW\",\"erpSystemId\":\"ERP1\",\"document\":{\"employee\":{\"loginId\":\"" + ConcurStandIn.Login + "\"},\"report\":{\"reportId\":\"R2\",\"reportName\":\"Trip two\"},\"expenseEntry\":[{\"entryId\":\"E2\",\"allocation\":[{\"allocationId\":\"A2\",\"journal\":[{\"journalAccountCode\":\"6100\",\"amountGross\":10.00,\"taxGuid\":[]}]}]}]}}]"),
                     ["invoice"] = JsonNode.Parse("[{\"id\":\"FI1\",\"docStatus\":\"ACKNOWLEDGED\",\"erpSystemId\":\"ERP1\",\"document\":{}}]")
                 },
                 ["vendors"] = new JsonArray(),
