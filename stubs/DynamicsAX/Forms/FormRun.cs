@@ -49,7 +49,6 @@ namespace Dynamics.AX.Application
         private string parameter = "";
         private object parameterObject;
         private object callerRecord;
-        private object callerObject;
 
         public Args()
         {
@@ -82,27 +81,11 @@ namespace Dynamics.AX.Application
             this.callerRecord = value;
             return value;
         }
-
-        public object caller() => this.callerObject;
-
-        public object caller(object value)
-        {
-            this.callerObject = value;
-            return value;
-        }
     }
 
     /// <summary>The result the host hands to a method a form scheduled with setTimeoutEx.</summary>
     public class AsyncTaskResult
     {
-        public AsyncTaskResult(object[] input)
-        {
-            this.Input = input ?? new object[0];
-        }
-
-        public object[] Input { get; }
-
-        public object[] getResult() => this.Input;
     }
 
     /// <summary>The kernel part of a running form.</summary>
@@ -258,13 +241,9 @@ namespace Dynamics.AX.Application
             this.running = false;
         }
 
-        public bool closed() => this.isClosed;
-
         public FormObjectSet dataSource(string name) => this.formDesign.DataSources.FirstOrDefault(d => string.Equals(d.name(), name, StringComparison.OrdinalIgnoreCase));
 
         public FormObjectSet dataSource(int number) => number >= 1 && number <= this.formDesign.DataSources.Count ? this.formDesign.DataSources[number - 1] : null;
-
-        public FormObjectSet dataSource() => this.dataSource(1);
 
         public int controlId(string name) => this.formDesign.ControlId(name);
 
@@ -284,7 +263,7 @@ namespace Dynamics.AX.Application
                     return;
                 }
                 Timer timer = null;
-                timer = new Timer(_ => this.RunTimeout(method, input, timer), null, Timeout.Infinite, Timeout.Infinite);
+                timer = new Timer(_ => this.RunTimeout(method, timer), null, Timeout.Infinite, Timeout.Infinite);
                 this.timeouts.Add((methodName, timer));
                 timer.Change(Math.Max(0, milliseconds), Timeout.Infinite);
             }
@@ -299,7 +278,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private void RunTimeout(MethodInfo method, object[] input, Timer timer)
+        private void RunTimeout(MethodInfo method, Timer timer)
         {
             lock (this.timeouts)
             {
@@ -312,7 +291,7 @@ namespace Dynamics.AX.Application
                 timer.Dispose();
                 try
                 {
-                    method.Invoke(this, new object[] { new AsyncTaskResult(input) });
+                    method.Invoke(this, new object[] { new AsyncTaskResult() });
                 }
                 catch (TargetInvocationException)
                 {

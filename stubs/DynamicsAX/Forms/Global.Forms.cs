@@ -7,7 +7,7 @@ namespace Dynamics.AX.Application
     public partial class Global
     {
         /// <summary>A value as a query range writes it.</summary>
-        public static string queryValue(object value) => SysQuery.value(value);
+        public static string queryValue(object value) => RecordFields.QueryText(value);
 
         /// <summary>The first record the user selected in the data source (the marked ones, else the current one); getNext gives the others.</summary>
         public static Common getFirstSelection(FormDataSource dataSource) => dataSource.FirstSelection();

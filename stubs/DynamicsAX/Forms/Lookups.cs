@@ -20,7 +20,7 @@ namespace Dynamics.AX.Application
             return buffer;
         }
 
-        public Common parmTmpBuffer() => this.temporaryBuffer;
+        internal Common TemporaryBuffer => this.temporaryBuffer;
     }
 
     /// <summary>
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
 
         public void performFormLookup()
         {
-            Common buffer = this.parmTmpBuffer() ?? (Common)Activator.CreateInstance(Microsoft.Dynamics.Ax.Xpp.Dictionary.TableType(this.tableId));
+            Common buffer = this.TemporaryBuffer ?? (Common)Activator.CreateInstance(Microsoft.Dynamics.Ax.Xpp.Dictionary.TableType(this.tableId));
             QueryBuildDataSource queryDataSource = this.lookupQuery?.dataSourceTable(this.tableId);
             List<Common> rows = new List<Common>();
             buffer.Search(this.tableId);
@@ -93,7 +93,6 @@ namespace Dynamics.AX.Application
     {
         private FormComboBoxControl comboBox;
         private Set allowedValues;
-        private string label;
 
         public static SysFormEnumComboBox newParameters(FormRun formRun, int controlId, int enumId, Set allowedValues, string label = "")
         {
@@ -101,14 +100,11 @@ namespace Dynamics.AX.Application
             {
                 comboBox = (FormComboBoxControl)formRun.control(controlId),
                 allowedValues = allowedValues,
-                label = label ?? "",
             };
         }
 
         /// <summary>The values the combo box offers.</summary>
         public IReadOnlyList<int> Values => this.allowedValues.Elements().Select(RecordFields.ToInt).ToList();
-
-        public string parmLabel() => this.label;
 
         /// <summary>Selects an offered value.</summary>
         public void select(int value)
@@ -136,12 +132,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public bool add(object value) => this.values.Add(value);
-
-        public bool @in(object value) => this.values.Contains(value);
-
-        public bool remove(object value) => this.values.Remove(value);
-
-        public int elements() => this.values.Count;
 
         internal IEnumerable<object> Elements() => this.values;
 

@@ -16,15 +16,6 @@ namespace Dynamics.AX.Application
         {
         }
 
-        public Query(Query other)
-        {
-            foreach (QueryBuildDataSource dataSource in other.dataSources)
-            {
-                QueryBuildDataSource copy = this.addDataSource(dataSource.table());
-                copy.CopyFrom(dataSource);
-            }
-        }
-
         public new Query VerifyKernelClass() => this;
 
         public QueryBuildDataSource addDataSource(int tableId)
@@ -37,8 +28,6 @@ namespace Dynamics.AX.Application
         public QueryBuildDataSource dataSourceTable(int tableId) => this.dataSources.FirstOrDefault(d => d.table() == tableId);
 
         public QueryBuildDataSource dataSourceNo(int number) => number >= 1 && number <= this.dataSources.Count ? this.dataSources[number - 1] : null;
-
-        public int dataSourceCount() => this.dataSources.Count;
     }
 
     public class QueryBuildDataSource
@@ -68,27 +57,9 @@ namespace Dynamics.AX.Application
             this.ranges.Clear();
         }
 
-        public int rangeCount() => this.ranges.Count;
-
-        public QueryBuildRange range(int number) => this.ranges[number - 1];
-
         public void addSortField(int fieldId, int order)
         {
             this.sortFields.Add((fieldId, order));
-        }
-
-        public void sortClear()
-        {
-            this.sortFields.Clear();
-        }
-
-        internal void CopyFrom(QueryBuildDataSource other)
-        {
-            foreach (QueryBuildRange range in other.ranges)
-            {
-                this.addRange(range.field()).value(range.value());
-            }
-            this.sortFields.AddRange(other.sortFields);
         }
 
         /// <summary>
@@ -206,8 +177,5 @@ namespace Dynamics.AX.Application
         {
             return dataSource.findRange(fieldId) ?? dataSource.addRange(fieldId);
         }
-
-        /// <summary>A value as the query value syntax writes it.</summary>
-        public static string value(object value) => RecordFields.QueryText(value);
     }
 }

@@ -30,12 +30,6 @@ namespace Dynamics.AX.Application
             LastQuestion = text;
             return Answer ?? defaultButton;
         }
-
-        public static DialogButton yesNo(string text, DialogButton defaultButton, string helpText = "", object caller = null)
-        {
-            LastQuestion = text;
-            return Answer ?? defaultButton;
-        }
     }
 
     public class FileUploadResultBase : XppObjectBase
@@ -54,17 +48,13 @@ namespace Dynamics.AX.Application
     public class FileUploadTemporaryStorageResult : FileUploadResultBase
     {
         private readonly string downloadUrl;
-        private readonly string fileName;
 
-        public FileUploadTemporaryStorageResult(bool uploaded, string downloadUrl, string fileName) : base(uploaded)
+        public FileUploadTemporaryStorageResult(bool uploaded, string downloadUrl) : base(uploaded)
         {
             this.downloadUrl = downloadUrl;
-            this.fileName = fileName;
         }
 
         public string getDownloadUrl() => this.downloadUrl;
-
-        public string getFileName() => this.fileName;
     }
 
     public class File
@@ -93,14 +83,14 @@ namespace Dynamics.AX.Application
             (string FileName, string Content)? file = FileToUpload;
             if (file == null)
             {
-                return new FileUploadTemporaryStorageResult(false, "", "");
+                return new FileUploadTemporaryStorageResult(false, "");
             }
             string url = "tempstorage://" + Guid.NewGuid().ToString("N") + "/" + file.Value.FileName;
             lock (temporaryStorage)
             {
                 temporaryStorage[url] = Encoding.UTF8.GetBytes(file.Value.Content ?? "");
             }
-            return new FileUploadTemporaryStorageResult(true, url, file.Value.FileName);
+            return new FileUploadTemporaryStorageResult(true, url);
         }
 
         /// <summary>The file kept in temporary storage under the URL, as a stream.</summary>
