@@ -212,4 +212,23 @@ public class BatchLifecycleTests
 
         Assert.Equal(file, kept);
     }
+
+    [Fact]
+    public void AReportsDetailsSavedInChunksReadBackAsOneDocumentAndItsBatchIsFoundByRequestAndVendor()
+    {
+        Companies.Current = "mbl21";
+        var report = new Business.DynamicsAX.Expense.BatchReport
+        {
+            CyrilixBatchId = "CYRILIXBatchID-000000004", ReportNumber = 2, ConcurReportNumber = "R77-V9", Description = "Trip",
+            Destination = (short)BECDESTINATIONS.LedgerJournal, Success = true, GPID = "GJ-0042", CurrencyID = "USD", IntercompanyID = "mbl21",
+        };
+        report.CreateBatchReport();
+        report.SaveResponseDetails(7, "<Report><Name>Trip</Name></Report>");
+
+        string details = CYRILIXBatchForm.getReportDetails("CYRILIXBatchID-000000004", 2);
+        var found = (Business.DynamicsAX.Expense.BatchReport)Business.DynamicsAX.Expense.BatchReport.FindBatchReport("R77", "V9");
+
+        Assert.Equal("<Report>\r\n  <Name>Trip</Name>\r\n</Report>", details.Replace(System.Environment.NewLine, "\r\n"));
+        Assert.Equal(("CYRILIXBatchID-000000004", "GJ-0042", "USD", (short)BECDESTINATIONS.LedgerJournal), (found.CyrilixBatchId, found.GPID, found.CurrencyID, found.Destination));
+    }
 }
