@@ -1,0 +1,81 @@
+using Business.DynamicsAX;
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.AX.Framework.Linq.Data;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace RunnerTests
+{
+    /// <summary>
+    /// An invoice payment request without an invoice number becomes a general journal voucher;
+    /// one with an invoice number for a purchase order line becomes a pending vendor invoice.
+    /// </summary>
+    public class InvoiceBatchTests : RunnerTest
+    {
+        public InvoiceBatchTests(ConcurStandIn concur) : base(concur)
+        {
+            Journals.Company(Companies.Current);
+            new BICCONCUREXTRACT
+            {
+                BATCHTYPE = BICBATCHTYPEENUM.Payment_Requests, EXTRACTNAME = "SAE", CONCURDELIMITER = "|", CONCURVERSION = AlvobexConcurVersion.Standard,
+                BATCHNUMBER = 2, BATCHDATE = 3, REQUESTNUMBER = 4, BICREQUESTNAME1 = 5, DEBITORCREDIT = 6
+            }.insert();
+            new BICPAYMENTBATCHHEADER { BATCHID = "IN" + Companies.Current, BATCHTYPE = BICBATCHTYPEENUM.Payment_Requests }.insert();
+        }
+
+        private static void Map(BICMAPPINGDESTINATIONSENUM destination, int field, string concurField)
+        {
+            new BICFIELDMAPPINGS { DESTINATIONID = destination, FIELDNUM = field, CONCURFIELD = concurField }.insert();
+        }
+
+        private Business.IBatch RunRequests()
+        {
+            var runner = new AXEvents.RunInvoiceBatch { AlvobexBatchId = "IN" + Companies.Current };
+            var settings = Business.DynamicsAX.Invoice.Settings.GetSettings();
+            var token = Business.DynamicsAX.Invoice.ConcurToken.FindCurrentToken(settings);
+            return ProcessBehindTheLicenceCheck(new InvoiceTasks(runner, DateTime.UtcNow.Date, token, settings, runner.ProcessingMessage) { DimensionDelimiter = settings.DimensionDelimter });
+        }
+
+        [Fact]
+        public void RequestWithoutInvoiceNumberIsPostedAsAJournalVoucher()
+        {
+            string company = Companies.Current;
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table, (int)AlvobexLJOURNAL.Name, "'GenJrn'");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Credit_Posting_Company, $"'{company}'");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Expense_Line_Company, $"'{company}'");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Amount, "7");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Expense_Dimension_1, "'6100'");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Account_Type, "'Vend'");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Dimension_1, "'V100'");
+
+            var batch = RunRequests();
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            Assert.Equal("1 Successful request", batch.ResultMessage);
+            var lines = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).ToList();
+            Assert.Equal(new[] { (10m, 0m), (0m, 10m) }, lines.OrderBy(l => l.AmountCurCredit).Select(l => (l.AmountCurDebit, l.AmountCurCredit)));
+        }
+
+        [Fact]
+        public void RequestWithInvoiceNumberBecomesAPendingVendorInvoice()
+        {
+            string company = Companies.Current;
+            new PurchTable { PurchId = "PO-1", PurchName = "Chairs", OrderAccount = "V100", InvoiceAccount = "V100", CurrencyCode = "USD" }.insert();
+            new PurchLine { PurchId = "PO-1", LineNumber = 1, ItemId = "CHAIR", InventTransId = "LOT-1", PurchUnit = "ea", PurchQty = 2, PurchPrice = 5, LineAmount = 10, RemainPurchPhysical = 2, CurrencyCode = "USD" }.insert();
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table, (int)BICPIJOURNAL.Invoice_Number, "4");
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table, (int)BICPIJOURNAL.Purchase_Order_Number, "'PO-1'");
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Credit_Company, $"'{company}'");
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Invent_Trans_ID, "'LOT-1'");
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Quantity, "'2'");
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.NetAmount, "7");
+
+            var batch = RunRequests();
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            var invoice = new QueryCollection<VendInvoiceInfoTable>(new AXQueryProvider(null)).Single();
+            Assert.Equal(("PO-1", "R1", VendInvoiceSaveStatus.Pending), (invoice.PurchId, invoice.Num, invoice.VendInvoiceSaveStatus));
+            var line = new QueryCollection<VendInvoiceInfoLine>(new AXQueryProvider(null)).Single();
+            Assert.Equal(("CHAIR", 2m, 10m), (line.ItemId, line.ReceiveNow, line.LineAmount));
+        }
+    }
+}
