@@ -108,7 +108,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Creates a new batch row with the next BRITTFISBATCHID number and the status Initalized,
+        /// Creates a new batch row with the next BRITTFISBATCHID number and the status Processing,
         /// and returns the same four values processBatch expects.
         /// </summary>
         public virtual object[] processFISSyncBatches(BRITTFISPRODUCT product, BRITTFISBATCHTYPE syncType)
