@@ -231,4 +231,19 @@ public class BatchLifecycleTests
         Assert.Equal("<Report>\r\n  <Name>Trip</Name>\r\n</Report>", details.Replace(System.Environment.NewLine, "\r\n"));
         Assert.Equal(("CYRILIXBatchID-000000004", "GJ-0042", "USD", (short)BECDESTINATIONS.LedgerJournal), (found.CyrilixBatchId, found.GPID, found.CurrencyID, found.Destination));
     }
+
+    [Fact]
+    public void AnInvoicePaymentFindsTheOpenVendorTransactionOfItsJournalVoucherInTheCompanyNamed()
+    {
+        Companies.Current = "mbl22";
+        new VendTransOpen { RefRecId = 77, AmountCur = 120.50m }.Insert();
+        new LedgerJournalTrans { Voucher = "GJV-1", VendTransId = 77 }.Insert();
+        new LedgerJournalTrans { Voucher = "GJV-1", VendTransId = 0 }.Insert();
+        Companies.Current = "mbl23";
+
+        var found = DORTEVIAPaymentBatchesForm.FindLJVendOpenTrans("mbl22", "GJV-1");
+
+        object[] open = Assert.IsType<object[]>(Assert.Single(found.ToArray()));
+        Assert.Equal((VendTransOpen.__k_VendTransOpenId, "mbl22", 120.50m), ((int)open[0], (string)open[2], (decimal)open[3]));
+    }
 }
