@@ -10,8 +10,9 @@
 //   (the batch type, by name);
 // - a form's name: ARG is BUTTON [NAME=VALUE...]. The form opens as the host opens it; each
 //   NAME=VALUE, in order, gives the control NAME the VALUE (and calls its modified), picks the
-//   record of data source DS whose FIELD has VALUE (DS.FIELD=VALUE), or names the file the user
-//   uploads when asked for one (file=PATH); then BUTTON is clicked.
+//   record of data source DS whose FIELD has VALUE (DS.FIELD=VALUE), names the file the user
+//   uploads when asked for one (file=PATH), or the button the user presses in a dialog box
+//   (answer=Ok, Yes, No or Cancel; else the box's default); then BUTTON is clicked.
 // Files the code sends to the user are written beside the database file.
 using System;
 using System.Collections.Generic;
@@ -179,7 +180,11 @@ namespace Example
         {
             foreach (KeyValuePair<string, string> value in named)
             {
-                if (value.Key == "file")
+                if (value.Key == "answer")
+                {
+                    Box.Answer = (DialogButton)Enum.Parse(typeof(DialogButton), value.Value, true);
+                }
+                else if (value.Key == "file")
                 {
                     AXFile.FileToUpload = (Path.GetFileName(value.Value), System.IO.File.ReadAllText(value.Value));
                 }
