@@ -5,7 +5,7 @@ using UserFile = Dynamics.AX.Application.File;
 
 namespace FormsTests
 {
-    /// <summary>CYRILIXFieldMappings: its Export button sends the mappings as CSV, its Import button reads such a file back.</summary>
+    /// <summary>CYRILIXFieldMappings: its Export button sends the mappings as CSV, its Import button reads such a file back; its AX field lookup offers the fields of the destination chosen.</summary>
     [Collection("Concur server")]
     public class MappingFormTests
     {
@@ -46,6 +46,35 @@ namespace FormsTests
                 BECFIELDMAPPINGS imported = (BECFIELDMAPPINGS)Assert.Single(mappings.Records);
                 Assert.Equal("ReportName", imported.CONCURFIELD);
                 Assert.Equal((long)AlvobexLJTRANS.Offset_Company, imported.FieldNum);
+                form.close();
+            }
+        }
+
+        [Theory]
+        [InlineData(BECMAPPINGDESTINATIONS.Ledger_Journal_Table, "Description")]
+        [InlineData(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, "Credit_Posting_Company")]
+        [InlineData(BECMAPPINGDESTINATIONS.Payment_Table, "Description")]
+        [InlineData(BECMAPPINGDESTINATIONS.Payment_Transaction, "Credit_Company")]
+        public void TheAXFieldLookupOffersTheFieldsOfTheDestinationChosen(BECMAPPINGDESTINATIONS destination, string firstField)
+        {
+            using (PredefinedFunctions.changecompany("flk" + (int)destination))
+            {
+                FormRun form = FormHost.Open("CYRILIXFieldMappings");
+                FormComboBoxControl filter = FormHost.Control<FormComboBoxControl>(form, "FilterDestination");
+                filter.selection((int)destination);
+                filter.modified();
+
+                FormStringControl field = FormHost.Control<FormStringControl>(form, "StringEdit");
+                SysTableLookup.PickRow = 0;
+                try
+                {
+                    field.lookup();
+                }
+                finally
+                {
+                    SysTableLookup.PickRow = null;
+                }
+                Assert.Equal(firstField, field.text());
                 form.close();
             }
         }
