@@ -15,7 +15,9 @@ namespace RunnerTests
                 ["users"] = JsonNode.Parse($"[{{\"LoginID\":\"{ConcurStandIn.Login}\",\"Password\":\"{ConcurStandIn.Password}\",\"EmployeeID\":\"E100\",\"FirstName\":\"Ann\",\"LastName\":\"Lee\"}}]"),
                 ["reports"] = JsonNode.Parse("[{\"ID\":\"R1\",\"Name\":\"Trip one\",\"OwnerLoginID\":\"" + ConcurStandIn.Login + "\",\"PaymentStatusCode\":\"P_PAID\",\"LastModifiedDate\":\"2026-06-01\",\"PaidDate\":\"2026-06-01\"," +
                     "\"Details\":{\"EmployeeName\":\"Ann Lee\",\"ExpenseEntriesList\":{\"ExpenseEntry\":[{\"ReportEntryID\":\"E1\",\"AllocationsList\":{\"Allocation\":[{\"AllocationID\":\"A1\",\"JournalEntriesList\":{\"JournalEntry\":[{\"JournalID\":\"JE1\",\"PostedAmount\":\"10.00\"}]}}]}}]}}}]"),
-                ["extracts"] = JsonNode.Parse("[{\"id\":\"D1\",\"name\":\"SAE\",\"jobs\":[{\"id\":\"J1\",\"status\":\"Completed\",\"startTime\":\"2026-06-01T02:00:00\",\"file\":{\"text\":\"Extract\\nDETAIL|B1|2026-06-01|R1|Trip one|DR|10.00\\n\"}}]}]"),
+                ["extracts"] = JsonNode.Parse("[{\"id\":\"D1\",\"name\":\"SAE\",\"jobs\":[{\"id\":\"J1\",\"status\":\"Completed\",\"startTime\":\"2026-06-01T02:00:00\",\"file\":{\"text\":\"Extract\\nDETAIL|B1|2026-06-01|R1|Trip one|DR|10.00\\n\"}}]}," +
+                    "{\"id\":\"D2\",\"name\":\"PAY\",\"jobs\":[{\"id\":\"J2\",\"status\":\"Completed\",\"startTime\":\"2026-06-02T02:00:00\",\"file\":{\"text\":\"B2|2026-06-02|1|10.00\\nDETAIL|B2|2026-06-02|R5|Trip five|DR|10.00|Ann|X\\n\"}}]}," +
+                    "{\"id\":\"D3\",\"name\":\"IPAY\",\"jobs\":[{\"id\":\"J3\",\"status\":\"Completed\",\"startTime\":\"2026-06-02T02:00:00\",\"file\":{\"text\":\"2026-06-02|1|10.00\\nDETAIL|B2|2026-06-02|R5|Invoice five|DR|10.00|Ann|X\\n\"}}]}]"),
                 ["financialDocuments"] = new JsonObject
                 {
                     ["expense"] = JsonNode.Parse("[{\"id\":\"FX1\",\"docStatus\":\"ACKNOWLEDGED\",\"erpSystemId\":\"ERP1\",\"document\":{\"report\":{\"reportId\":\"R9\"}}}," +

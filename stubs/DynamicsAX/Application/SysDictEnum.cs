@@ -1,6 +1,7 @@
 // Stand-in for the Dynamics 365 Finance and Operations host: Microsoft's DictEnum and SysDictEnum,
 // an enum's dictionary entry (its symbols, values and labels, in declaration order). The enums
-// carry no label text, so an element's label is its symbol.
+// carry no label text, so an element's label is its symbol; an account type is also found by the
+// label the project names it by.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -43,12 +44,18 @@ namespace Dynamics.AX.Application
 
     public class SysDictEnum : DictEnum
     {
+        /// <summary>The labels the project names account types by where they are not the symbols.</summary>
+        private static readonly System.Collections.Generic.Dictionary<string, string> AccountTypeLabels =
+            new System.Collections.Generic.Dictionary<string, string>(StringComparer.OrdinalIgnoreCase) { { "Customer", "Cust" }, { "Vendor", "Vend" }, { "Fixed assets", "FixedAssets" } };
+
         private readonly FieldInfo[] elements;
+        private readonly Type enumType;
 
         private SysDictEnum(Type enumType)
             : base(enumType)
         {
             elements = enumType.GetFields(BindingFlags.Public | BindingFlags.Static);
+            this.enumType = enumType;
         }
 
         /// <summary>The enum whose id Global.enumName2Id gave.</summary>
@@ -87,7 +94,10 @@ namespace Dynamics.AX.Application
         /// <summary>The value of a symbol or label; 255 when the enum has no such element.</summary>
         public int name2Value(string _name)
         {
-            return this.symbol2Value(_name);
+            int value = this.symbol2Value(_name);
+            if (value == 255 && enumType == typeof(LedgerJournalACType) && AccountTypeLabels.TryGetValue(_name, out string symbol))
+                value = this.symbol2Value(symbol);
+            return value;
         }
     }
 }
