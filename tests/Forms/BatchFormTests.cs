@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FormsTests
 {
-    /// <summary>CYRILIXBatch: its Process button starts an expense batch, its error log button lists the batch's log.</summary>
+    /// <summary>CYRILIXBatch: its Process button starts an expense batch (uploading its SAE file when the source is a file), its error log button lists the batch's log.</summary>
     [Collection("Concur server")]
     public class BatchFormTests
     {
@@ -43,6 +43,38 @@ namespace FormsTests
                 Assert.Equal(logLines.Length, infolog.Length);
                 Assert.All(infolog, line => Assert.StartsWith("ExpenseConnect Batch: CYRILIXBatchID-000000001\t", line));
                 Assert.Contains(infolog, line => line.EndsWith("\t" + logLines[0]));
+                form.close();
+            }
+        }
+            [Fact]
+        public void ProcessUploadsTheSAEFileOfTheBatchWhenTheSourceIsAFile()
+        {
+            using (PredefinedFunctions.changecompany("fsae"))
+            {
+                FormHost.ExpenseSetup(this.concur);
+                BECSETTINGS settings = new BECSETTINGS();
+                settings.Find(settings.__tablehandle());
+                settings.ForUpdate();
+                settings.EndFind();
+                settings.SOURCEID = BECSOURCES.SAEFile;
+                settings.update();
+                NumberSequenceTable.autoCreate(PredefinedFunctions.Typename2id("BECBATCHIDNUM"), NumberSeqScopeFactory.createGlobalScope(), "CYRILIXBatchID", NoYes.No, "SAE-###");
+
+                FormRun form = FormHost.Open("CYRILIXBatch");
+                Dynamics.AX.Application.File.FileToUpload = ("extract.txt", "DETAIL|B1|R1\r\nDETAIL|B2|R2\r\n");
+                try
+                {
+                    FormHost.Click(form, "CYRILIXProcess");
+                }
+                finally
+                {
+                    Dynamics.AX.Application.File.FileToUpload = null;
+                }
+
+                BRITTSAEFILES file = new BRITTSAEFILES();
+                file.Find(file.__tablehandle());
+                file.EndFind();
+                Assert.Equal(("SAE-001", "DETAIL|B1|R1\r\nDETAIL|B2|R2\r\n"), (file.BATCHID, file.SAEFILE));
                 form.close();
             }
         }
