@@ -6,7 +6,10 @@ using Xunit;
 
 namespace FormsTests
 {
-    /// <summary>CYRILIXBatch's FIS batch button (shown when the expense source is FIS) opens the FIS documents of the current batch.</summary>
+    /// <summary>
+    /// CYRILIXBatch's buttons for the batch and report shown: the FIS batch button (shown when the
+    /// expense source is FIS) opens the batch's FIS documents; the report button sends the report's XML.
+    /// </summary>
     [Collection("Concur server")]
     public class BatchLinkTests
     {
@@ -39,6 +42,26 @@ namespace FormsTests
                 Assert.Equal("FX7", ((BRITTFISDETAIL)Assert.Single(FormHost.DataSource(documents, "FISDETAIL").Records)).FISID);
                 documents.close();
                 batches.close();
+            }
+        }
+            [Fact]
+        public void TheReportButtonSendsTheXmlOfTheReportShown()
+        {
+            using (PredefinedFunctions.changecompany("frpt"))
+            {
+                new BECSETTINGS { SETUPKEY = 1 }.insert();
+                new BECBATCHHEADER { BECBATCHID = "CYRILIXBatchID-5", STATUS = AlvobexBATCHSTATUS.Successful }.insert();
+                new BECBATCHDETAIL { BECBATCHID = "CYRILIXBatchID-5", REPORTNUMBER = 2 }.insert();
+                new BECBATCHREPORTTEXT { BECBATCHID = "CYRILIXBatchID-5", REPORTNUMBER = 2, SEQUENCENUMBER = 2, REPORTTEXT = "Trip</Name></Report>" }.insert();
+                new BECBATCHREPORTTEXT { BECBATCHID = "CYRILIXBatchID-5", REPORTNUMBER = 2, SEQUENCENUMBER = 1, REPORTTEXT = "<Report><Name>" }.insert();
+
+                FormRun form = FormHost.Open("CYRILIXBatch");
+                FormHost.Click(form, "CommandButton");
+
+                var (fileName, xml) = Dynamics.AX.Application.File.SentFiles[Dynamics.AX.Application.File.SentFiles.Count - 1];
+                Assert.Equal("CYRILIXBatchID-5-2.xml", fileName);
+                Assert.Contains("<Name>Trip</Name>", xml);
+                form.close();
             }
         }
     }

@@ -6,7 +6,7 @@ using Xunit;
 
 namespace FormsTests
 {
-    /// <summary>BRITTFISSYNC: its Process button starts a FIS sync batch for the product and type chosen; its error log shows the batch's.</summary>
+    /// <summary>BRITTFISSYNC: its Process button starts a FIS sync batch for the product and type chosen; its error log shows the batch's, its payload button sends the batch's payload.</summary>
     [Collection("Concur server")]
     public class FISSyncFormTests
     {
@@ -43,6 +43,9 @@ namespace FormsTests
                 FormHost.Infolog();
                 FormHost.Click(form, "ErrorLogButton");
                 Assert.Contains(batch.ERRORLOG, FormHost.Infolog());
+
+                FormHost.Click(form, "PayloadButton");
+                Assert.Equal("FISBatchID-000000001-Payload.json", Dynamics.AX.Application.File.SentFiles[Dynamics.AX.Application.File.SentFiles.Count - 1].FileName);
                 form.close();
             }
         }
