@@ -36,8 +36,7 @@ namespace RunnerTests
             return ProcessBehindTheLicenceCheck(new InvoiceTasks(runner, DateTime.UtcNow.Date, token, settings, runner.ProcessingMessage) { DimensionDelimiter = settings.DimensionDelimter });
         }
 
-        [Fact]
-        public void RequestWithoutInvoiceNumberIsPostedAsAJournalVoucher()
+        private void MapJournal()
         {
             string company = Companies.Current;
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table, (int)AlvobexLJOURNAL.Name, "'GenJrn'");
@@ -47,6 +46,12 @@ namespace RunnerTests
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Expense_Dimension_1, "'6100'");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Account_Type, "'Vend'");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Dimension_1, "'V100'");
+        }
+
+        [Fact]
+        public void RequestWithoutInvoiceNumberIsPostedAsAJournalVoucher()
+        {
+            MapJournal();
 
             var batch = RunRequests();
 
@@ -54,6 +59,33 @@ namespace RunnerTests
             Assert.Equal("1 Successful request", batch.ResultMessage);
             var lines = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).ToList();
             Assert.Equal(new[] { (10m, 0m), (0m, 10m) }, lines.OrderBy(l => l.AmountCurCredit).Select(l => (l.AmountCurDebit, l.AmountCurCredit)));
+        }
+
+        /// <summary>
+        /// A value transformation of the invoice setup replaces the mapped account while it has
+        /// not expired; an empty expiration date never expires.
+        /// </summary>
+        [Theory]
+        [InlineData(0, "6200")]
+        [InlineData(-1, "6100")]
+        public void ValueTransformationReplacesTheMappedAccountUntilItExpires(int expiresInDays, string account)
+        {
+            MapJournal();
+            if (MainAccount.findByMainAccountId("6200").RecId == 0)
+                new MainAccount { MainAccountId = "6200", Name = "Travel, abroad" }.insert();
+            new BICVALUETRANSFORMATIONS
+            {
+                DESTINATIONID = BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, GROUPID = 1,
+                TRANSFORMATIONFIELDNUM = (int)AlvobexLJTRANS.Expense_Dimension_1, TRANSFORMATIONVALUE = "6200",
+                MAPPEDFIELDNUM = (int)AlvobexLJTRANS.Amount, OPERATION = AlvobexOPERATION.Equals, SOURCEVALUE = "10.00",
+                EXPIRATIONDATE = expiresInDays == 0 ? Microsoft.Dynamics.Ax.Xpp.AxShared.Date.NullValue : new Microsoft.Dynamics.Ax.Xpp.AxShared.Date(DateTime.Today.AddDays(expiresInDays))
+            }.insert();
+
+            var batch = RunRequests();
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            var expense = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).Single(l => l.AmountCurDebit == 10m);
+            Assert.Equal(account, DimensionAttributeValueCombination.find(expense.LedgerDimension).MainAccountValue);
         }
 
         [Fact]
