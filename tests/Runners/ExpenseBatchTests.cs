@@ -68,6 +68,41 @@ namespace RunnerTests
                 Assert.Equal("FX2", new QueryCollection<BRITTFISDETAIL>(new AXQueryProvider(null)).Single().FISID);
         }
 
+        /// <summary>
+        /// A report without a credit account is skipped and named in the log; one whose expense
+        /// account AX does not have fails, and the batch ends with errors.
+        /// </summary>
+        [Theory]
+        [InlineData("'6100'", "", 3, "0 Successful reports", "Trip one: Vendor not mapped, could be for credit card")]
+        [InlineData("'9999'", "'V100'", 2, "0 Successful reports, 1 Failed report", "this voucher has an invalid AccountDimensionId")]
+        public void ReportThatCannotBePostedIsSkippedOrFailed(string expenseAccount, string vendor, short status, string message, string log)
+        {
+            string company = Companies.Current;
+            SetSource(BECSOURCES.ExtractAPI);
+            new CYRILIXConcurExtract
+            {
+                BatchType = BECBATCHTYPEENUM.Payment_Requests, ExtractName = "SAE", ConcurDelimiter = "|", ConcurVersion = AlvobexConcurVersion.Standard,
+                BatchNumber = 2, Batchdate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6
+            }.insert();
+            Map((int)AlvobexLJOURNAL.Name, "'GenJrn'", BECMAPPINGDESTINATIONS.Ledger_Journal_Table);
+            Map((int)AlvobexLJTRANS.Credit_Posting_Company, $"'{company}'");
+            Map((int)AlvobexLJTRANS.Expense_Line_Company, $"'{company}'");
+            Map((int)AlvobexLJTRANS.Amount, "7");
+            Map((int)AlvobexLJTRANS.Expense_Dimension_1, expenseAccount);
+            Map((int)AlvobexLJTRANS.Company_Credit_Account_Type, "'Vend'");
+            Map((int)AlvobexLJTRANS.Company_Credit_Dimension_1, vendor);
+            new BECBATCHHEADER { BECBATCHID = "EX" + company, BATCHTYPE = BECBATCHTYPEENUM.Payment_Requests }.insert();
+
+            var runner = new AXEvents.RunExpenseBatch { AlvobexBatchId = "EX" + company };
+            var settings = Business.DynamicsAX.Expense.Settings.GetSettings();
+            var token = Business.DynamicsAX.Expense.ConcurToken.FindCurrentToken(settings);
+            var batch = ProcessBehindTheLicenceCheck(new ExpenseExtractTasks(runner, DateTime.UtcNow.Date, token, settings, runner.ProcessingMessage) { DimensionDelimiter = "-" });
+
+            Assert.Equal((status, message), (batch.BatchStatus, batch.ResultMessage));
+            Assert.Contains(log, batch.ErrorLog);
+            Assert.Empty(new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).ToList());
+        }
+
         private static void SetSource(BECSOURCES source)
         {
             var settings = new QueryCollection<BECSETTINGS>(new AXQueryProvider(null)).ForUpdate().First();
