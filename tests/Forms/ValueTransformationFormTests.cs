@@ -1,0 +1,45 @@
+using Dynamics.AX.Application;
+using Microsoft.Dynamics.Ax.Xpp;
+using Xunit;
+
+namespace FormsTests
+{
+    /// <summary>
+    /// CYRILIXValueTransformations: it opens on the transactions of the settings' destination, a new
+    /// rule takes the destination filtered, and the AX field lookup offers that destination's fields.
+    /// </summary>
+    [Collection("Concur server")]
+    public class ValueTransformationFormTests
+    {
+        [Fact]
+        public void OpensOnTheSettingsDestinationAndNewRulesAndLookupsFollowIt()
+        {
+            using (PredefinedFunctions.changecompany("fvtr"))
+            {
+                new BECSETTINGS { SETUPKEY = 1, DESTINATIONID = BECDESTINATIONS.LedgerJournal }.insert();
+                new BECVALUETRANSFORMATIONS { DESTINATIONID = BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction }.insert();
+                new BECVALUETRANSFORMATIONS { DESTINATIONID = BECMAPPINGDESTINATIONS.Payment_Transaction }.insert();
+
+                FormRun form = FormHost.Open("CYRILIXValueTransformations");
+                FormDataSource rules = FormHost.DataSource(form, "ValueTransformations");
+                Assert.Equal(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, ((BECVALUETRANSFORMATIONS)Assert.Single(rules.Records)).DESTINATIONID);
+
+                rules.create();
+                Assert.Equal(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, ((BECVALUETRANSFORMATIONS)rules.cursor()).DESTINATIONID);
+
+                FormStringControl field = FormHost.Control<FormStringControl>(form, "AXmappedField");
+                SysTableLookup.PickRow = 0;
+                try
+                {
+                    field.lookup();
+                }
+                finally
+                {
+                    SysTableLookup.PickRow = null;
+                }
+                Assert.Equal("Credit_Posting_Company", field.text());
+                form.close();
+            }
+        }
+    }
+}
