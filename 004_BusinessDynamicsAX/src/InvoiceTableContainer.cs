@@ -91,12 +91,12 @@ namespace Business.DynamicsAX
                         if (_invoiceTransContainerLines.ContainsKey(poLineID))
                         {
                             InvoiceTransContainer existingLine = _invoiceTransContainerLines[poLineID];
-                            // Quantity and amount add up on the first line. Its price is reset to
-                            // 0 when this line's price differs from the last price recorded, so a
-                            // merged price stays only when the prices agree.
-                            existingLine.VendInvoiceInfoLine.ReceiveNow += transContainer.VendInvoiceInfoLine.ReceiveNow;
+                            // Quantity (received, inventory and remaining) and amount add up on
+                            // the first line. Its price is reset to 0 when this line's price
+                            // differs, so a merged price stays only when the prices agree.
+                            existingLine.VendInvoiceInfoLine.Quantity += transContainer.VendInvoiceInfoLine.ReceiveNow;
                             existingLine.VendInvoiceInfoLine.LineAmount += amount;
-                            if (purchasePrice != transContainer.VendInvoiceInfoLine.PurchasePrice)
+                            if (existingLine.VendInvoiceInfoLine.PurchasePrice != transContainer.VendInvoiceInfoLine.PurchasePrice)
                                 existingLine.VendInvoiceInfoLine.PurchasePrice = 0;
                         }
                         else
