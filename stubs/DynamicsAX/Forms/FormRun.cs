@@ -111,10 +111,6 @@ namespace Dynamics.AX.Application
         {
         }
 
-        public FormRun(IntPtr handle)
-        {
-        }
-
         /// <summary>Raised when the host runs a form (its window opens).</summary>
         public static event Action<FormRun> Opened;
 
