@@ -88,26 +88,49 @@ namespace RunnerTests
             Assert.Equal(account, DimensionAttributeValueCombination.find(expense.LedgerDimension).MainAccountValue);
         }
 
-        [Fact]
-        public void RequestWithInvoiceNumberBecomesAPendingVendorInvoice()
+        /// <summary>A pending vendor invoice for the request lines of the given extract, billing purchase order line LOT-1.</summary>
+        private Business.IBatch RunPurchasingRequests(string extract)
         {
             string company = Companies.Current;
+            if (extract != "SAE")
+            {
+                var definition = new QueryCollection<BICCONCUREXTRACT>(new AXQueryProvider(null)).ForUpdate().Single();
+                PredefinedFunctions.ttsbegin();
+                definition.EXTRACTNAME = extract;
+                definition.update();
+                PredefinedFunctions.ttscommit();
+            }
             new PurchTable { PurchId = "PO-1", PurchName = "Chairs", OrderAccount = "V100", InvoiceAccount = "V100", CurrencyCode = "USD" }.insert();
             new PurchLine { PurchId = "PO-1", LineNumber = 1, ItemId = "CHAIR", InventTransId = "LOT-1", PurchUnit = "ea", PurchQty = 2, PurchPrice = 5, LineAmount = 10, RemainPurchPhysical = 2, CurrencyCode = "USD" }.insert();
             Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table, (int)BICPIJOURNAL.Invoice_Number, "4");
             Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table, (int)BICPIJOURNAL.Purchase_Order_Number, "'PO-1'");
             Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Credit_Company, $"'{company}'");
             Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Invent_Trans_ID, "'LOT-1'");
-            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Quantity, "'2'");
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Quantity, extract == "SAE" ? "'2'" : "'1'");
             Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.NetAmount, "7");
+            return RunRequests();
+        }
 
-            var batch = RunRequests();
+        [Fact]
+        public void RequestWithInvoiceNumberBecomesAPendingVendorInvoice()
+        {
+            var batch = RunPurchasingRequests("SAE");
 
             Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
             var invoice = new QueryCollection<VendInvoiceInfoTable>(new AXQueryProvider(null)).Single();
             Assert.Equal(("PO-1", "R1", VendInvoiceSaveStatus.Pending), (invoice.PurchId, invoice.Num, invoice.VendInvoiceSaveStatus));
             var line = new QueryCollection<VendInvoiceInfoLine>(new AXQueryProvider(null)).Single();
             Assert.Equal(("CHAIR", 2m, 10m), (line.ItemId, line.ReceiveNow, line.LineAmount));
+        }
+
+        [Fact]
+        public void TwoRequestLinesForOnePurchaseOrderLineBecomeOneInvoiceLineForBoth()
+        {
+            var batch = RunPurchasingRequests("SAE2");
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            var line = new QueryCollection<VendInvoiceInfoLine>(new AXQueryProvider(null)).Single();
+            Assert.Equal((2m, 2m, 10m, 5m), (line.ReceiveNow, line.InventNow, line.LineAmount, line.PurchPrice));
         }
     }
 }

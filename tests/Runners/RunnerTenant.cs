@@ -17,7 +17,8 @@ namespace RunnerTests
                     "\"Details\":{\"EmployeeName\":\"Ann Lee\",\"ExpenseEntriesList\":{\"ExpenseEntry\":[{\"ReportEntryID\":\"E1\",\"AllocationsList\":{\"Allocation\":[{\"AllocationID\":\"A1\",\"JournalEntriesList\":{\"JournalEntry\":[{\"JournalID\":\"JE1\",\"PostedAmount\":\"10.00\"}]}}]}}]}}}]"),
                 ["extracts"] = JsonNode.Parse("[{\"id\":\"D1\",\"name\":\"SAE\",\"jobs\":[{\"id\":\"J1\",\"status\":\"Completed\",\"startTime\":\"2026-06-01T02:00:00\",\"file\":{\"text\":\"Extract\\nDETAIL|B1|2026-06-01|R1|Trip one|DR|10.00\\n\"}}]}," +
                     "{\"id\":\"D2\",\"name\":\"PAY\",\"jobs\":[{\"id\":\"J2\",\"status\":\"Completed\",\"startTime\":\"2026-06-02T02:00:00\",\"file\":{\"text\":\"B2|2026-06-02|1|10.00\\nDETAIL|B2|2026-06-02|R5|Trip five|DR|10.00|Ann|X\\n\"}}]}," +
-                    "{\"id\":\"D3\",\"name\":\"IPAY\",\"jobs\":[{\"id\":\"J3\",\"status\":\"Completed\",\"startTime\":\"2026-06-02T02:00:00\",\"file\":{\"text\":\"2026-06-02|1|10.00\\nDETAIL|B2|2026-06-02|R5|Invoice five|DR|10.00|Ann|X\\n\"}}]}]"),
+                    "{\"id\":\"D3\",\"name\":\"IPAY\",\"jobs\":[{\"id\":\"J3\",\"status\":\"Completed\",\"startTime\":\"2026-06-02T02:00:00\",\"file\":{\"text\":\"2026-06-02|1|10.00\\nDETAIL|B2|2026-06-02|R5|Invoice five|DR|10.00|Ann|X\\n\"}}]}," +
+                    "{\"id\":\"D4\",\"name\":\"SAE2\",\"jobs\":[{\"id\":\"J4\",\"status\":\"Completed\",\"startTime\":\"2026-06-03T02:00:00\",\"file\":{\"text\":\"Extract\\nDETAIL|B3|2026-06-03|R3|Chairs|DR|4.00\\nDETAIL|B3|2026-06-03|R3|Chairs|DR|6.00\\n\"}}]}]"),
                 ["financialDocuments"] = new JsonObject
                 {
                     ["expense"] = JsonNode.Parse("[{\"id\":\"FX1\",\"docStatus\":\"ACKNOWLEDGED\",\"erpSystemId\":\"ERP1\",\"document\":{\"report\":{\"reportId\":\"R9\"}}}," +
