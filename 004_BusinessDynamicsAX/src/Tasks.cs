@@ -343,7 +343,7 @@ namespace Business.DynamicsAX
             List<IConcurObject> list = new List<IConcurObject>();
             IExtractDefinition extractDefinition = extractDefs.FirstOrDefault<IExtractDefinition>();
             // The first definition's process type applies to every file. Receipt images are never
-            // requested for PaymentOnly extracts.
+            // requested for confirmation (payment) extracts.
             ProcessTypes processTypes = ProcessTypes.Requests;
             if (extractDefinition != null)
             {
