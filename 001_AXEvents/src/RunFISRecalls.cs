@@ -17,6 +17,8 @@ namespace AXEvents
         public bool processAcknowledgement(string product, string batchId, FISAcknowledgeRequest request)
         {
             IConcurToken token = FindToken(product);
+            if (token == null)
+                return false;
             var response = ConcurRequests.PostFISAcknowledgements(token.InstanceUrl, token.Token, product, request.ToString());
             return FISTransactions.logResponse((int)Business.Settings.FISResponseType.Acknowledgement, batchId, response);
         }
@@ -27,6 +29,8 @@ namespace AXEvents
         public bool processRequest(string product, string batchId, FISPostingConfirmationRequest request)
         {
             IConcurToken token = FindToken(product);
+            if (token == null)
+                return false;
             request.finalizeDocument(default(int?));
             var response = ConcurRequests.PostFISConfirmations(token.InstanceUrl, token.Token, product, request.ToString());
             return FISTransactions.logResponse((int)Business.Settings.FISResponseType.Recall, batchId, response);
