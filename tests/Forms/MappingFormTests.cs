@@ -57,7 +57,7 @@ namespace FormsTests
         [InlineData(BECMAPPINGDESTINATIONS.Payment_Transaction, "Credit_Company")]
         public void TheAXFieldLookupOffersTheFieldsOfTheDestinationChosen(BECMAPPINGDESTINATIONS destination, string firstField)
         {
-            using (PredefinedFunctions.changecompany("flk" + (int)destination))
+            using (PredefinedFunctions.changecompany("flk"))
             {
                 FormRun form = FormHost.Open("CYRILIXFieldMappings");
                 FormComboBoxControl filter = FormHost.Control<FormComboBoxControl>(form, "FilterDestination");

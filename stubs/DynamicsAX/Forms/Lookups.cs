@@ -73,7 +73,8 @@ namespace Dynamics.AX.Application
             {
                 Common row = (Common)Activator.CreateInstance(buffer.GetType());
                 row.data(buffer);
-                if (queryDataSource == null || queryDataSource.Matches(row))
+                if ((this.TemporaryBuffer == null || this.TemporaryBuffer.insertedRecIds.Contains(row.RecId))
+                    && (queryDataSource == null || queryDataSource.Matches(row)))
                 {
                     rows.Add(row);
                 }

@@ -24,6 +24,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
         private readonly int tableId;
         internal Dictionary<int, object> values = new Dictionary<int, object>();
         internal Dictionary<int, object> origValues = new Dictionary<int, object>();
+        /// <summary>The rows inserted through this buffer: a temporary buffer's own records.</summary>
+        internal readonly List<long> insertedRecIds = new List<long>();
         private readonly HashSet<int> externallySet = new HashSet<int>();
         private bool trackExternallySet = true;
         internal SelectStatement statement;
@@ -333,6 +335,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
                 var row = new Dictionary<int, object>(this.values);
                 InMemoryDatabase.Rows(table).Add(row);
                 Transactions.Logged(table, null, row);
+                this.insertedRecIds.Add(this.RecId);
             }
             this.origValues = new Dictionary<int, object>(this.values);
         }
