@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
         }
     }
 
-    /// <summary>A menu item button; the forms only hide, show or enable it.</summary>
+    /// <summary>A menu item button; the forms only show or hide it.</summary>
     public class FormFunctionButtonControl : FormButtonControl
     {
         public FormFunctionButtonControl()
