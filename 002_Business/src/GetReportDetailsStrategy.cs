@@ -43,13 +43,11 @@ namespace Business
     public class GetReportDetailsStrategy
     {
         public TasksBase Task { get; private set; }
-        public int ChunkSize { get; private set; }
         public int SummariesCount { get; private set; }
 
         public GetReportDetailsStrategy(TasksBase task, int chunkSize, int summariesCount)
         {
             Task = task;
-            ChunkSize = chunkSize;
             SummariesCount = summariesCount;
         }
 

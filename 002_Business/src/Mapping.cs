@@ -100,6 +100,15 @@ namespace Business
         }
 
         /// <summary>
+        /// Builds the lines of one journal level. Line mappings override this; a head mapping has
+        /// no lines of its own.
+        /// </summary>
+        protected virtual IEnumerable<object> MapJournal(IConcurObject journal, JournalMappingType mappingType = JournalMappingType.Normal)
+        {
+            yield break;
+        }
+
+        /// <summary>
         /// Normal lines are emitted before OBE lines, so line numbers follow that order.
         /// </summary>
         protected virtual IEnumerable<Object> MapObe(IConcurObject journalEntry)

@@ -89,7 +89,7 @@ namespace Business
                             var result = ConcurRequests.CreateUpdateVendors(ConcurToken.InstanceUrl, ConcurToken.Token, transaction, true);
                             if (result.Item1 == false)
                             {
-                                var result2 = ConcurRequests.CreateUpdateVendors(ConcurToken.InstanceUrl, ConcurToken.Token, transaction, false); // the create fails for a vendor that exists already: update it
+                                var result2 = ConcurRequests.CreateUpdateVendors(ConcurToken.InstanceUrl, ConcurToken.Token, transaction, false); // sometimes an existing vendor does not appear in the "existingVendors" list!
                                 if (result2.Item1 == false)
                                 {
                                     errorLog.AppendFormat("{0}: create failed: {1}\r\n", id, result.Item2);

@@ -59,7 +59,6 @@ namespace Business.DynamicsAX
         public List<InvoiceTransContainer> SummarizedExpenseLines
         {
             get {
-                decimal purchasePrice = 0;
                 string inventDemId = "";
                 int lineNum = 0;
                 if (_invoiceTransContainerLines == null)
@@ -107,7 +106,6 @@ namespace Business.DynamicsAX
                             // appearance.
                             lineNum++;
                             transContainer.VendInvoiceInfoLine.LineNum = lineNum;
-                            purchasePrice = transContainer.VendInvoiceInfoLine.PurchasePrice;
                             inventDemId = transContainer.VendInvoiceInfoLine.InventDimId;
                         }
                     }

@@ -48,15 +48,6 @@ namespace Dynamics.AX.Application
             }
         }
 
-        /// <summary>The number of lines in the infolog.</summary>
-        public int num()
-        {
-            lock (this.lines)
-            {
-                return this.lines.Count;
-            }
-        }
-
         internal string LastMessage()
         {
             lock (this.lines)

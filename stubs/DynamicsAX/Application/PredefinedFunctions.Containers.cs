@@ -13,11 +13,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return qpeek(container as object[], position);
         }
 
-        public static int qlen(object container)
-        {
-            return qlen(container as object[]);
-        }
-
         /// <summary>The symbol of an extensible enum's value, from its *_Values classes; null when none has it.</summary>
         internal static string ExtensibleSymbol(Type enumType, int value)
         {

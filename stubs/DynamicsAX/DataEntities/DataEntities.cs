@@ -28,7 +28,6 @@ namespace Dynamics.AX.Application
         private readonly Common entity;
         private readonly DataEntityPersister persister;
         internal readonly List<DataEntityDataSourceRuntimeContext> DataSources = new List<DataEntityDataSourceRuntimeContext>();
-        private readonly Dictionary<string, object> customProperties = new Dictionary<string, object>();
 
         public DataEntityRuntimeContext(DataEntityDatabaseOperation operation, Common entity, DataEntityPersister persister)
         {
@@ -46,14 +45,9 @@ namespace Dynamics.AX.Application
             return this.DataSources.FirstOrDefault(d => string.Equals(d.Name, name, StringComparison.OrdinalIgnoreCase));
         }
 
+        /// <summary>Nothing reads a custom property back, so the stand-in keeps none.</summary>
         public void setCustomProperty(string name, object value)
         {
-            this.customProperties[name] = value;
-        }
-
-        public object getCustomProperty(string name)
-        {
-            return this.customProperties.TryGetValue(name, out object value) ? value : null;
         }
 
         /// <summary>Runs the operation through the persister.</summary>

@@ -115,8 +115,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>Adds a control of the given class (a Form*Control, or the form's own class for the control).</summary>
         public FormBuildControl addControl(string name, Type controlClass) => this.form.AddControl(name, controlClass);
-
-        internal global::Dynamics.AX.Application.Form Form => this.form;
     }
 
     /// <summary>A data source of a form's design.</summary>

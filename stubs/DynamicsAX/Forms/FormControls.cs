@@ -154,19 +154,11 @@ namespace Dynamics.AX.Application
         public SegmentedEntryControl()
         {
         }
-
-        public SegmentedEntryControl(IntPtr handle) : base(handle)
-        {
-        }
     }
 
     public class FormIntControl : FormControl
     {
         public FormIntControl()
-        {
-        }
-
-        public FormIntControl(IntPtr handle) : base(handle)
         {
         }
 
@@ -184,10 +176,6 @@ namespace Dynamics.AX.Application
     public class FormDateControl : FormControl
     {
         public FormDateControl()
-        {
-        }
-
-        public FormDateControl(IntPtr handle) : base(handle)
         {
         }
 
@@ -235,10 +223,6 @@ namespace Dynamics.AX.Application
     public class FormRadioControl : FormComboBoxControl
     {
         public FormRadioControl()
-        {
-        }
-
-        public FormRadioControl(IntPtr handle) : base(handle)
         {
         }
     }
@@ -296,19 +280,11 @@ namespace Dynamics.AX.Application
         public FormFunctionButtonControl()
         {
         }
-
-        public FormFunctionButtonControl(IntPtr handle) : base(handle)
-        {
-        }
     }
 
     public class FormGroupControl : FormControl
     {
         public FormGroupControl()
-        {
-        }
-
-        public FormGroupControl(IntPtr handle) : base(handle)
         {
         }
     }
@@ -318,19 +294,11 @@ namespace Dynamics.AX.Application
         public FormGridControl()
         {
         }
-
-        public FormGridControl(IntPtr handle) : base(handle)
-        {
-        }
     }
 
     public class QuickFilterControl : FormControl
     {
         public QuickFilterControl()
-        {
-        }
-
-        public QuickFilterControl(IntPtr handle) : base(handle)
         {
         }
     }

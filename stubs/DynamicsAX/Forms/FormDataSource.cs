@@ -45,7 +45,6 @@ namespace Dynamics.AX.Application
     public class FormDataSource : FormObjectSet
     {
         private readonly Dictionary<int, FormDataObject> dataObjects = new Dictionary<int, FormDataObject>();
-        private readonly HashSet<long> marked = new HashSet<long>();
         private FormRun owner;
         private string dataSourceName;
         private int dataSourceId;
@@ -90,8 +89,6 @@ namespace Dynamics.AX.Application
         public int id() => this.dataSourceId;
 
         public int table() => this.buffer.__tablehandle();
-
-        public FormRun formRun() => this.owner;
 
         public override Common cursor() => this.buffer;
 
@@ -148,7 +145,6 @@ namespace Dynamics.AX.Application
                 .Where(r => queryDataSource.Matches(r))
                 .Where(r => joinSource == null || this.Links.All(l => Equals(RecordFields.Get(r, l.FieldId), RecordFields.Get(joinSource.cursor(), l.JoinSourceFieldId))));
             this.records = queryDataSource.Sort(found).ToList();
-            this.marked.Clear();
             if (this.records.Count > 0)
             {
                 this.Load(0);
@@ -235,27 +231,6 @@ namespace Dynamics.AX.Application
             return true;
         }
 
-        /// <summary>Marks a record as selected by the user (1) or not (0).</summary>
-        public void markRecord(Common record, int mark)
-        {
-            if (mark != 0)
-            {
-                this.marked.Add(record.RecId);
-            }
-            else
-            {
-                this.marked.Remove(record.RecId);
-            }
-        }
-
-        /// <summary>The first record (of the marked ones when marked is set); getNext gives the following ones.</summary>
-        public Common getFirst(int marked = 0, bool fetchAhead = true)
-        {
-            this.iteration = marked != 0 ? this.records.Where(r => this.marked.Contains(r.RecId)).ToList() : this.records.ToList();
-            this.iterationPosition = 0;
-            return this.getNext();
-        }
-
         /// <summary>The next record, or an empty record when there is none.</summary>
         public Common getNext()
         {
@@ -266,13 +241,9 @@ namespace Dynamics.AX.Application
             return new Common();
         }
 
-        /// <summary>The marked records, or else the current one: what the user has selected.</summary>
+        /// <summary>The current record: what the user has selected (nothing marks more than one).</summary>
         internal Common FirstSelection()
         {
-            if (this.marked.Count > 0)
-            {
-                return this.getFirst(1);
-            }
             this.iteration = new List<Common>();
             this.iterationPosition = 0;
             return this.buffer.RecId != 0 ? this.records[this.position] : new Common();

@@ -125,8 +125,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
             set => this.values[Dictionary.RecIdField] = value;
         }
 
-        public int TableId => this.__tablehandle();
-
         public string DataAreaId
         {
             get => (string)this.Field(Dictionary.DataAreaIdField);
@@ -140,10 +138,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         public utcdatetime createdDateTime => (utcdatetime)this.Field(Dictionary.CreatedDateTimeField);
-        public utcdatetime modifiedDateTime => (utcdatetime)this.Field(Dictionary.ModifiedDateTimeField);
-        public string createdBy => (string)this.Field(Dictionary.CreatedByField);
-        public string modifiedBy => (string)this.Field(Dictionary.ModifiedByField);
-        public int RecVersion => (int)this.Field(Dictionary.RecVersionField);
 
         public string Company()
         {
@@ -311,11 +305,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void doUpdate()
         {
             this.__doUpdate();
-        }
-
-        public void doDelete()
-        {
-            this.__doDelete();
         }
 
         /// <summary>The kernel insert: stamps the system fields and adds the row.</summary>

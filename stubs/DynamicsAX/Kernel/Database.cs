@@ -22,15 +22,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         /// <summary>Tables whose rows are shared by all companies (not stamped with a company).</summary>
         public static readonly HashSet<string> SharedTables = new HashSet<string>(StringComparer.OrdinalIgnoreCase) { "DataArea" };
 
-        /// <summary>Empties every table.</summary>
-        public static void Reset()
-        {
-            lock (Sync)
-            {
-                rows.Clear();
-            }
-        }
-
         internal static List<Dictionary<int, object>> Rows(int tableId)
         {
             if (!rows.TryGetValue(tableId, out List<Dictionary<int, object>> list))

@@ -38,8 +38,6 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
 
         public static bool operator ==(Date a, Date b) => a.Day == b.Day;
         public static bool operator !=(Date a, Date b) => a.Day != b.Day;
-        public static bool operator <(Date a, Date b) => a.Day < b.Day;
-        public static bool operator >(Date a, Date b) => a.Day > b.Day;
         public static bool operator <=(Date a, Date b) => a.Day <= b.Day;
         public static bool operator >=(Date a, Date b) => a.Day >= b.Day;
         public static bool operator <(Date a, DateTime b) => a.Day < b;

@@ -113,10 +113,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public static class PlusHelper
     {
         public static string Plus(string a, string b) => (a ?? string.Empty) + (b ?? string.Empty);
-        public static int Plus(int a, int b) => a + b;
-        public static long Plus(long a, long b) => a + b;
         public static decimal Plus(decimal a, decimal b) => a + b;
-        public static Date Plus(Date a, int days) => new Date(((DateTime)a).AddDays(days));
 
         public static object Plus(object a, object b)
         {

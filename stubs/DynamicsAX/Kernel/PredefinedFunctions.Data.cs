@@ -13,11 +13,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         #region Ids
         public static int Tablename2id(string name) => Dictionary.TableId(name);
 
-        public static string tableid2name(int tableId) => Dictionary.TableName(tableId);
-
         public static int Fieldname2id(int tableId, string name) => Dictionary.FieldId(tableId, name);
-
-        public static string fieldid2name(int tableId, int fieldId) => Dictionary.FieldName(tableId, fieldId);
 
         public static int Indexname2id(int tableId, string name) => Dictionary.OtherId("index:" + tableId, name);
 

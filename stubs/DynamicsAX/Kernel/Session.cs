@@ -44,21 +44,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         PostEvent = Post,
     }
 
-    /// <summary>The arguments a pre/post event handler sees: the object, named arguments and the return value.</summary>
+    /// <summary>The arguments a pre/post event handler sees: named arguments and the return value.</summary>
     public class XppPrePostArgs
     {
         private readonly List<KeyValuePair<string, object>> args = new List<KeyValuePair<string, object>>();
         private object returnValue;
-        private XppEventHandlerCalledWhen calledWhen;
 
         public XppPrePostArgs(object caller)
         {
-            this.Caller = caller;
         }
-
-        public object Caller { get; }
-
-        public object getThis() => this.Caller;
 
         public void addArg(string name, object value)
         {
@@ -90,12 +84,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
             this.returnValue = value;
         }
 
+        /// <summary>Nothing asks when a handler was called, so the stand-in keeps no record of it.</summary>
         public void setCalledWhen(XppEventHandlerCalledWhen when)
         {
-            this.calledWhen = when;
         }
-
-        public XppEventHandlerCalledWhen getCalledWhen() => this.calledWhen;
     }
 
     public delegate void XppPrePostDelegate(XppPrePostArgs args);
@@ -167,10 +159,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public CompilerTypeAttribute(CompilerElementType elementType)
         {
             this.ElementType = elementType;
-        }
-
-        public CompilerTypeAttribute()
-        {
         }
 
         public CompilerElementType ElementType { get; }

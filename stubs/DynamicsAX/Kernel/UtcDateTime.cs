@@ -19,15 +19,10 @@ namespace Microsoft.Dynamics.Ax.Xpp.AxShared
 
         public static utcdatetime NullValue => new utcdatetime(NullMoment);
 
-        public static implicit operator DateTime(utcdatetime value) => value.ValueUtc;
         public static implicit operator utcdatetime(DateTime value) => new utcdatetime(value);
 
         public static bool operator ==(utcdatetime a, utcdatetime b) => a.ValueUtc == b.ValueUtc;
         public static bool operator !=(utcdatetime a, utcdatetime b) => a.ValueUtc != b.ValueUtc;
-        public static bool operator <(utcdatetime a, utcdatetime b) => a.ValueUtc < b.ValueUtc;
-        public static bool operator >(utcdatetime a, utcdatetime b) => a.ValueUtc > b.ValueUtc;
-        public static bool operator <=(utcdatetime a, utcdatetime b) => a.ValueUtc <= b.ValueUtc;
-        public static bool operator >=(utcdatetime a, utcdatetime b) => a.ValueUtc >= b.ValueUtc;
 
         public int CompareTo(utcdatetime other) => this.ValueUtc.CompareTo(other.ValueUtc);
         public bool Equals(utcdatetime other) => this == other;
