@@ -1,3 +1,5 @@
+using System;
+using System.Net;
 using Business;
 using Business.Concur;
 
@@ -5,7 +7,8 @@ namespace AXEvents
 {
     /// <summary>
     /// What the expense model's token and subscription forms call: a Concur token from a user's
-    /// logon or from a refresh token, and the licence check of an API key.
+    /// logon or from a refresh token (null when Concur refuses either), and the licence check of an
+    /// API key.
     /// </summary>
     public static class ExpenseEvents
     {
@@ -13,14 +16,29 @@ namespace AXEvents
         {
             var settings = Business.DynamicsAX.Expense.Settings.GetSettings();
             var token = new Business.DynamicsAX.Expense.ConcurToken(settings);
-            ConcurRequests.Logon(settings.ConcurDomain, settings.ConcurKey, user, password, token);
+            try
+            {
+                ConcurRequests.Logon(settings.ConcurDomain, settings.ConcurKey, user, password, token);
+            }
+            catch (WebException e) when (e.Status == WebExceptionStatus.ProtocolError)
+            {
+                return null; // Concur refused the logon
+            }
             return token;
         }
 
         public static IConcurToken RefreshToken(string instanceUrl, string refreshToken)
         {
             var settings = Business.DynamicsAX.Expense.Settings.GetSettings();
-            var refreshed = ConcurRequests.GetRefreshedToken(instanceUrl, refreshToken, settings.ConcurKey, settings.ConcurSecret);
+            Tuple<string, DateTime> refreshed;
+            try
+            {
+                refreshed = ConcurRequests.GetRefreshedToken(instanceUrl, refreshToken, settings.ConcurKey, settings.ConcurSecret);
+            }
+            catch (WebException e) when (e.Status == WebExceptionStatus.ProtocolError)
+            {
+                return null; // Concur refused the refresh token
+            }
             return new Business.DynamicsAX.Expense.ConcurToken(settings)
             {
                 Token = refreshed.Item1,

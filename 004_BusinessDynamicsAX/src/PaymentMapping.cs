@@ -126,7 +126,7 @@ namespace Business.DynamicsAX
             // GroupByDups is set only while the transaction container is looked up and then reset,
             // so it does not carry over to the next record.
             map.GroupByDups = groupByLines;
-            var trxGroup = BuildGroupBy(trans.PaymId, groupByLines);
+            var trxGroup = BuildGroupBy(trans.PaymId, groupByLines, trans.AccountDimensionMapped);
             var transContainers = container.GetTransactionsContainer(trxGroup, map);
             map.GroupByDups = "";
 

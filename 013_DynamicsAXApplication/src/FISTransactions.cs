@@ -1685,6 +1685,8 @@ namespace Dynamics.AX.Application
 
                 bool success = true;
 
+                bool allSucceeded = true;
+
                 int index = 0;
 
                 while (index < response.postingConfirmationResponse.Length)
@@ -1692,6 +1694,8 @@ namespace Dynamics.AX.Application
                     FISPostingConfirmationResponseItem item = (FISPostingConfirmationResponseItem)response.postingConfirmationResponse.GetValue(index);
 
                     success = Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(item.Result, "SUCCESS");
+
+                    allSucceeded = allSucceeded && success;
 
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(item.docId, null))
                     {
@@ -1782,7 +1786,7 @@ namespace Dynamics.AX.Application
                     index++;
                 }
 
-                result = success;
+                result = allSucceeded;
 
                 if (logResponsePostHandler != null)
                 {

@@ -45,5 +45,25 @@ namespace FormsTests
                 Assert.Equal((1, refreshed), (saved.SETUPKEY, saved.TOKEN));
             }
         }
+
+        [Fact]
+        public void WrongPasswordLeavesTheStoredTokenAndSaysTokenNotCreated()
+        {
+            using (PredefinedFunctions.changecompany("ftok2"))
+            {
+                FormHost.ExpenseSetup(this.concur);
+                FormRun form = FormHost.Open("CYRILIXConcurToken");
+                BECCONCURTOKEN token = (BECCONCURTOKEN)FormHost.DataSource(form, "ConcurToken").cursor();
+                string stored = token.TOKEN;
+                FormHost.Control<FormStringControl>(form, "Username").text("ann@example.com");
+                FormHost.Control<FormStringControl>(form, "Password").text("wrong");
+                FormHost.Infolog();
+
+                FormHost.Click(form, "Button");
+
+                Assert.Equal(stored, token.TOKEN);
+                Assert.Contains("Token not created", FormHost.Infolog());
+            }
+        }
     }
 }

@@ -18,30 +18,28 @@ namespace RunnerTests
         }
 
         /// <summary>The voucher an earlier request was posted to, with the vendor transaction still open on it.</summary>
-        private static long PostedRequestVoucher()
+        private static long PostedRequestVoucher(string vendor = "V100", string voucher = "GJ-0900", decimal amount = 10m)
         {
-            var vendTrans = new VendTrans { AccountNum = "V100", Voucher = "GJ-0900", AmountCur = -10m };
+            var vendTrans = new VendTrans { AccountNum = vendor, Voucher = voucher, AmountCur = -amount };
             vendTrans.insert();
-            new LedgerJournalTrans { JournalNum = "J-0900", Voucher = "GJ-0900", VendTransId = vendTrans.RecId }.insert();
-            var open = new VendTransOpen { RefRecId = vendTrans.RecId, AmountCur = -10m };
+            new LedgerJournalTrans { JournalNum = "J-" + voucher, Voucher = voucher, VendTransId = vendTrans.RecId }.insert();
+            var open = new VendTransOpen { RefRecId = vendTrans.RecId, AmountCur = -amount };
             open.insert();
             return open.RecId;
         }
 
-        [Fact]
-        public void ExpenseConfirmationSettlesThePostedReport()
+        /// <summary>An expense payment run over the given extract, the vendor mapped from the given Concur field.</summary>
+        private static Business.IBatch RunExpenseConfirmation(string extract, string vendorField)
         {
             string company = Companies.Current;
-            long openTrans = PostedRequestVoucher();
-            new BECBATCHDETAIL { SUCCESS = NoYes.Yes, DESTINATIONID = BECDESTINATIONS.LedgerJournal, CONCURREPORTNUMBER = "R5~V100", AXID = "GJ-0900", COMPANYID = company, CURRENCYCODE = "USD" }.insert();
             new CYRILIXConcurExtract
             {
-                BatchType = BECBATCHTYPEENUM.Payment_Confirmations, ExtractName = "PAY", ConcurDelimiter = "|", ConcurVersion = AlvobexConcurVersion.Standard,
+                BatchType = BECBATCHTYPEENUM.Payment_Confirmations, ExtractName = extract, ConcurDelimiter = "|", ConcurVersion = AlvobexConcurVersion.Standard,
                 BatchNumber = 2, Batchdate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6
             }.insert();
             void Map(BECMAPPINGDESTINATIONS destination, int field, string concurField) => new BECFIELDMAPPINGS { DESTINATIONID = destination, FieldNum = field, CONCURFIELD = concurField }.insert();
             Map(BECMAPPINGDESTINATIONS.Payment_Table, (int)BICPAYMENTJOURNAL.Name, "'GenJrn'");
-            Map(BECMAPPINGDESTINATIONS.Payment_Transaction, (int)BICPAYMENTTRANS.Vendor_ID, "'V100'");
+            Map(BECMAPPINGDESTINATIONS.Payment_Transaction, (int)BICPAYMENTTRANS.Vendor_ID, vendorField);
             Map(BECMAPPINGDESTINATIONS.Payment_Transaction, (int)BICPAYMENTTRANS.Payment_Amount, "7");
             Map(BECMAPPINGDESTINATIONS.Payment_Transaction, (int)BICPAYMENTTRANS.Offset_Account_Key_1, "'6100'");
             new BECBATCHHEADER { BECBATCHID = "EC" + company, BATCHTYPE = BECBATCHTYPEENUM.Payment_Confirmations }.insert();
@@ -49,9 +47,43 @@ namespace RunnerTests
             var runner = new AXEvents.RunExpenseBatch { AlvobexBatchId = "EC" + company };
             var settings = Business.DynamicsAX.Expense.Settings.GetSettings();
             var token = Business.DynamicsAX.Expense.ConcurToken.FindCurrentToken(settings);
-            var batch = ProcessBehindTheLicenceCheck(new ExpenseConfirmationTasks(runner, DateTime.UtcNow.Date, token, settings, runner.ProcessingMessage) { DimensionDelimiter = "-" });
+            return ProcessBehindTheLicenceCheck(new ExpenseConfirmationTasks(runner, DateTime.UtcNow.Date, token, settings, runner.ProcessingMessage) { DimensionDelimiter = "-" });
+        }
 
-            AssertSettledPayment(batch, openTrans);
+        private static void PostedReport(string reportNumber, string voucher)
+        {
+            new BECBATCHDETAIL { SUCCESS = NoYes.Yes, DESTINATIONID = BECDESTINATIONS.LedgerJournal, CONCURREPORTNUMBER = reportNumber, AXID = voucher, COMPANYID = Companies.Current, CURRENCYCODE = "USD" }.insert();
+        }
+
+        [Fact]
+        public void ExpenseConfirmationSettlesThePostedReport()
+        {
+            long openTrans = PostedRequestVoucher();
+            PostedReport("R5~V100", "GJ-0900");
+
+            AssertSettledPayment(RunExpenseConfirmation("PAY", "'V100'"), openTrans);
+        }
+
+        /// <summary>Payments to two vendors in one run are a line each, settled against each vendor's own request.</summary>
+        [Fact]
+        public void ConfirmationPayingTwoVendorsGivesEachItsOwnSettledLine()
+        {
+            var open = new Dictionary<string, long>();
+            foreach (var (vendor, report, voucher, amount) in new[] { ("V300", "R6", "GJ-0901", 88.25m), ("V310", "R7", "GJ-0902", 142.75m) })
+            {
+                new VendTable { AccountNum = vendor, Currency = "USD" }.insert();
+                open[vendor] = PostedRequestVoucher(vendor, voucher, amount);
+                PostedReport(report + "~" + vendor, voucher);
+            }
+
+            var batch = RunExpenseConfirmation("PAY2", "8");
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            var marks = new QueryCollection<SpecTrans>(new AXQueryProvider(null)).ToList();
+            var payments = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).Where(l => l.AmountCurDebit != 0m).ToList()
+                .Select(l => (DimensionAttributeValueCombination.find(l.LedgerDimension).DisplayValue, l.AmountCurDebit, marks.Single(m => m.SpecRecId == l.RecId).RefRecId))
+                .OrderBy(p => p.DisplayValue);
+            Assert.Equal(new[] { ("V300", 88.25m, open["V300"]), ("V310", 142.75m, open["V310"]) }, payments);
         }
 
         [Fact]

@@ -36,7 +36,7 @@ namespace RunnerTests
             return ProcessBehindTheLicenceCheck(new InvoiceTasks(runner, DateTime.UtcNow.Date, token, settings, runner.ProcessingMessage) { DimensionDelimiter = settings.DimensionDelimter });
         }
 
-        private void MapJournal()
+        private void MapJournal(string vendor = "V100")
         {
             string company = Companies.Current;
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table, (int)AlvobexLJOURNAL.Name, "'GenJrn'");
@@ -45,7 +45,7 @@ namespace RunnerTests
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Amount, "7");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Expense_Dimension_1, "'6100'");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Account_Type, "'Vend'");
-            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Dimension_1, "'V100'");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Dimension_1, $"'{vendor}'");
         }
 
         [Fact]
@@ -59,6 +59,18 @@ namespace RunnerTests
             Assert.Equal("1 Successful request", batch.ResultMessage);
             var lines = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).ToList();
             Assert.Equal(new[] { (10m, 0m), (0m, 10m) }, lines.OrderBy(l => l.AmountCurCredit).Select(l => (l.AmountCurDebit, l.AmountCurCredit)));
+        }
+
+        [Fact]
+        public void RequestForAVendorWithNoRecordIsRefusedAndWritesNoLine()
+        {
+            MapJournal("V999");
+
+            var batch = RunRequests();
+
+            Assert.NotEqual(3, batch.BatchStatus);
+            Assert.Contains("invalid AccountDimensionId", batch.ErrorLog);
+            Assert.Empty(new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).ToList());
         }
 
         /// <summary>

@@ -17,9 +17,14 @@ namespace Dynamics.AX.Application
         public string AccountNum { get => this.Get<string>(); set => this.Set(value); }
         public long DefaultDimension { get => this.Get<long>(); set => this.Set(value); }
 
+        public static CustTable find(string _accountNum, bool _forUpdate = false)
+        {
+            return FindFirst<CustTable>(_forUpdate, "AccountNum", _accountNum);
+        }
+
         public static CustTable findByLedgerDimension(long _ledgerDimension, bool _forUpdate = false)
         {
-            return FindFirst<CustTable>(_forUpdate, "AccountNum", DimensionAttributeValueCombination.find(_ledgerDimension).DisplayValue);
+            return find(DimensionAttributeValueCombination.find(_ledgerDimension).DisplayValue, _forUpdate);
         }
     }
 

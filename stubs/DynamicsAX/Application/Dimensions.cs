@@ -376,9 +376,15 @@ namespace Dynamics.AX.Application
     public class LedgerDynamicAccountHelper
     {
         /// <summary>The ledger dimension of an account number: for a ledger account the main account
-        /// and values separated by "-", for the other types the account itself.</summary>
+        /// and values separated by "-", for the other types the account itself; none (0) for a vendor
+        /// or customer that has no record.</summary>
         public static long getDynamicAccountFromAccountNumber(string _accountNumber, LedgerJournalACType _accountType)
         {
+            if ((_accountType == (LedgerJournalACType)PredefinedFunctions.EnumSymbol2EnumValue("LedgerJournalACType", "Vend") && VendTable.find(_accountNumber).RecId == 0)
+                || (_accountType == (LedgerJournalACType)PredefinedFunctions.EnumSymbol2EnumValue("LedgerJournalACType", "Cust") && CustTable.find(_accountNumber).RecId == 0))
+            {
+                return 0;
+            }
             string mainAccountId = _accountType == LedgerJournalACType.Ledger ? _accountNumber.Split('-')[0] : "";
             return DimensionAttributeValueCombination.findOrCreate(_accountNumber, mainAccountId).RecId;
         }
