@@ -118,7 +118,7 @@ namespace BusinessTests
                 Assert.Equal(("12.5", "2.5", "VAT20"), (lines[0].GetValue("amountGross"), lines[1].GetValue("amountTax"), lines[1].GetValue("taxCode")));
                 Assert.True(lines[0].hasTax);
                 Assert.False(lines[2].hasTax);
-                Assert.Equal(("doc-1", "R1", "Ann", "Y", "50", "3"), (lines[2].GetValue("id"), lines[2].GetValue("reportId"), lines[2].GetValue("employeeFirstName"), lines[2].GetValue("entryisBillable"), lines[2].GetValue("allocationPercentage"), lines[2].GetValue("revisionNumber")));
+                Assert.Equal(("doc-1", "R1", "Ann", "Y", "50", "3"), (lines[2].GetValue("id"), lines[2].GetValue("reportId"), lines[2].GetValue("employeeFirstName"), lines[2].GetValue("entryIsBillable"), lines[2].GetValue("allocationPercentage"), lines[2].GetValue("revisionNumber")));
             }
             finally
             {

@@ -554,9 +554,8 @@ namespace Business.Concur
         {
 
             System.Reflection.FieldInfo[] sourceFields = source.GetType().GetFields();
-            // Public instance fields are matched by name, ignoring case. A value of another simple
-            // type is converted (numbers to text in the invariant culture); one that does not
-            // convert, or an array into a single value, is not copied. Properties are never copied.
+            // Only public instance fields whose name and type both match get copied. Properties
+            // are never copied.
             foreach (System.Reflection.FieldInfo sourceField in sourceFields)
             {
                 if (sourceField != null)
@@ -568,22 +567,12 @@ namespace Business.Concur
                     // clear a field that is already set.
                     if (sourceFieldValue != null)
                     {
-                        var destField = GetType().GetField(sourceFieldName, System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.IgnoreCase);
+                        var destField = GetType().GetField(sourceFieldName);
                         if (destField != null)
                         {
                             if (destField.FieldType == sourceField.FieldType)
                             {
                                 destField.SetValue(this, sourceFieldValue);
-                            }
-                            else if (sourceFieldValue is IConvertible)
-                            {
-                                try
-                                {
-                                    destField.SetValue(this, Convert.ChangeType(sourceFieldValue, destField.FieldType, System.Globalization.CultureInfo.InvariantCulture));
-                                }
-                                catch (Exception ex) when (ex is FormatException || ex is InvalidCastException || ex is OverflowException)
-                                {
-                                }
                             }
                         }
                     }

@@ -170,9 +170,9 @@ namespace Business.Concur
         public string reportStartDate;
         public string reportSubmitDate;
         public string reportUserDefinedDate;
-        public long revisionNumber;
+        public string revisionNumber;
         public decimal totalApprovedAmount;
-        public long versionId;
+        public string versionId;
         public string cardAccountID;
         public string cardProgramTypeCode;
         public string cardStatementPeriodEndDate;
@@ -276,7 +276,7 @@ namespace Business.Concur
         public decimal entryExchangeRate;
         public string entryExchangeRateDirection;
         public string entryId;
-        public string entryisBillable;
+        public string entryIsBillable;
         public string entryIsPersonal;
         public string entryLocationCityName;
         public string entryLocationName;
@@ -346,11 +346,7 @@ namespace Business.Concur
         public string allocationCustom19Value;
         public string allocationCustom20Value;
         public string allocationId;
-        /// <summary>
-        /// Kept as a string here, while the invoice line holds the same name as decimal, so values
-        /// copied by name must match each type separately.
-        /// </summary>
-        public string allocationPercentage;
+        public decimal allocationPercentage;
         public string accountingTransactionType;
         public decimal? amountGrossCard;
         public decimal amountGross;

@@ -13,10 +13,10 @@ namespace Business.Concur
         public decimal amountNetInvoice;
         public decimal amountShippingTotal;
         public decimal amountTax;
-        public decimal amountVAT1;
-        public decimal amountVAT2;
-        public decimal amountVAT3;
-        public decimal amountVAT4;
+        public decimal amountVat1;
+        public decimal amountVat2;
+        public decimal amountVat3;
+        public decimal amountVat4;
         public string clearingAccountCode;
         public string currencyAlphaCode;
         public string deliverySlipNumber;
@@ -31,18 +31,18 @@ namespace Business.Concur
         public string invoiceImageId;
         public string poNumber;
         public string liabilityAccountCode;
-        public string requestTotal;
+        public decimal requestTotal;
         public string submitDate;
         public string isTest;
         public string ledgerCode;
         public string ledgerName;
         public string multiplePurchaseOrder;
-        public decimal netPaymentTermDays;
+        public string netPaymentTermDays;
         public string paymentDueDate;
         public string payMethodType;
         public string postingDate;
         public string processCompleteDate;
-        public int reqKey;
+        public long reqKey;
         public string requestCreationDate;
         public string requestCustom1Code;
         public string requestCustom2Code;
@@ -107,7 +107,7 @@ namespace Business.Concur
         public string requestOrgUnit5Value;
         public string requestOrgUnit6Value;
         public string requestTitle;
-        public long revisionNumber;
+        public string revisionNumber;
         public string vendorInvoiceNumber;
         public string versionId;
         public string employeeCustom1Code;
@@ -226,7 +226,7 @@ namespace Business.Concur
         public string lineItemDeliverySlipNumber;
         public string lineItemDescription;
         public string lineItemPurchaseOrderNumber;
-        public string lineItemQuantity;
+        public decimal lineItemQuantity;
         public int lineItemSequenceOrder;
         public decimal lineItemUnitPrice;
         /// <summary>
@@ -281,7 +281,7 @@ namespace Business.Concur
         public string allocationCustom18Value;
         public string allocationCustom19Value;
         public string allocationCustom20Value;
-        public int allocationKey;
+        public long allocationKey;
         public decimal allocationPercentage;
         public decimal amountShipping;
         public string accountCode;
