@@ -12,16 +12,20 @@ namespace ConcurTests
 {
     /// <summary>
     /// Starts the Concur stand-in on two free loopback ports (http, and https for the logon) with a
-    /// tenant written here, and points the client's proxy setting at the http one.
+    /// tenant (by default the one written here), and points the client's proxy setting at the http one.
     /// </summary>
-    public sealed class ConcurServerFixture : IDisposable
+    public class ConcurServerFixture : IDisposable
     {
-        public const string Key = "testConsumerKey", Secret = "testConsumerSecret";
+        public const string Key = "testConsumerKey", Secret = "testConsumerSecret", Login = "ann@example.com", Password = "ann-pw";
         public readonly int HttpPort = FreePort(), TlsPort = FreePort();
         private readonly string dataFile = Path.GetTempFileName();
         private readonly WebApplication server;
 
-        public ConcurServerFixture()
+        public ConcurServerFixture() : this(Tenant())
+        {
+        }
+
+        protected ConcurServerFixture(JsonObject tenant)
         {
             string dir = AppContext.BaseDirectory;
             while (!File.Exists(Path.Combine(dir, "Integration.slnx"))) dir = Path.GetDirectoryName(dir);
@@ -29,7 +33,7 @@ namespace ConcurTests
             // .ci/run makes and trusts the certificate; this makes it when the tests run alone.
             Process.Start("bash", Path.Combine(stub, "make-cert.sh")).WaitForExit();
 
-            File.WriteAllText(dataFile, Tenant().ToJsonString());
+            File.WriteAllText(dataFile, tenant.ToJsonString());
             server = ConcurServer.ConcurServerApp.Build(new[]
             {
                 "--urls", $"http://127.0.0.1:{HttpPort};https://127.0.0.1:{TlsPort}", "--data", dataFile,
@@ -37,8 +41,11 @@ namespace ConcurTests
             });
             server.StartAsync().GetAwaiter().GetResult();
             AppSettings.Instance.ConcurUseProxy = true;
-            AppSettings.Instance.ConcurProxyInstanceUrl = $"http://127.0.0.1:{HttpPort}/";
+            AppSettings.Instance.ConcurProxyInstanceUrl = ProxyUrl;
         }
+
+        public string ProxyUrl => $"http://127.0.0.1:{HttpPort}/";
+        public string Domain => $"127.0.0.1:{TlsPort}";
 
         private static int FreePort()
         {
@@ -49,10 +56,10 @@ namespace ConcurTests
             return port;
         }
 
-        public TestToken Logon(string login = "ann@example.com", string password = "ann-pw")
+        public TestToken Logon(string login = Login, string password = Password)
         {
             var token = new TestToken();
-            ConcurRequests.Logon($"127.0.0.1:{TlsPort}", Key, login, password, token);
+            ConcurRequests.Logon(Domain, Key, login, password, token);
             return token;
         }
 

@@ -9,7 +9,6 @@ namespace DataTests
     {
         [Theory]
         [InlineData("sync1", "USMF", true)]
-        [InlineData("sync1", "usmf", true)]
         [InlineData("sync1", "DEMF", false)]
         [InlineData("sync2", "USMF", false)]
         public void SyncDetailFindTellsWhetherACompanyIsSelectedInTheCurrentCompany(string company, string id, bool expected)

@@ -31,20 +31,7 @@ namespace RunnerTests
         public void ExpenseReportFromEachSourceIsPostedAsAJournalVoucher(BECSOURCES source, string amountField)
         {
             string company = Companies.Current;
-            SetSource(source);
-            new CYRILIXConcurExtract
-            {
-                BatchType = BECBATCHTYPEENUM.Payment_Requests, ExtractName = "SAE", ConcurDelimiter = "|", ConcurVersion = AlvobexConcurVersion.Standard,
-                BatchNumber = 2, Batchdate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6
-            }.insert();
-            Map((int)AlvobexLJOURNAL.Name, "'GenJrn'", BECMAPPINGDESTINATIONS.Ledger_Journal_Table);
-            Map((int)AlvobexLJTRANS.Credit_Posting_Company, $"'{company}'");
-            Map((int)AlvobexLJTRANS.Expense_Line_Company, $"'{company}'");
-            Map((int)AlvobexLJTRANS.Amount, amountField);
-            Map((int)AlvobexLJTRANS.Expense_Dimension_1, "'6100'");
-            Map((int)AlvobexLJTRANS.Company_Credit_Account_Type, "'Vend'");
-            Map((int)AlvobexLJTRANS.Company_Credit_Dimension_1, "'V100'");
-            new BECBATCHHEADER { BECBATCHID = "EX" + company, BATCHTYPE = BECBATCHTYPEENUM.Payment_Requests }.insert();
+            SetUp(source, amountField, "'6100'", "'V100'");
             new BRITTSAEFILES { BATCHID = "EX" + company, SAEFILE = "Extract\nDETAIL|B1|2026-06-01|R1|Trip one|DR|10.00\n" }.insert();
 
             var runner = new AXEvents.RunExpenseBatch { AlvobexBatchId = "EX" + company };
@@ -78,20 +65,7 @@ namespace RunnerTests
         public void ReportThatCannotBePostedIsSkippedOrFailed(string expenseAccount, string vendor, short status, string message, string log)
         {
             string company = Companies.Current;
-            SetSource(BECSOURCES.ExtractAPI);
-            new CYRILIXConcurExtract
-            {
-                BatchType = BECBATCHTYPEENUM.Payment_Requests, ExtractName = "SAE", ConcurDelimiter = "|", ConcurVersion = AlvobexConcurVersion.Standard,
-                BatchNumber = 2, Batchdate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6
-            }.insert();
-            Map((int)AlvobexLJOURNAL.Name, "'GenJrn'", BECMAPPINGDESTINATIONS.Ledger_Journal_Table);
-            Map((int)AlvobexLJTRANS.Credit_Posting_Company, $"'{company}'");
-            Map((int)AlvobexLJTRANS.Expense_Line_Company, $"'{company}'");
-            Map((int)AlvobexLJTRANS.Amount, "7");
-            Map((int)AlvobexLJTRANS.Expense_Dimension_1, expenseAccount);
-            Map((int)AlvobexLJTRANS.Company_Credit_Account_Type, "'Vend'");
-            Map((int)AlvobexLJTRANS.Company_Credit_Dimension_1, vendor);
-            new BECBATCHHEADER { BECBATCHID = "EX" + company, BATCHTYPE = BECBATCHTYPEENUM.Payment_Requests }.insert();
+            SetUp(BECSOURCES.ExtractAPI, "7", expenseAccount, vendor);
 
             var runner = new AXEvents.RunExpenseBatch { AlvobexBatchId = "EX" + company };
             var settings = Business.DynamicsAX.Expense.Settings.GetSettings();
@@ -101,6 +75,26 @@ namespace RunnerTests
             Assert.Equal((status, message), (batch.BatchStatus, batch.ResultMessage));
             Assert.Contains(log, batch.ErrorLog);
             Assert.Empty(new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).ToList());
+        }
+
+        /// <summary>An expense batch of the given source over the SAE extract, its journal mapped to the given amount field, expense account and vendor.</summary>
+        private void SetUp(BECSOURCES source, string amountField, string expenseAccount, string vendor)
+        {
+            string company = Companies.Current;
+            SetSource(source);
+            new CYRILIXConcurExtract
+            {
+                BatchType = BECBATCHTYPEENUM.Payment_Requests, ExtractName = "SAE", ConcurDelimiter = "|", ConcurVersion = AlvobexConcurVersion.Standard,
+                BatchNumber = 2, Batchdate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6
+            }.insert();
+            Map((int)AlvobexLJOURNAL.Name, "'GenJrn'", BECMAPPINGDESTINATIONS.Ledger_Journal_Table);
+            Map((int)AlvobexLJTRANS.Credit_Posting_Company, $"'{company}'");
+            Map((int)AlvobexLJTRANS.Expense_Line_Company, $"'{company}'");
+            Map((int)AlvobexLJTRANS.Amount, amountField);
+            Map((int)AlvobexLJTRANS.Expense_Dimension_1, expenseAccount);
+            Map((int)AlvobexLJTRANS.Company_Credit_Account_Type, "'Vend'");
+            Map((int)AlvobexLJTRANS.Company_Credit_Dimension_1, vendor);
+            new BECBATCHHEADER { BECBATCHID = "EX" + company, BATCHTYPE = BECBATCHTYPEENUM.Payment_Requests }.insert();
         }
 
         private static void SetSource(BECSOURCES source)

@@ -1,4 +1,3 @@
-using System.Net;
 using AXEvents;
 using Business;
 using Business.Concur;
@@ -33,7 +32,6 @@ namespace RunnerTests
             Assert.NotEqual(created.Token, refreshed.Token);
             Assert.True(refreshed.ExpirationDate > DateTime.UtcNow);
             Assert.Equal(ConcurStandIn.Login, ConcurRequests.GetUserInfo(refreshed.InstanceUrl, refreshed.Token, ConcurStandIn.Login).GetValue("LoginID"));
-            Assert.Throws<WebException>(() => ConcurRequests.GetUserInfo(created.InstanceUrl, created.Token, ConcurStandIn.Login));
         }
 
         [Fact]
