@@ -38,7 +38,6 @@ namespace Dynamics.AX.Application
     /// a triangulation through another currency, which the stand-in has none of.</summary>
     public class ExchangeRateHelper : XppObjectBase
     {
-        private Ledger ledger;
         private string fromCurrency;
         private string toCurrency;
         private long rateType;
@@ -47,7 +46,7 @@ namespace Dynamics.AX.Application
         public static ExchangeRateHelper newExchangeDate(long _ledger, string _fromCurrency, Date _date)
         {
             Ledger ledger = Ledger.find(_ledger);
-            return new ExchangeRateHelper { ledger = ledger, fromCurrency = _fromCurrency, toCurrency = ledger.AccountingCurrency, rateType = ledger.DefaultExchangeRateType, date = _date };
+            return new ExchangeRateHelper { fromCurrency = _fromCurrency, toCurrency = ledger.AccountingCurrency, rateType = ledger.DefaultExchangeRateType, date = _date };
         }
 
         public string parmToCurrency(string _toCurrency)

@@ -192,12 +192,11 @@ namespace Dynamics.AX.Application
     /// <summary>The totals of a purchase order; its tax is the tax kept for its lines.</summary>
     public class PurchTotals : XppObjectBase
     {
-        private PurchTable purchTable;
         private Tax purchTax;
 
         public static PurchTotals newPurchTable(PurchTable _purchTable)
         {
-            return new PurchTotals { purchTable = _purchTable };
+            return new PurchTotals();
         }
 
         public void calc()
