@@ -1,5 +1,3 @@
-using System;
-using System.Net;
 using Business;
 using Business.Concur;
 
@@ -15,37 +13,13 @@ namespace AXEvents
         public static IConcurToken CreateToken(string user, string password)
         {
             var settings = Business.DynamicsAX.Expense.Settings.GetSettings();
-            var token = new Business.DynamicsAX.Expense.ConcurToken(settings);
-            try
-            {
-                ConcurRequests.Logon(settings.ConcurDomain, settings.ConcurKey, user, password, token);
-            }
-            catch (WebException e) when (e.Status == WebExceptionStatus.ProtocolError)
-            {
-                return null; // Concur refused the logon
-            }
-            return token;
+            return TokenEvents.CreateToken(settings, new Business.DynamicsAX.Expense.ConcurToken(settings), user, password);
         }
 
         public static IConcurToken RefreshToken(string instanceUrl, string refreshToken)
         {
             var settings = Business.DynamicsAX.Expense.Settings.GetSettings();
-            Tuple<string, DateTime> refreshed;
-            try
-            {
-                refreshed = ConcurRequests.GetRefreshedToken(instanceUrl, refreshToken, settings.ConcurKey, settings.ConcurSecret);
-            }
-            catch (WebException e) when (e.Status == WebExceptionStatus.ProtocolError)
-            {
-                return null; // Concur refused the refresh token
-            }
-            return new Business.DynamicsAX.Expense.ConcurToken(settings)
-            {
-                Token = refreshed.Item1,
-                ExpirationDate = refreshed.Item2,
-                InstanceUrl = instanceUrl,
-                RefreshToken = refreshToken
-            };
+            return TokenEvents.RefreshToken(settings, new Business.DynamicsAX.Expense.ConcurToken(settings), instanceUrl, refreshToken);
         }
 
         /// <summary>
