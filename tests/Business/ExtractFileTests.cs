@@ -13,9 +13,9 @@ namespace BusinessTests
             "DETAIL|B7|2024-01-31|R1|Trip one|DR|20.50|Ann|X\n" +
             "DETAIL|B7|2024-01-31|R2|Trip two|CR|5.00|Bob|X\n";
 
-        private static ExtractDefinition Definition() => new ExtractDefinition
+        private static Business.DynamicsAX.Invoice.ConcurExtract Definition() => new Business.DynamicsAX.Invoice.ConcurExtract
         {
-            BatchNumber = 2, BatchDate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6, TotalAmount = 7
+            Delimiter = "|", BatchNumber = 2, BatchDate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6, TotalAmount = 7
         };
 
         private static MemoryStream Text(string text) => new MemoryStream(Encoding.UTF8.GetBytes(text));

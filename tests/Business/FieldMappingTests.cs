@@ -27,7 +27,7 @@ namespace BusinessTests
         {
             var entry = Level($"<ExpenseEntry><ExpenseTypeCode>{expenseType}</ExpenseTypeCode><Custom1><Code>100</Code><Value>Sales</Value></Custom1></ExpenseEntry>");
 
-            var value = Value("(ExpenseTypeCode?AIRFR~LODNG:('6100')|_:('6999') Custom1)", new FieldMappingRow(), entry);
+            var value = Value("(ExpenseTypeCode?AIRFR~LODNG:('6100')|_:('6999') Custom1)", new Business.DynamicsAX.Invoice.FieldMapping(), entry);
 
             Assert.Equal(expected, value);
         }
@@ -38,9 +38,9 @@ namespace BusinessTests
             var allocation = Level("<Allocation><Custom2>ALLOC</Custom2></Allocation>");
             var entry = Level("<ExpenseEntry><Custom2>ENTRY</Custom2></ExpenseEntry>");
 
-            Assert.Equal("ALLOC", Value("Custom2", new FieldMappingRow(), allocation, entry));
-            Assert.Equal("ENTRY", Value("Custom2", new FieldMappingRow { ExpenseEntry = true }, allocation, entry));
-            Assert.Null(Value("Custom2", new FieldMappingRow { JournalEntry = true }, allocation, entry));
+            Assert.Equal("ALLOC", Value("Custom2", new Business.DynamicsAX.Invoice.FieldMapping(), allocation, entry));
+            Assert.Equal("ENTRY", Value("Custom2", new Business.DynamicsAX.Invoice.FieldMapping { ExpenseEntry = true }, allocation, entry));
+            Assert.Null(Value("Custom2", new Business.DynamicsAX.Invoice.FieldMapping { JournalEntry = true }, allocation, entry));
         }
 
         [Theory]
@@ -50,7 +50,7 @@ namespace BusinessTests
         {
             var entry = Level("<ExpenseEntry><Custom1><Code>100</Code><Value>Sales</Value></Custom1></ExpenseEntry>");
 
-            Assert.Equal(expected, Value("Custom1", new FieldMappingRow { ListObject = listObject }, entry));
+            Assert.Equal(expected, Value("Custom1", new Business.DynamicsAX.Invoice.FieldMapping { ListObject = listObject }, entry));
         }
 
         [Theory]
@@ -62,7 +62,7 @@ namespace BusinessTests
         {
             var entry = Level("<ExpenseEntry><Code>(A)B</Code></ExpenseEntry>");
 
-            Assert.Equal(expected, Value(expression, new FieldMappingRow(), entry));
+            Assert.Equal(expected, Value(expression, new Business.DynamicsAX.Invoice.FieldMapping(), entry));
         }
 
         [Fact]

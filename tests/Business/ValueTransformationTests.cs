@@ -5,7 +5,7 @@ namespace BusinessTests
 {
     public class ValueTransformationTests : AppSettingsTest
     {
-        private static RawTransformation Rule(int sourceField, string op, string sourceValue, int field, string value, int group = 0, int destination = 2, bool grouped = false, DateTime? expiration = null) => new RawTransformation
+        private static Business.DynamicsAX.Invoice.ValueTransformation Rule(int sourceField, string op, string sourceValue, int field, string value, int group = 0, int destination = 2, bool grouped = false, DateTime? expiration = null) => new Business.DynamicsAX.Invoice.ValueTransformation
         {
             Source = new VTSource { FieldId = sourceField, Operator = op, Value = sourceValue },
             TransformFieldId = field,

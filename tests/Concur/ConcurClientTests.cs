@@ -67,7 +67,7 @@ namespace ConcurTests
         [Fact]
         public void ExtractFilesAreFetchedUnzippedAndParsed()
         {
-            var definition = new ExtractDefinition { DefinitionName = "SAE", BatchNumber = 2, BatchDate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6, TotalAmount = 7 };
+            var definition = new Business.DynamicsAX.Invoice.ConcurExtract { DefinitionName = "SAE", Delimiter = "|", BatchNumber = 2, BatchDate = 3, RequestNumber = 4, RequestName = 5, DebitOrCredit = 6, TotalAmount = 7 };
 
             var summaries = ConcurRequests.GetExtractFiles(token.InstanceUrl, token.Token, new[] { definition }, new DateTime(2026, 1, 1)).ToList();
 
