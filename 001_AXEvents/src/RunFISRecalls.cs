@@ -16,7 +16,7 @@ namespace AXEvents
         /// </summary>
         public bool processAcknowledgement(string product, string batchId, FISAcknowledgeRequest request)
         {
-            IConcurToken token = FindToken(product);
+            IConcurToken token = FindToken(product == "invoice", out _);
             if (token == null)
                 return false;
             var response = ConcurRequests.PostFISAcknowledgements(token.InstanceUrl, token.Token, product, request.ToString());
@@ -28,7 +28,7 @@ namespace AXEvents
         /// </summary>
         public bool processRequest(string product, string batchId, FISPostingConfirmationRequest request)
         {
-            IConcurToken token = FindToken(product);
+            IConcurToken token = FindToken(product == "invoice", out _);
             if (token == null)
                 return false;
             request.finalizeDocument(default(int?));
@@ -36,11 +36,14 @@ namespace AXEvents
             return FISTransactions.logResponse((int)Business.Settings.FISResponseType.Recall, batchId, response);
         }
 
-        private static IConcurToken FindToken(string product)
+        /// <summary>
+        /// The current token of the invoice or the expense product, with that product's settings;
+        /// the client's proxy settings are set from them.
+        /// </summary>
+        internal static IConcurToken FindToken(bool invoice, out ISettings settings)
         {
-            ISettings settings;
             IConcurToken token;
-            if (product == "invoice")
+            if (invoice)
             {
                 var invoiceSettings = Business.DynamicsAX.Invoice.Settings.GetSettings();
                 settings = invoiceSettings;

@@ -25,23 +25,8 @@ namespace AXEvents
         {
             try
             {
-                ISettings settings;
-                IConcurToken token;
-                if (Product == (short)FISSyncProduct.Expense)
-                {
-                    var expenseSettings = Business.DynamicsAX.Expense.Settings.GetSettings();
-                    settings = expenseSettings;
-                    token = Business.DynamicsAX.Expense.ConcurToken.FindCurrentToken(expenseSettings);
-                }
-                else
-                {
-                    var invoiceSettings = Business.DynamicsAX.Invoice.Settings.GetSettings();
-                    settings = invoiceSettings;
-                    token = Business.DynamicsAX.Invoice.ConcurToken.FindCurrentToken(invoiceSettings);
-                }
+                IConcurToken token = RunFISRecalls.FindToken(Product != (short)FISSyncProduct.Expense, out ISettings settings);
                 AppSettings.Instance.DateTimeFormat = settings.DateFormat;
-                AppSettings.Instance.ConcurProxyInstanceUrl = settings.ConcurProxyInstanceUrl;
-                AppSettings.Instance.ConcurUseProxy = settings.ConcurUseProxy;
 
                 new FISTransactionsSync(this, token, settings, new TasksBase.ProcessingMessage(ProcessingMessage)).ProcessBatch();
             }
