@@ -24,6 +24,20 @@ namespace FormsTests
 
         internal static FormDataSource DataSource(FormRun form, string name) => (FormDataSource)form.dataSource(name);
 
+        /// <summary>Opens the control's lookup and picks its first row, as a user would.</summary>
+        internal static void LookupFirstRow(FormStringControl field)
+        {
+            SysTableLookup.PickRow = 0;
+            try
+            {
+                field.lookup();
+            }
+            finally
+            {
+                SysTableLookup.PickRow = null;
+            }
+        }
+
         /// <summary>
         /// The expense settings and a current Concur token of the company: the client goes to the
         /// Concur replacement through the settings' proxy fields.

@@ -65,15 +65,7 @@ namespace FormsTests
                 filter.modified();
 
                 FormStringControl field = FormHost.Control<FormStringControl>(form, "StringEdit");
-                SysTableLookup.PickRow = 0;
-                try
-                {
-                    field.lookup();
-                }
-                finally
-                {
-                    SysTableLookup.PickRow = null;
-                }
+                FormHost.LookupFirstRow(field);
                 Assert.Equal(firstField, field.text());
                 form.close();
             }

@@ -28,15 +28,7 @@ namespace FormsTests
                 Assert.Equal(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, ((BECVALUETRANSFORMATIONS)rules.cursor()).DESTINATIONID);
 
                 FormStringControl field = FormHost.Control<FormStringControl>(form, "AXmappedField");
-                SysTableLookup.PickRow = 0;
-                try
-                {
-                    field.lookup();
-                }
-                finally
-                {
-                    SysTableLookup.PickRow = null;
-                }
+                FormHost.LookupFirstRow(field);
                 Assert.Equal("Credit_Posting_Company", field.text());
                 form.close();
             }
