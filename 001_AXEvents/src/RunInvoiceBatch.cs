@@ -55,8 +55,8 @@ namespace AXEvents
                 ExecuteBatch();
 
                 // The outcome is read back from the batch record rather than taken from
-                // ExecuteBatch, because ExecuteBatch swallows every exception and gives no result
-                // of its own.
+                // ExecuteBatch, because ExecuteBatch gives no result of its own and only throws
+                // when processing fails.
                 object[] batchResults = paymentBatchesForm.isBatchSuccessful(AxRecId);
                 AlvobexBATCHSTATUS batchStatus = (AlvobexBATCHSTATUS)batchResults[0];
                 string batchOutputText = (string)batchResults[1];
@@ -125,8 +125,8 @@ namespace AXEvents
                         else
                             batch = new Business.DynamicsAX.InvoiceConfirmationTasks(this, processDate, token, settings, new TasksBase.ProcessingMessage(ProcessingMessage));
                         break;
-                    // Any other batch type raises an exception, which the catch below drops; no
-                    // task is run for it.
+                    // Any other batch type raises an exception, which the catch below passes on
+                    // to the caller; no task is run for it.
                     default:
                         throw new Exception("Invalid Batch Type chosen");
                 }
@@ -139,6 +139,7 @@ namespace AXEvents
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
