@@ -45,8 +45,8 @@ namespace AXEvents
 
                 ExecuteBatch();
 
-                // Success is taken from the batch record, because ExecuteBatch drops all
-                // exceptions and reports nothing back.
+                // Success is taken from the batch record, because ExecuteBatch returns
+                // no result and reports nothing back.
                 object[] batchResults = poSyncForm.isBatchSuccessful(AxRecId);
                 AlvobexBATCHSTATUS batchStatus = (AlvobexBATCHSTATUS)batchResults[0];
                 string batchOutputText = (string)batchResults[1];
@@ -96,6 +96,7 @@ namespace AXEvents
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
