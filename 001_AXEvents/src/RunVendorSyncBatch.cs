@@ -45,8 +45,8 @@ namespace AXEvents
 
                 ExecuteBatch();
 
-                // The final status is read from the batch record, since ExecuteBatch drops all
-                // exceptions and gives no result.
+                // The final status is read from the batch record, since ExecuteBatch gives no
+                // result.
                 object[] batchResults = vendorSyncForm.isBatchSuccessful(AxRecId);
                 AlvobexBATCHSTATUS batchStatus = (AlvobexBATCHSTATUS)batchResults[0];
                 string batchOutputText = (string)batchResults[1];
@@ -97,6 +97,7 @@ namespace AXEvents
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
