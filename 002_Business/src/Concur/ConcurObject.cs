@@ -18,7 +18,21 @@ namespace Business.Concur
 		public IConcurObject UserProfile { get; set; }
 		public String EmployeeID { get; set; }
 		public String LoginID { get; set; }
-		public Boolean GetReceiptImage { get; set; }
+		private Boolean getReceiptImage;
+		public Boolean GetReceiptImage
+		{
+			get { return getReceiptImage; }
+			set
+			{
+				getReceiptImage = value;
+				if (Lists != null)
+					foreach (ConcurObject c in Lists.Values.SelectMany(l => l).OfType<ConcurObject>())
+						c.GetReceiptImage = value;
+				if (Objects != null)
+					foreach (ConcurObject c in Objects.Values.OfType<ConcurObject>())
+						c.GetReceiptImage = value;
+			}
+		}
 
         private XmlNode node;
         public Dictionary<string, List<IConcurObject>> Lists { get; set; }
