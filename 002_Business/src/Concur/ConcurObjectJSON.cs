@@ -10,7 +10,7 @@ namespace Business.Concur
 {
     /// <summary>
     /// Wraps a JSON object; arrays become Lists and nested objects become Objects, keyed by
-    /// property path.
+    /// property name.
     /// </summary>
     public class ConcurObjectJSON : IConcurObject
     {
@@ -174,23 +174,24 @@ namespace Business.Concur
         {
             foreach (JToken t in newObject.Children())
             {
+                string key = ((JProperty)t).Name;
                 foreach (JToken child in t.Children())
                 {
                     // Each property's value is a child token, and only array and object values are
                     // wrapped.
                     if (child.Type.ToString() == "Array")
                     {
-                        // Keys are JSON paths, so nested keys include dots, for example "a.b".
-                        if (!Lists.ContainsKey(t.Path))
-                            Lists[t.Path] = new List<IConcurObject>();
+                        // Keys are property names relative to this object.
+                        if (!Lists.ContainsKey(key))
+                            Lists[key] = new List<IConcurObject>();
 
                         // we know what this element will be like
                         foreach (JToken grandChild in child.Children())
-                            Lists[t.Path].Add(new ConcurObjectJSON(grandChild, this));
+                            Lists[key].Add(new ConcurObjectJSON(grandChild, this));
                     }
                     else if (child.Type.ToString() == "Object")
                     {
-                        Objects[t.Path] = new ConcurObjectJSON(child, this);
+                        Objects[key] = new ConcurObjectJSON(child, this);
                     }
                 }
             }
@@ -311,25 +312,30 @@ namespace Business.Concur
                 if (item.IsActive)
                 {
                     int count = item.LevelCodes.Count;
-                    // Values go into JSON without escaping, so quotes or backslashes in names or
-                    // codes produce invalid JSON.
-                    sb.Append(String.Format("\"shortCode\": \"{0}\", ", Helper.TruncateLongString(item.shortCode(), 60)));
-                    sb.Append(String.Format("\"value\": \"{0}\", ", Helper.TruncateLongString(item.Name, 60)));
+                    // Values are escaped before they go into JSON.
+                    sb.Append(String.Format("\"shortCode\": \"{0}\", ", JsonEscape(Helper.TruncateLongString(item.shortCode(), 60))));
+                    sb.Append(String.Format("\"value\": \"{0}\", ", JsonEscape(Helper.TruncateLongString(item.Name, 60))));
                     if (count > 1)
-                        sb.Append(String.Format("\"parentCode\": \"{0}\",", Helper.TruncateLongString(item.parentLongCode(), 60)));
+                        sb.Append(String.Format("\"parentCode\": \"{0}\",", JsonEscape(Helper.TruncateLongString(item.parentLongCode(), 60))));
                 }
                 else
                     return null;
             }
             else
             {
-                sb.Append(String.Format("\"code\": \"{0}\", ", Helper.TruncateLongString(item.longCode(), 60)));
+                sb.Append(String.Format("\"code\": \"{0}\", ", JsonEscape(Helper.TruncateLongString(item.longCode(), 60))));
                 if (!item.IsActive)
                     sb.Append("\"deleted\": true,");
                 else
-                    sb.Append(String.Format("\"value\": \"{0}\", ", Helper.TruncateLongString(item.Name, 60)));
+                    sb.Append(String.Format("\"value\": \"{0}\", ", JsonEscape(Helper.TruncateLongString(item.Name, 60))));
             }
             return String.Format("{{{0}}}, ", sb.ToString().TrimEnd(", ".ToCharArray()));
+        }
+
+        private static string JsonEscape(string s)
+        {
+            string quoted = JsonConvert.ToString(s ?? "");
+            return quoted.Substring(1, quoted.Length - 2);
         }
 		#endregion
 	}
