@@ -110,7 +110,7 @@ namespace Business.Concur
         {
             ExtractSummary summary = null;
             int lineNumber = 1;
-            foreach (var line in lines)
+            foreach (var line in lines ?? new List<ExtractLine>())
             {
                 // String == treats two nulls as equal, so adjacent rows that have no request
                 // number fall into one summary.
