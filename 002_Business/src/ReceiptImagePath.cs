@@ -105,11 +105,12 @@ namespace Business
                 if (receiptImageFilename.Substring(4, 1) == "1") fileParts.Add(detail.ID);
             }
             // With an entry, the expense type and amount are added; amount "25.500" becomes
-            // "25.5". Note that "100" also loses its zeros and becomes "1".
+            // "25.5", while "100" stays "100" and "100.00" becomes "100".
             if (entry != null)
             {
                 fileParts.Add(entry.GetValue("ExpenseTypeID"));
-                fileParts.Add(entry.GetValue("TransactionAmount").TrimEnd("0".ToCharArray()));
+                string amount = entry.GetValue("TransactionAmount");
+                fileParts.Add(amount.Contains(".") ? amount.TrimEnd('0').TrimEnd('.') : amount);
             }
 
             // Empty parts are dropped so no doubled or trailing underscores appear.
