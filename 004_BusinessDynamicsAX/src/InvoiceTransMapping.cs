@@ -25,6 +25,7 @@ namespace Business.DynamicsAX
         public InvoiceTransMapping(Mapping parent, int lineNum, IConcurObject[] levels) : base(parent.args)
         {            
             this._parent = parent;
+            this.lineNum = lineNum;
             this._levels = levels;
             this.SetConcurLevels(levels);                        
             this.allInvoiceFieldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList<IFieldMapping>();
