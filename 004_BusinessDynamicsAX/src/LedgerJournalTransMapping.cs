@@ -267,7 +267,9 @@ namespace Business.DynamicsAX
                 taxLineItem.Company = lineItem.Company;
                 taxLineItem.LineCompany = lineItem.LineCompany;
                 taxLineItem.LineNum = this.lineNum;
-                taxLineItem.Qty = lineItem.Qty;
+                taxLineItem.TransactionType = lineItem.TransactionType;
+                taxLineItem.JournalId = lineItem.JournalId;
+                if (qty != null) taxLineItem.Qty = qty.Value;
                 taxLineItem.CurrencyCode = lineItem.CurrencyCode;
                 taxLineItem.TransDate = lineItem.TransDate;
                 taxLineItem.ExchRate = lineItem.ExchRate;
