@@ -291,10 +291,10 @@ namespace Business.DynamicsAX
             if (transferPrice.HasValue)
                 project.TransferPrice = transferPrice.Value;
 
-            // Cost price is divided by quantity, except for a quantity of 0 or 1: price 100 with
-            // quantity 4 gives cost 25.
+            // Cost price is the line amount divided by quantity, except for a quantity of 0 or 1:
+            // amount 100 with quantity 4 gives cost 25.
             if (project.Qty != 0 && project.Qty != 1)
-                project.CostPrice = project.CostPrice / project.Qty;
+                project.CostPrice = lineItem.LineAmount / project.Qty;
             // A negative sales price flips both the project and line quantity, so calling this
             // twice would flip them back.
             if (project.SalesPrice < 0) //this is a credit memo
