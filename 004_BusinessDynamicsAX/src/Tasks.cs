@@ -168,6 +168,7 @@ namespace Business.DynamicsAX
                         }
                         foreach (IConcurObject current4 in current3.DetailsContainer.Details)
                         {
+                            string text6 = text3;
                             if (!((ReportResult)current3).Result)
                             {
                                 num++;
@@ -181,17 +182,17 @@ namespace Business.DynamicsAX
                             string errorStringsFromTuples = Tasks.GetErrorStringsFromTuples(base.Setting.PrintValidationMessages, mappedObject.ValidationErrors, current4.Name);
                             if (!string.IsNullOrEmpty(errorStringsFromTuples))
                             {
-                                text3 = text3 + "\r\n" + errorStringsFromTuples;
+                                text6 = text6 + "\r\n" + errorStringsFromTuples;
                             }
                             IBatchReport batchReport2 = this.BuildBatchReport(num4, current4, (ReportResult)current3, current3.Mapped);
                             batchReport2.CreateBatchReport();
                             string text4 = this.LogFISTransactions(mappedObject, current4, (ReportResult)current3);
                             if (!string.IsNullOrEmpty(text4))
                             {
-                                text3 = text3 + "\r\n" + text4;
+                                text6 = text6 + "\r\n" + text4;
                                 stringBuilder.Append(text4);
                             }
-                            this.SaveResponseDetails(batchReport2, (ReportResult)current3, current4, text3, mappedObject, current3.Mapped);
+                            this.SaveResponseDetails(batchReport2, (ReportResult)current3, current4, text6, mappedObject, current3.Mapped);
                             num4++;
                         }
                     }
