@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
                     ((Common)BECSETTINGS).Find(BECSETTINGS.__tablehandle());
                     ((Common)BECSETTINGS).FirstOnly();
                     ((Common)BECSETTINGS).EndFind();
-                    this.cn.selection((int)BECSETTINGS.DESTINATIONID * 100);
+                    this.cn.selection((int)BECSETTINGS.DESTINATIONID);
                     this.cyriLixValueTransformationsFormobj = new CYRILIXValueTransformationForm();
                     this.ValueTransformations_ds.query().dataSourceNo(1).addSortField(BECVALUETRANSFORMATIONS.__k_GROUPID_ID, SortOrder.Descending);
                     if (__CoC_PrePost_Initialize != null)

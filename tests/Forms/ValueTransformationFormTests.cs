@@ -5,7 +5,7 @@ using Xunit;
 namespace FormsTests
 {
     /// <summary>
-    /// CYRILIXValueTransformations: it opens on the transactions of the settings' destination, a new
+    /// CYRILIXValueTransformations: it opens on the rules of the settings' destination, a new
     /// rule takes the destination filtered, and the AX field lookup offers that destination's fields.
     /// </summary>
     [Collection("Concur server")]
@@ -18,18 +18,18 @@ namespace FormsTests
             {
                 new BECSETTINGS { SETUPKEY = 1, DESTINATIONID = BECDESTINATIONS.LedgerJournal }.insert();
                 new BECVALUETRANSFORMATIONS { DESTINATIONID = BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction }.insert();
-                new BECVALUETRANSFORMATIONS { DESTINATIONID = BECMAPPINGDESTINATIONS.Payment_Transaction }.insert();
+                new BECVALUETRANSFORMATIONS { DESTINATIONID = BECMAPPINGDESTINATIONS.Ledger_Journal_Table }.insert();
 
                 FormRun form = FormHost.Open("CYRILIXValueTransformations");
                 FormDataSource rules = FormHost.DataSource(form, "ValueTransformations");
-                Assert.Equal(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, ((BECVALUETRANSFORMATIONS)Assert.Single(rules.Records)).DESTINATIONID);
+                Assert.Equal(BECMAPPINGDESTINATIONS.Ledger_Journal_Table, ((BECVALUETRANSFORMATIONS)Assert.Single(rules.Records)).DESTINATIONID);
 
                 rules.create();
-                Assert.Equal(BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction, ((BECVALUETRANSFORMATIONS)rules.cursor()).DESTINATIONID);
+                Assert.Equal(BECMAPPINGDESTINATIONS.Ledger_Journal_Table, ((BECVALUETRANSFORMATIONS)rules.cursor()).DESTINATIONID);
 
                 FormStringControl field = FormHost.Control<FormStringControl>(form, "AXmappedField");
                 FormHost.LookupFirstRow(field);
-                Assert.Equal("Credit_Posting_Company", field.text());
+                Assert.Equal("Description", field.text());
                 form.close();
             }
         }
