@@ -127,9 +127,9 @@ namespace Dynamics.AX.Application
                     if (j > 0)
                     {
                         int linelen = PredefinedFunctions.qlen(part);
-                        // fieldData is reused across rows and never cleared. A row shorter than
-                        // the previous one keeps the earlier row's trailing values. A row longer
-                        // than the header reads past the header array.
+                        fieldData = new Map(Types.String, Types.Container);
+                        // fieldData is created afresh for each row, so it holds only that row's
+                        // values. A row longer than the header reads past the header array.
                         for (int i = 1; i <= linelen; i++)
                             fieldData.insert(headerValues[i, PredefinedFunctions.GetNullString()], PredefinedFunctions.qpeek(part, i));
                         insertInFieldMappingBuffer(fieldData);
