@@ -1931,6 +1931,7 @@ namespace Dynamics.AX.Application
 			LedgerJournalEngine engine = new LedgerJournalEngine();
 			// Defaults from the project table are applied first. The default dimensions that
 			// follow then override the line's dimensions only when the proxy ids are non-zero.
+			axProjTrans.ProjId = EdtHelper.GetEdtStringTruncated(proxyProjectTrans.ProjId, "LedgerJournalAC");
 			engine.initFromProjTable(transLine, axProjTrans);
 			if (!EqualHelper.Equal(proxyTrans.OffsetDefaultDimensionId, 0))
 			{
