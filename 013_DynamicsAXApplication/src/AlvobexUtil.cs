@@ -1062,10 +1062,7 @@ namespace Dynamics.AX.Application
 					{
 						_DimensionAttribute = DimensionAttribute.findByLocalizedName(_attrName);
 
-						object[] _holder74 = new object[1];
-						object[] _holder73 = _conData;
-						_holder74[0] = _DimensionAttribute.Name;
-						Value2Position = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qfind(_holder73, _holder74);
+						Value2Position = _counter;
 
 						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_DimensionAttribute) && Value2Position != 0)
 						{
