@@ -1479,12 +1479,13 @@ namespace Dynamics.AX.Application
                         PredefinedFunctions.EnterTryBlock();
                         PredefinedFunctions.ttsbegin();
                         VendInvoiceInfoTable vendInvoiceInfoTable = VendInvoiceInfoTable.findRecId(recId, _update: true);
-                        if (vendInvoiceInfoTable.Validatedelete())
+                        result = false;
+                        if (!EqualHelper.Equal(vendInvoiceInfoTable.RecId, 0) && vendInvoiceInfoTable.Validatedelete())
                         {
                             vendInvoiceInfoTable.delete();
+                            result = true;
                         }
                         PredefinedFunctions.ttscommit();
-                        result = true;
                     }
                     catch (ErrorException)
                     {
