@@ -301,10 +301,6 @@ namespace Dynamics.AX.Application
                     returnValue = false;
                     Global.info(PredefinedFunctions.strfmt("Vouchers in batch %1 are posted. So, it cannot be deleted ", new object[] { BECBATCHID }));
                 }
-                else
-                {
-                    returnValue = true;
-                }
                 success = returnValue;
                 if (lb != null)
                 {
