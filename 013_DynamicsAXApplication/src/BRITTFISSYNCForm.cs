@@ -121,9 +121,10 @@ namespace Dynamics.AX.Application
             PredefinedFunctions.ttsbegin();
             brittfissync1.Find(brittfissync1.__tablehandle());
             brittfissync1.ForUpdate();
-            // The select has no where clause and the buffer is filled and inserted as a new
-            // record.
+            // The select has no where clause; a fresh buffer is then filled and inserted as a
+            // new record.
             brittfissync1.EndFind();
+            brittfissync1 = new BRITTFISSYNC();
             brittfissync1.BATCHID = EdtHelper.GetEdtStringTruncated(numberSeq.num(), "BRITTFISBATCHID");
             brittfissync1.STATUS = AlvobexBATCHSTATUS.Processing;
             brittfissync1.RESULTMESSAGE = EdtHelper.GetEdtStringTruncated("Initalized", "BRITTFISRESULTMESSAGE");
