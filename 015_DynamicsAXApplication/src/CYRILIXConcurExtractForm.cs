@@ -290,6 +290,7 @@ namespace Dynamics.AX.Application
 
             //Update the buffer records with the details form the local buffer.
 
+            _bECCONCUREXTRACTSbuff.BatchType = _bECCONCUREXTRACTSlocal.BatchType;
             _bECCONCUREXTRACTSbuff.ExtractName = EdtHelper.GetEdtStringTruncated(_bECCONCUREXTRACTSlocal.ExtractName, "CYRILIXExtractName");
             _bECCONCUREXTRACTSbuff.AdditionalName = EdtHelper.GetEdtStringTruncated(_bECCONCUREXTRACTSlocal.AdditionalName, "CYRILIXAdditionalName");
             _bECCONCUREXTRACTSbuff.ConcurVersion = _bECCONCUREXTRACTSlocal.ConcurVersion;
