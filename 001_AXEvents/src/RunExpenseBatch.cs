@@ -74,6 +74,7 @@ namespace AXEvents
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

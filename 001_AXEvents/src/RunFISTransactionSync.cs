@@ -32,6 +32,7 @@ namespace AXEvents
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
