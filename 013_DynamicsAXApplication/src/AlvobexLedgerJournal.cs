@@ -1490,7 +1490,7 @@ namespace Dynamics.AX.Application
 						LedgerJournalTable axLedgerTable = LedgerJournalTable.findByRecId(recId, true);
 						axLedgerTable.delete();
 						PredefinedFunctions.ttscommit();
-						result = true;
+						result = !EqualHelper.Equal(axLedgerTable.RecId, 0);
 					}
 					catch (ErrorException)
 					{
