@@ -665,6 +665,7 @@ namespace Dynamics.AX.Application
                 header.Find(header.__tablehandle());
                 header.ForUpdate();
                 header.EndFind();
+                header = new BECBATCHHEADER();
                 header.BECBATCHID = EdtHelper.GetEdtStringTruncated(numberSeq.num(), "BECBATCHIDNUM");
                 header.CREATEDATE = DateTimeUtil.utcNow();
                 header.BATCHTYPE = _becbatchtypeenum;

@@ -287,6 +287,7 @@ namespace Dynamics.AX.Application
                 bicpaymentbatchheader.Find(bicpaymentbatchheader.__tablehandle());
                 bicpaymentbatchheader.ForUpdate();
                 bicpaymentbatchheader.EndFind();
+                bicpaymentbatchheader = new BICPAYMENTBATCHHEADER();
                 bicpaymentbatchheader.BATCHID = EdtHelper.GetEdtStringTruncated(num.num(), "BICBATCHID");
                 bicpaymentbatchheader.CREATEDDATE = DateTimeUtil.utcNow();
                 bicpaymentbatchheader.BATCHTYPE = _bicbatchtypeenum;
