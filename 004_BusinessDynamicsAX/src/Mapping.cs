@@ -641,9 +641,10 @@ namespace Business.DynamicsAX
 
             public string FileName(IConcurObject detail, IConcurObject entry = null)
             {
-                // Trailing zeros are cut from the amount, so "12.50" becomes "12.5" and "100"
-                // becomes "1". A null entry throws.
-                return AXHelper.SanitizeFileName(string.Format("{0}_{1}-{2}", detail.Name, entry.GetValue("ExpenseTypeID"), entry.GetValue("TransactionAmount").TrimEnd("0".ToCharArray())));
+                // Trailing decimal zeros are cut from the amount, so "12.50" becomes "12.5" and
+                // "100" stays "100". A null entry throws.
+                string amount = entry.GetValue("TransactionAmount");
+                return AXHelper.SanitizeFileName(string.Format("{0}_{1}-{2}", detail.Name, entry.GetValue("ExpenseTypeID"), amount.Contains(".") ? amount.TrimEnd('0').TrimEnd('.') : amount));
             }
         }
     }
