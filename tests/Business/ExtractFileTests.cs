@@ -87,6 +87,18 @@ namespace BusinessTests
         }
 
         [Fact]
+        public void ZipWithOnlyAttendeeEntriesGivesNoSummaries()
+        {
+            var zipped = new MemoryStream();
+            using (var archive = new ZipArchive(zipped, ZipArchiveMode.Create, true))
+            using (var writer = new StreamWriter(archive.CreateEntry("extract_attendee.txt").Open()))
+                writer.Write("Attendees\nDETAIL|B9|2024-02-01|A1|x|DR|1|y|z\n");
+            zipped.Seek(0, SeekOrigin.Begin);
+
+            Assert.Empty(new StandardExtractFile(zipped, Definition()).Summaries());
+        }
+
+        [Fact]
         public void MalformedQuotedRowIsReadAgainWithoutQuotes()
         {
             var text = "Extract\nDETAIL|B7|2024-01-31|R3|\"Trip \"six\"|DR|1.00|Ann|X\n" + Rows;
