@@ -152,6 +152,18 @@ public class BatchLifecycleTests
         Assert.Equal((AlvobexBATCHSTATUS.Successful, "3 reports posted"), ((AlvobexBATCHSTATUS)outcome[0], (string)outcome[1]));
     }
 
+    [Fact]
+    public void ANewBatchRowTakesNoErrorLogFromAnEarlierRow()
+    {
+        Lifecycle batches = InCompany("mbl24", "FIS sync");
+        object[] earlier = batches.Start();
+        BRITTFISSYNCForm.saveBatchHeader((string)earlier[1], "Refused", AlvobexBATCHSTATUS.APIError, "The API key was refused");
+
+        object[] next = batches.Start();
+
+        Assert.Equal("", new QueryCollection<BRITTFISSYNC>(new AXQueryProvider()).ToList().Single(h => h.RecId == (long)next[0]).ERRORLOG);
+    }
+
     [Theory]
     [InlineData("mbl11", "expense", false, true, "No records exist in the Settings table")]
     [InlineData("mbl12", "purchase order sync", false, true, "No records exist in the settings table")]

@@ -70,6 +70,19 @@ namespace PostingTests
             Assert.Equal("610500-BU3", DimensionAttributeValueCombination.find(ledgerDimension).DisplayValue);
             Assert.Equal("Travel", MainAccount.findByLedgerDimension(ledgerDimension).Name);
         }
+
+        [Fact]
+        public void EachDimensionValueIsTheCellAfterItsAttributeEvenWhenAnEarlierValueNamesALaterAttribute()
+        {
+            new MainAccount { MainAccountId = "610600", Name = "Grants" }.insert();
+            new DimensionAttribute { Name = "UtilProgram" }.insert();
+            new DimensionAttribute { Name = "UtilGrant" }.insert();
+
+            long ledgerDimension = AlvobexUtil.generateLedgerDimension(new object[] { "610600-UtilGrant-G12", "610600", "2", "UtilProgram", "UtilGrant", "UtilGrant", "G12" }, "-");
+
+            Assert.Equal("610600-UtilGrant-G12", DimensionAttributeValueCombination.find(ledgerDimension).DisplayValue);
+        }
+
         [Fact]
         public void FinancialTagValuesAreStoredOnceAsASet()
         {

@@ -120,6 +120,31 @@ namespace PostingTests
             }
         }
 
+        [Fact]
+        public void AProjectLineTakesTheDefaultDimensionOfItsProject()
+        {
+            PostingSetup.Company("lj06");
+            long account = LedgerDynamicAccountHelper.getDynamicAccountFromAccountNumber("600100-060", LedgerJournalACType.Ledger);
+            using (PredefinedFunctions.changecompany("lj06"))
+            {
+                new ProjTable { ProjId = "P-8", DefaultDimension = 5637144577L }.insert();
+            }
+            var table = new LedgerTableContainer { Table = new NorvaDor.LedgerJournalTable { JournalName = "GenJrn" } };
+            AlvobexLedgerJournal.InsertTableInCompany("lj06", table, new AXTableResult());
+            LedgerVoucherContainer voucher = Voucher(table, new AXMappedObject(200, "lj06", "", null, "USD"), "R-6", account, account, 25m,
+                new NorvaDor.LedgerJournalTrans_Project { ProjId = "P-8", CategoryId = "Travel", LinePropertyId = "Billable" });
+            NorvaDor.LedgerJournalTrans line = voucher.ExpenseLines[0].LineItem;
+            (line.LineCompany, line.OffsetCompany, voucher.CreditLine.LineCompany, voucher.CreditLine.OffsetCompany) = ("lj06", "lj06", "lj06", "lj06");
+            var result = new AXVoucherResult();
+
+            Assert.True(AlvobexLedgerJournal.InsertVoucherInCompany("lj06", table, voucher, result), result.ErrorMessage);
+
+            using (PredefinedFunctions.changecompany("lj06"))
+            {
+                Assert.Equal(5637144577L, LedgerJournalTransOf(table.Table.JournalNum).Single(l => l.RecId == line.RecId).DefaultDimension);
+            }
+        }
+
         private static LedgerVoucherContainer Voucher(LedgerTableContainer table, AXMappedObject batch, string key, long expense, long payable, decimal amount,
             NorvaDor.LedgerJournalTrans_Project project)
         {
