@@ -36,13 +36,13 @@ namespace RunnerTests
             return ProcessBehindTheLicenceCheck(new InvoiceTasks(runner, DateTime.UtcNow.Date, token, settings, runner.ProcessingMessage) { DimensionDelimiter = settings.DimensionDelimter });
         }
 
-        private void MapJournal(string vendor = "V100")
+        private void MapJournal(string vendor = "V100", string amount = "7")
         {
             string company = Companies.Current;
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Table, (int)AlvobexLJOURNAL.Name, "'GenJrn'");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Credit_Posting_Company, $"'{company}'");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Expense_Line_Company, $"'{company}'");
-            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Amount, "7");
+            Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Amount, amount);
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Expense_Dimension_1, "'6100'");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Account_Type, "'Vend'");
             Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)AlvobexLJTRANS.Employee_Credit_Dimension_1, $"'{vendor}'");
@@ -59,6 +59,42 @@ namespace RunnerTests
             Assert.Equal("1 Successful request", batch.ResultMessage);
             var lines = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).ToList();
             Assert.Equal(new[] { (10m, 0m), (0m, 10m) }, lines.OrderBy(l => l.AmountCurCredit).Select(l => (l.AmountCurDebit, l.AmountCurCredit)));
+        }
+
+        [Fact]
+        public void EachLineOfARequestWithoutInvoiceNumberTakesItsOwnJournalLineNumber()
+        {
+            UseExtract("SAE2");
+            MapJournal();
+
+            var batch = RunRequests();
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            var lines = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).Where(l => l.AmountCurDebit > 0).ToList();
+            Assert.Equal(new[] { (4m, 1m), (6m, 2m) }, lines.OrderBy(l => l.AmountCurDebit).Select(l => (l.AmountCurDebit, l.LineNum)));
+        }
+
+        /// <summary>
+        /// The separate tax line of a credit takes the transaction type of its line, and its
+        /// quantity turns negative with its own project as the line's does.
+        /// </summary>
+        [Fact]
+        public void SeparateTaxLineTakesTheTransactionTypeAndQuantitySignOfItsLine()
+        {
+            MapJournal(amount: "'-10'");
+            foreach (var (field, value) in new[]
+            {
+                (AlvobexLJTRANS.TransactionType, "'14'"), (AlvobexLJTRANS.Quantity, "'2'"), (AlvobexLJTRANS.JournalTax_Amount, "'-2'"), (AlvobexLJTRANS.JournalTax_Dimension_1, "'6100'"),
+                (AlvobexLJTRANS.Project, "'P-1'"), (AlvobexLJTRANS.Project_Category, "'Travel'"), (AlvobexLJTRANS.Project_Line_Property, "'Charge'"),
+                (AlvobexLJTRANS.JournalTax_Project, "'P-1'"), (AlvobexLJTRANS.JournalTax_Project_Category, "'Travel'"), (AlvobexLJTRANS.JournalTax_Project_Line_Property, "'Charge'")
+            })
+                Map(BICMAPPINGDESTINATIONSENUM.Ledger_Journal_Transaction, (int)field, value);
+
+            var batch = RunRequests();
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            var lines = new QueryCollection<LedgerJournalTrans>(new AXQueryProvider(null)).Where(l => l.AmountCurCredit > 0).ToList();
+            Assert.Equal(new[] { (2m, 14, -2m), (10m, 14, -2m) }, lines.OrderBy(l => l.AmountCurCredit).Select(l => (l.AmountCurCredit, (int)l.TransactionType, l.Qty)));
         }
 
         [Fact]
@@ -100,18 +136,21 @@ namespace RunnerTests
             Assert.Equal(account, DimensionAttributeValueCombination.find(expense.LedgerDimension).MainAccountValue);
         }
 
+        private static void UseExtract(string extract)
+        {
+            var definition = new QueryCollection<BICCONCUREXTRACT>(new AXQueryProvider(null)).ForUpdate().Single();
+            PredefinedFunctions.ttsbegin();
+            definition.EXTRACTNAME = extract;
+            definition.update();
+            PredefinedFunctions.ttscommit();
+        }
+
         /// <summary>A pending vendor invoice for the request lines of the given extract, billing purchase order line LOT-1.</summary>
         private Business.IBatch RunPurchasingRequests(string extract)
         {
             string company = Companies.Current;
             if (extract != "SAE")
-            {
-                var definition = new QueryCollection<BICCONCUREXTRACT>(new AXQueryProvider(null)).ForUpdate().Single();
-                PredefinedFunctions.ttsbegin();
-                definition.EXTRACTNAME = extract;
-                definition.update();
-                PredefinedFunctions.ttscommit();
-            }
+                UseExtract(extract);
             new PurchTable { PurchId = "PO-1", PurchName = "Chairs", OrderAccount = "V100", InvoiceAccount = "V100", CurrencyCode = "USD" }.insert();
             new PurchLine { PurchId = "PO-1", LineNumber = 1, ItemId = "CHAIR", InventTransId = "LOT-1", PurchUnit = "ea", PurchQty = 2, PurchPrice = 5, LineAmount = 10, RemainPurchPhysical = 2, CurrencyCode = "USD" }.insert();
             Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Table, (int)BICPIJOURNAL.Invoice_Number, "4");
@@ -133,6 +172,31 @@ namespace RunnerTests
             Assert.Equal(("PO-1", "R1", VendInvoiceSaveStatus.Pending), (invoice.PurchId, invoice.Num, invoice.VendInvoiceSaveStatus));
             var line = new QueryCollection<VendInvoiceInfoLine>(new AXQueryProvider(null)).Single();
             Assert.Equal(("CHAIR", 2m, 10m), (line.ItemId, line.ReceiveNow, line.LineAmount));
+        }
+
+        /// <summary>
+        /// The project cost price of an invoice line is its amount per unit, as a customization of
+        /// the project line is handed it: 10 for 2 chairs gives 5.
+        /// </summary>
+        [Fact]
+        public void ProjectCostPriceOfAPendingInvoiceLineIsItsAmountPerUnit()
+        {
+            Map(BICMAPPINGDESTINATIONSENUM.Purchasing_Invoice_Transaction, (int)BICPITRANS.Project, "'P-1'");
+            NorvaDor.VendInvoiceInfoLine_Project project = null;
+            AlvobexCustomization.preEventInsertVendorLineInfoProjectPre = args => project = (NorvaDor.VendInvoiceInfoLine_Project)args.getArg("proxyProjectLineItem");
+            Business.IBatch batch;
+            try
+            {
+                batch = RunPurchasingRequests("SAE");
+            }
+            finally
+            {
+                AlvobexCustomization.preEventInsertVendorLineInfoProjectPre = null;
+            }
+
+            Assert.True(batch.BatchStatus == 3, batch.ResultMessage + "\n" + batch.ErrorLog);
+            Assert.Equal(("P-1", 2m, 5m), (project.ProjId, project.Qty, project.CostPrice));
+            Assert.Equal("P-1", new QueryCollection<VendInvoiceInfoLine_Project>(new AXQueryProvider(null)).Single().ProjId);
         }
 
         [Fact]
