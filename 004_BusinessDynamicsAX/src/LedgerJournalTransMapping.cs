@@ -63,7 +63,7 @@ namespace Business.DynamicsAX
             lineContainer.mappingType = mappingType;
             if (setting.SummarizeDebits) lineContainer.LineGroupingKey = GetValue(AlvobexLJTRANS.Line_Grouping_Key);
             NorvaDor.LedgerJournalTrans lineItem = new NorvaDor.LedgerJournalTrans();
-            lineItem.TransactionType = getInt(49, 0);
+            lineItem.TransactionType = getInt((int)AlvobexLJTRANS.TransactionType, 0);
             lineItem.JournalId = journal.JournalID;
             lineContainer.LineItem = lineItem;
             // Reimbursement receipts are still mapped, but their main line is never added to the
@@ -78,7 +78,7 @@ namespace Business.DynamicsAX
             lineItem.Txt = txt;
             var currencyCode = GetValue(AlvobexLJTRANS.Currency_Code);
             lineItem.CurrencyCode = currencyCode;
-            DateTime? transDate = getDate(191, Today);
+            DateTime? transDate = getDate((int)AlvobexLJTRANS.Transaction_Date, Today);
             if (transDate.HasValue) lineItem.TransDate = transDate.Value;
             decimal? exchRate = getDecimal(GetValue(AlvobexLJTRANS.Exchange_Rate));
             if (exchRate != null) lineItem.ExchRate = exchRate.Value;
@@ -100,7 +100,7 @@ namespace Business.DynamicsAX
             }
             decimal? qty = getDecimal(GetValue(AlvobexLJTRANS.Quantity));
             if (qty != null) lineItem.Qty = qty.Value;
-            DateTime? docDate = getDate(212);
+            DateTime? docDate = getDate((int)AlvobexLJTRANS.Document_Date);
             if (docDate != null) lineItem.DocumentDate = docDate.Value;
             lineItem.DocumentNum = GetValue(AlvobexLJTRANS.Document);
             lineItem.Invoice = GetValue(AlvobexLJTRANS.Invoice_Number);
@@ -131,7 +131,7 @@ namespace Business.DynamicsAX
             lineItem.FinancialTagsId = this.SaveFinancialTags(lineItem.FinancialTags);
             if (mappingType == JournalMappingType.OBE)
             {
-                amountTuple = getAmount(140);
+                amountTuple = getAmount((int)AlvobexLJTRANS.OBE_Employee_Amount);
                 // The reimbursement amount is negated, so for example 50.00 becomes -50.00 and
                 // posts on the other side from the expense.
                 amountTuple = new Tuple<decimal, decimal>(amountTuple.Item1, amountTuple.Item2 * -1);
@@ -146,7 +146,7 @@ namespace Business.DynamicsAX
                 // from company-paid lines.
                 if (IsOwedByEmployee(journal))
                 {
-                    amountTuple = getAmount(141);
+                    amountTuple = getAmount((int)AlvobexLJTRANS.OBE_Company_Amount);
                     acType = GetAccountType(AlvobexLJTRANS.OBE_Company_Account_Type, "Ledger");
                     Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.OBE_Company_Dimension_1, AlvobexLJTRANS.OBE_Company_Dimension_9, dimVal);
                     dim = tuple.Item1;
@@ -154,7 +154,7 @@ namespace Business.DynamicsAX
                 }
                 else
                 {
-                    amountTuple = getAmount(106);
+                    amountTuple = getAmount((int)AlvobexLJTRANS.Amount);
                     acType = GetAccountType(AlvobexLJTRANS.Expense_Account_Type, "Ledger");
                     Tuple<Int64, String> tuple = GetDimensionTuple(acType, AlvobexLJTRANS.Expense_Dimension_1, AlvobexLJTRANS.Expense_Dimension_9, dimVal);
                     dim = tuple.Item1;
@@ -236,7 +236,7 @@ namespace Business.DynamicsAX
             lineItem.TaxGroup = taxGroupVal;
             var taxItemGroupVal = GetValue(AlvobexLJTRANS.SalesTax_Item_Group);
             lineItem.TaxItemGroup = taxItemGroupVal;
-            var taxTuple = getAmount(234);
+            var taxTuple = getAmount((int)AlvobexLJTRANS.SalesTax_Amount);
             // Tax is attached only for a non-zero tax amount, and only the second tuple item is
             // used.
             if (taxTuple != null && taxTuple.Item2 != 0)
@@ -254,7 +254,7 @@ namespace Business.DynamicsAX
                                                         GetValue(AlvobexLJTRANS.UserDefined6),
                                                         this.customizationClass);
             // Handle Taxes
-            var amountTPTUple = getAmount(142);
+            var amountTPTUple = getAmount((int)AlvobexLJTRANS.JournalTax_Amount);
             // A non-zero separate tax amount becomes its own journal line. It takes the next line
             // number, which moves this.lineNum forward for the caller.
             if (amountTPTUple != null && amountTPTUple.Item2 != 0)
@@ -371,7 +371,7 @@ namespace Business.DynamicsAX
             var project = new NorvaDor.LedgerJournalTrans_Project();
             project.ProjId = projectId;
             project.ActivityNumber = activityNumber;
-            DateTime? dt = getDate(223, Today);
+            DateTime? dt = getDate((int)AlvobexLJTRANS.Project_Date, Today);
             if (dt != null) project.ProjTransDate = dt.Value;
             project.CategoryId = categoryId;
             project.LinePropertyId = linePropertyId;
