@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using Business.Concur;
+using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX
 {
@@ -47,25 +48,25 @@ namespace Business.DynamicsAX
 
 			if (BillToAddress != null)
 			{
-				var concurBillToAddress = BillToAddress.BuildConcurPOAddress(125, billToaddressMappings, true);
+				var concurBillToAddress = BillToAddress.BuildConcurPOAddress((int)BICPOSYNCADDRESS.BillTo_AddressCode, billToaddressMappings, true);
 				concurPO.BillToAddress = concurBillToAddress;
 			}
 
 			if (ShipToAddress != null)
 			{
-				var concurShipToAddress = ShipToAddress.BuildConcurPOAddress(13, shipToaddressMappings, false);
+				var concurShipToAddress = ShipToAddress.BuildConcurPOAddress((int)BICPOSYNCADDRESS.ShipTo_AddressCode, shipToaddressMappings, false);
 				concurPO.ShipToAddress = concurShipToAddress;
 			}
 			// Defaults only fill fields the mappings left empty, which is why they run after
 			// SetConcurValues.
 			if (string.IsNullOrEmpty(concurPO.PurchaseOrderNumber))
 			{
-				concurPO.PurchaseOrderNumber = GetValue(31);
-				concurPO.SetValue("PurchaseOrderNumber", GetValue(31));
+				concurPO.PurchaseOrderNumber = GetValue((int)BICPOSYNCHEADER.PurchId);
+				concurPO.SetValue("PurchaseOrderNumber", GetValue((int)BICPOSYNCHEADER.PurchId));
 			}
 
 			if (string.IsNullOrEmpty(concurPO.VendorCode))
-				concurPO.SetValue("VendorCode", GetValue(42));
+				concurPO.SetValue("VendorCode", GetValue((int)BICPOSYNCHEADER.Vendor_AccountNum));
 			
 			// With no address code mapped, the vendor code is reused, including the one defaulted
 			// just above.
@@ -74,7 +75,7 @@ namespace Business.DynamicsAX
 
 			// IsActive is always overwritten, whatever the mappings set; Status is only defaulted
 			// from it.
-			var isActive = GetValue(56) == "40";
+			var isActive = GetValue((int)BICPOSYNCHEADER.DocumentState) == "40";
 
 			concurPO.SetValue("IsActive", isActive.ToString());
 
