@@ -1,4 +1,5 @@
 using Business.Concur;
+using Dynamics.AX.Application;
 
 namespace Business.DynamicsAX
 {
@@ -26,9 +27,9 @@ namespace Business.DynamicsAX
 			if (string.IsNullOrEmpty(thisRecord.ExternalID)) 
 				thisRecord.SetValue("ExternalID", ExternalId);
 			if (string.IsNullOrEmpty(thisRecord.UnitPrice)) 
-				thisRecord.SetValue("UnitPrice", GetValue(62));
+				thisRecord.SetValue("UnitPrice", GetValue((int)BICPOSYNCLINE.PurchPriceExt));
 			if (string.IsNullOrEmpty(thisRecord.Quantity)) 
-				thisRecord.SetValue("Quantity", GetValue(32));
+				thisRecord.SetValue("Quantity", GetValue((int)BICPOSYNCLINE.QtyOrdered));
 			
 			return thisRecord;
 		}
@@ -58,42 +59,42 @@ namespace Business.DynamicsAX
 
 			if (string.IsNullOrEmpty(thisRecord.Address1))
 				if (isBillTo)
-					thisRecord.SetValue("Address1", GetValue(133));
+					thisRecord.SetValue("Address1", GetValue((int)BICPOSYNCADDRESS.BillTo_Street));
 				else
-					thisRecord.SetValue("Address1", GetValue(7));
+					thisRecord.SetValue("Address1", GetValue((int)BICPOSYNCADDRESS.Street));
 			
 			if (string.IsNullOrEmpty(thisRecord.City))
 				if (isBillTo)
-					thisRecord.SetValue("City", GetValue(128));
+					thisRecord.SetValue("City", GetValue((int)BICPOSYNCADDRESS.BillTo_City));
 				else
-					thisRecord.SetValue("City", GetValue(2));
+					thisRecord.SetValue("City", GetValue((int)BICPOSYNCADDRESS.City));
 			
 			if (string.IsNullOrEmpty(thisRecord.CountryCode))
 				if (isBillTo)
-					thisRecord.SetValue("CountryCode", GetValue(137));
+					thisRecord.SetValue("CountryCode", GetValue((int)BICPOSYNCADDRESS.BillTo_CountryCode));
 				else
-					thisRecord.SetValue("CountryCode", GetValue(11));
+					thisRecord.SetValue("CountryCode", GetValue((int)BICPOSYNCADDRESS.CountryCode));
 			
 			if (string.IsNullOrEmpty(thisRecord.PostalCode))
 				if (isBillTo)
-					thisRecord.SetValue("PostalCode", GetValue(136));
+					thisRecord.SetValue("PostalCode", GetValue((int)BICPOSYNCADDRESS.BillTo_ZipPostalCode));
 				else
-					thisRecord.SetValue("PostalCode", GetValue(10));
+					thisRecord.SetValue("PostalCode", GetValue((int)BICPOSYNCADDRESS.ZipPostalCode));
 			
 			if (string.IsNullOrEmpty(thisRecord.StateProvince))
 				if (isBillTo)
-					thisRecord.SetValue("StateProvince", GetValue(132));
+					thisRecord.SetValue("StateProvince", GetValue((int)BICPOSYNCADDRESS.BillTo_StateProvince));
 				else
-					thisRecord.SetValue("StateProvince", GetValue(6));
+					thisRecord.SetValue("StateProvince", GetValue((int)BICPOSYNCADDRESS.StateProvince));
 
 			if (string.IsNullOrEmpty(thisRecord.ExternalID))
 				thisRecord.SetValue("ExternalID", GetValue(externalIDFieldID));
 
 			// Name is always set from the source record and replaces any mapped Name.
 			if (isBillTo)
-				thisRecord.SetValue("Name", GetValue(138));
+				thisRecord.SetValue("Name", GetValue((int)BICPOSYNCADDRESS.BillTo_Company_Name));
 			else
-				thisRecord.SetValue("Name", GetValue(14));
+				thisRecord.SetValue("Name", GetValue((int)BICPOSYNCADDRESS.Company_Name));
 
 			// Runs last so it sees the final country code, whether mapped or defaulted. A code
 			// that is a key in CountryCodes.ISOCodes, compared in upper case, is replaced by the
@@ -123,11 +124,11 @@ namespace Business.DynamicsAX
 			var thisRecord = new ConcurPOReceipt();
 			SetConcurValues(receiptMappings, thisRecord);
 			if (string.IsNullOrEmpty(thisRecord.PurchaseOrderNumber)) 
-				thisRecord.SetValue("PurchaseOrderNumber", GetValue(14));
+				thisRecord.SetValue("PurchaseOrderNumber", GetValue((int)BICPOSYNCRECEIPT.OrigPurchId));
 			if (string.IsNullOrEmpty(thisRecord.ReceivedDate)) 
-				thisRecord.SetValue("ReceivedDate", GetValue(4));
+				thisRecord.SetValue("ReceivedDate", GetValue((int)BICPOSYNCRECEIPT.InventDate));
 			if (string.IsNullOrEmpty(thisRecord.ReceivedQuantity)) 
-				thisRecord.SetValue("ReceivedQuantity", GetValue(19));
+				thisRecord.SetValue("ReceivedQuantity", GetValue((int)BICPOSYNCRECEIPT.Qty));
 			// GoodsReceiptNumber always comes from RecId and replaces any mapped value.
 			thisRecord.SetValue("GoodsReceiptNumber", RecId.ToString());
 
