@@ -12,11 +12,11 @@ namespace Dynamics.AX.Application.Forms
     public partial class CYRILIXConcurExtracts : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int cr;
+        public static readonly int formRunClassId;
 
         public override int handle()
         {
-            return cr;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -24,7 +24,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                cr = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.CYRILIXConcurExtracts");
             }
             catch (Exception ex)
@@ -35,18 +35,18 @@ namespace Dynamics.AX.Application.Forms
 
         public override int kernelhandle()
         {
-            return CYRILIXConcurExtracts.cr;
+            return CYRILIXConcurExtracts.formRunClassId;
         }
 
-        public delegate void b(CYRILIXConcurExtracts instance);
+        public delegate void InitDelegate(CYRILIXConcurExtracts instance);
 
         public class CYRILIXConcurExtractsCoCHelper
         {
-            public static List<b> initList = new List<b>(4);
+            public static List<InitDelegate> initList = new List<InitDelegate>(4);
             public static List<Type> initTypeList = new List<Type>(4);
 
             [DebuggerHidden]
-            public static void cy(CYRILIXConcurExtracts instance)
+            public static void nextInit(CYRILIXConcurExtracts instance)
             {
                 Stack<int> stack = instance.getCoCStack("init");
                 Stack<int> stack2 = stack;
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application.Forms
 
                         if (num < CYRILIXConcurExtracts.CYRILIXConcurExtractsCoCHelper.initList.Count)
                         {
-                            CYRILIXConcurExtracts.b becconcurExtractsCoCHelperDelegateInit = CYRILIXConcurExtracts.CYRILIXConcurExtractsCoCHelper.initList[num];
+                            CYRILIXConcurExtracts.InitDelegate becconcurExtractsCoCHelperDelegateInit = CYRILIXConcurExtracts.CYRILIXConcurExtractsCoCHelper.initList[num];
                             CYRILIXConcurExtracts becconcurExtracts = instance;
                             Stack<int> stack3 = stack2;
                             stack3.Pop();
@@ -78,7 +78,7 @@ namespace Dynamics.AX.Application.Forms
                     }
                 }
 
-                instance.cv();
+                instance.initImplementation();
             }
         }
 
@@ -293,9 +293,9 @@ namespace Dynamics.AX.Application.Forms
 
         public new Form form;
 
-        public static XppPrePostDelegate cs;
+        public static XppPrePostDelegate initPreHandler;
 
-        public static XppPrePostDelegate ct;
+        public static XppPrePostDelegate initPostHandler;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> coCStacks;
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if (!(CYRILIXConcurExtracts.CYRILIXConcurExtractsCoCHelper.initList.Count > 0))
             {
-                this.cv();
+                this.initImplementation();
             }
             else
             {
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     stack = this.getCoCStack("init");
                     stack.Push(0);
-                    CYRILIXConcurExtracts.CYRILIXConcurExtractsCoCHelper.cy(this);
+                    CYRILIXConcurExtracts.CYRILIXConcurExtractsCoCHelper.nextInit(this);
                 }
                 finally
                 {
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public void cv()
+        public void initImplementation()
         {
             bool flag = false;
             XppPrePostArgs xppPrePostArgs = default;
@@ -362,22 +362,22 @@ namespace Dynamics.AX.Application.Forms
                         __InitializeExtDesign(this);
                     }
 
-                    if (CYRILIXConcurExtracts.cs != null || CYRILIXConcurExtracts.ct != null)
+                    if (CYRILIXConcurExtracts.initPreHandler != null || CYRILIXConcurExtracts.initPostHandler != null)
                     {
                         xppPrePostArgs = new XppPrePostArgs((object)this);
-                        if (CYRILIXConcurExtracts.cs != null)
+                        if (CYRILIXConcurExtracts.initPreHandler != null)
                         {
-                            CYRILIXConcurExtracts.cs(xppPrePostArgs);
+                            CYRILIXConcurExtracts.initPreHandler(xppPrePostArgs);
                         }
                     }
 
                     this.concurExtractForm = new CYRILIXConcurExtractForm();
                     base.init();
 
-                    if (CYRILIXConcurExtracts.ct != null)
+                    if (CYRILIXConcurExtracts.initPostHandler != null)
                     {
                         xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                        CYRILIXConcurExtracts.ct(xppPrePostArgs);
+                        CYRILIXConcurExtracts.initPostHandler(xppPrePostArgs);
                     }
                 }
                 finally
