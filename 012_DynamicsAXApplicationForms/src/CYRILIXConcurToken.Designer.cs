@@ -9,11 +9,11 @@ namespace Dynamics.AX.Application.Forms
     /// </summary>
     public partial class CYRILIXConcurToken
     {
-        private CYRILIXConcurToken.e ConcurToken_ds;
+        private CYRILIXConcurToken.ConcurTokenDataSource ConcurToken_ds;
 
         protected override void __InitDesign(Form form)
         {
-            form.addDataSource("ConcurToken", typeof(BECCONCURTOKEN), typeof(CYRILIXConcurToken.e));
+            form.addDataSource("ConcurToken", typeof(BECCONCURTOKEN), typeof(CYRILIXConcurToken.ConcurTokenDataSource));
             FormBuildDesign design = form.design();
             design.addControl("Username", typeof(FormStringControl));
             design.addControl("Password", typeof(FormStringControl));

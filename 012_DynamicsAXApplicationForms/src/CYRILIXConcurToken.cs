@@ -32,12 +32,12 @@ namespace Dynamics.AX.Application.Forms
 
 		public override Int32 handle()
 		{	
-			return Forms.CYRILIXConcurToken.cc;
+			return Forms.CYRILIXConcurToken.formRunClassId;
 		}
 
 		public override Int32 kernelhandle()
 		{	
-			return Forms.CYRILIXConcurToken.cc;
+			return Forms.CYRILIXConcurToken.formRunClassId;
 		}
 
 		[GeneratedCode("xppc", "7.0.0.0")]
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
 		{	
 			try
 			{	
-				cc = PredefinedFunctions.ClassName2Id("FormRun");
+				formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
 				ReflectionCallHelper.InitializeXppType("Form.CYRILIXConcurToken");
 			}
 			catch (System.Exception error)
@@ -95,12 +95,12 @@ namespace Dynamics.AX.Application.Forms
 					CYRILIXConcurToken.__InitializeExtDesign(this);
 				}
 				
-				if (null != CYRILIXConcurToken.cd || null != CYRILIXConcurToken.ce)
+				if (null != CYRILIXConcurToken.initPreHandler || null != CYRILIXConcurToken.initPostHandler)
 				{	
 					_args = new XppPrePostArgs(this);
-					if (null != CYRILIXConcurToken.cd)
+					if (null != CYRILIXConcurToken.initPreHandler)
 					{	
-						CYRILIXConcurToken.cd(_args);
+						CYRILIXConcurToken.initPreHandler(_args);
 					}
 				}
 				
@@ -110,10 +110,10 @@ namespace Dynamics.AX.Application.Forms
 					Global.warning("Settings record does not exist");
 				}
 
-				if (null != CYRILIXConcurToken.ce)
+				if (null != CYRILIXConcurToken.initPostHandler)
 				{	
 					_args.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					CYRILIXConcurToken.ce(_args);
+					CYRILIXConcurToken.initPostHandler(_args);
 				}
 				
 			}
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
 			try
 			{	
 				flag = ManagedSessionState.EnterPublisherScope("form:CYRILIXConcurToken.__InitMember", 30, "Gardenex Systems");
-				CYRILIXConcurToken.e extended = (CYRILIXConcurToken.e)base.dataSource("ConcurToken");
+				CYRILIXConcurToken.ConcurTokenDataSource extended = (CYRILIXConcurToken.ConcurTokenDataSource)base.dataSource("ConcurToken");
 				this.ConcurToken_ds = extended;
 				FormDataObject formDataObject = null;
 				if (null != extended)
@@ -320,9 +320,9 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		public CYRILIXConcurToken element;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		public static readonly Int32 cc;
-		public static XppPrePostDelegate cd;
-		public static XppPrePostDelegate ce;
+		public static readonly Int32 formRunClassId;
+		public static XppPrePostDelegate initPreHandler;
+		public static XppPrePostDelegate initPostHandler;
 
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dictionary<string, Stack<int>> COCMethodCallCounters;
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application.Forms
 		/// <summary>
 		/// Class for the ConcurToken datasource on the CYRILIXConcurToken form.
 		/// </summary>
-		private class e : FormDataSource
+		private class ConcurTokenDataSource : FormDataSource
 		{
 			[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 			private CYRILIXConcurToken _form;
@@ -444,17 +444,17 @@ namespace Dynamics.AX.Application.Forms
 			/// <param name="_formRun">
 			///  Internal FormRun reference.
 			/// </param>
-			public e(IntPtr _xArgsRef, object _formRun) : base(_xArgsRef)
+			public ConcurTokenDataSource(IntPtr _xArgsRef, object _formRun) : base(_xArgsRef)
 			{	
 				this.form = (CYRILIXConcurToken)_formRun;
 				this.element = this.form;
 			}
 			
-			public e()
+			public ConcurTokenDataSource()
 			{
 			}
 
-			public e(IntPtr _A_1) : base(_A_1)
+			public ConcurTokenDataSource(IntPtr _xArgsRef) : base(_xArgsRef)
 			{	
 			}
 
@@ -575,7 +575,7 @@ namespace Dynamics.AX.Application.Forms
 				this.form = (CYRILIXConcurToken)_formRun;
 				this.element = this.form;
 			}
-			public RefreshToken(IntPtr _A_1) : base(_A_1)
+			public RefreshToken(IntPtr _xArgsRef) : base(_xArgsRef)
 			{	
 			}
 
@@ -667,7 +667,7 @@ namespace Dynamics.AX.Application.Forms
 				this.form = (CYRILIXConcurToken)_formRun;
 				this.element = this.form;
 			}
-			public Refresh(IntPtr _A_1) : base(_A_1)
+			public Refresh(IntPtr _xArgsRef) : base(_xArgsRef)
 			{	
 			}
 
@@ -759,7 +759,7 @@ namespace Dynamics.AX.Application.Forms
 				this.form = (CYRILIXConcurToken)_formRun;
 				this.element = this.form;
 			}
-			public Button(IntPtr _A_1) : base(_A_1)
+			public Button(IntPtr _xArgsRef) : base(_xArgsRef)
 			{	
 			}
 
@@ -810,13 +810,13 @@ namespace Dynamics.AX.Application.Forms
 
 
 		#region Code associated with CoC delegate hooks
-		public delegate void f(CYRILIXConcurToken p0);
+		public delegate void InitDelegate(CYRILIXConcurToken p0);
 
 
 		public class CYRILIXConcurTokenCoCHelper
 		{
 			#region Field, property, constructor and event handler
-			public static List<Forms.CYRILIXConcurToken.f> initList = new List<Forms.CYRILIXConcurToken.f>(4);
+			public static List<Forms.CYRILIXConcurToken.InitDelegate> initList = new List<Forms.CYRILIXConcurToken.InitDelegate>(4);
 			public static List<System.Type> initTypeList = new List<System.Type>(4);
 
 			#endregion
@@ -843,7 +843,7 @@ namespace Dynamics.AX.Application.Forms
 						}
 						else
 						{	
-							Forms.CYRILIXConcurToken.f obj = Forms.CYRILIXConcurToken.CYRILIXConcurTokenCoCHelper.initList[num];
+							Forms.CYRILIXConcurToken.InitDelegate obj = Forms.CYRILIXConcurToken.CYRILIXConcurTokenCoCHelper.initList[num];
 							CYRILIXConcurToken p = instance;
 							Stack<int> obj2 = stack;
 							obj2.Pop();
