@@ -29,8 +29,8 @@ namespace Dynamics.AX.Application
         public static readonly int __k_STATUS_ID;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_BatchIdx_Idx_ID;
-        public static XppPrePostDelegate la;
-        public static XppPrePostDelegate lb;
+        public static XppPrePostDelegate validateDeletePreEventHandler;
+        public static XppPrePostDelegate validateDeletePostEventHandler;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, System.Collections.Generic.Stack<int>> callStacks;
 
@@ -257,7 +257,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     currentCallStack.Push(0);
-                    bool retVal = BECBATCHHEADERCoCHelper.ast(this);
+                    bool retVal = BECBATCHHEADERCoCHelper.nextValidateDelete(this);
                     return retVal;
                 }
                 finally
@@ -271,12 +271,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                bool retVal2 = ld();
+                bool retVal2 = validateDeleteCore();
                 return retVal2;
             }
         }
 
-        public bool ld()
+        public bool validateDeleteCore()
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool publisherScope = false;
@@ -284,12 +284,12 @@ namespace Dynamics.AX.Application
             try
             {
                 publisherScope = ManagedSessionState.EnterPublisherScope(@"table:BECBATCHHEADER.validateDelete", 33, @"Gardenex Systems");
-                if (la != null || lb != null)
+                if (validateDeletePreEventHandler != null || validateDeletePostEventHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (la != null)
+                    if (validateDeletePreEventHandler != null)
                     {
-                        la(xppPrePostArgs);
+                        validateDeletePreEventHandler(xppPrePostArgs);
                     }
                 }
                 NoYes closed = NoYes.No;
@@ -302,11 +302,11 @@ namespace Dynamics.AX.Application
                     Global.info(PredefinedFunctions.strfmt("Vouchers in batch %1 are posted. So, it cannot be deleted ", new object[] { BECBATCHID }));
                 }
                 success = returnValue;
-                if (lb != null)
+                if (validateDeletePostEventHandler != null)
                 {
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(success);
-                    lb(xppPrePostArgs);
+                    validateDeletePostEventHandler(xppPrePostArgs);
                     success = Microsoft.Dynamics.Ax.Xpp.CastHelper.ToBoolean(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -360,11 +360,11 @@ namespace Dynamics.AX.Application
         #region Chain of command
         public class BECBATCHHEADERCoCHelper
         {
-            public static List<BECBATCHHEADER.da> validateDeleteList = new List<BECBATCHHEADER.da>(4);
+            public static List<BECBATCHHEADER.ValidateDeleteHandler> validateDeleteList = new List<BECBATCHHEADER.ValidateDeleteHandler>(4);
             public static List<Type> validateDeleteTypeList = new List<Type>(4);
 
             [System.Diagnostics.DebuggerHidden]
-            public static bool ast(BECBATCHHEADER instance)
+            public static bool nextValidateDelete(BECBATCHHEADER instance)
             {
                 Stack<int> _base2Base_currentCallStack = instance.getCallStack("validateDelete");
                 if (_base2Base_currentCallStack != null && validateDeleteList != null && _base2Base_currentCallStack.Count != 0)
@@ -378,7 +378,7 @@ namespace Dynamics.AX.Application
                         }
                         if (i < validateDeleteList.Count)
                         {
-                            BECBATCHHEADER.da func = validateDeleteList[i];
+                            BECBATCHHEADER.ValidateDeleteHandler func = validateDeleteList[i];
                             _base2Base_currentCallStack.Pop();
                             _base2Base_currentCallStack.Push(i + 1);
                             return func(instance);
@@ -388,12 +388,12 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                bool retVal2 = instance.ld();
+                bool retVal2 = instance.validateDeleteCore();
                 return retVal2;
             }
         }
 
-        public delegate bool da(BECBATCHHEADER p0);
+        public delegate bool ValidateDeleteHandler(BECBATCHHEADER p0);
         #endregion
 
         #region Container Debugger
