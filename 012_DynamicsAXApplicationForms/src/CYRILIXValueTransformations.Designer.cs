@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class CYRILIXValueTransformations
     {
         private CYRILIXValueTransformations.ValueTransformationsDataSource ValueTransformations_ds;
-        private CYRILIXValueTransformations.FilterDestination cn;
+        private CYRILIXValueTransformations.FilterDestination filterDestination;
 
         protected override void __InitDesign(Form form)
         {

@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application.Forms
                     ((Common)BECSETTINGS).Find(BECSETTINGS.__tablehandle());
                     ((Common)BECSETTINGS).FirstOnly();
                     ((Common)BECSETTINGS).EndFind();
-                    this.cn.selection((int)BECSETTINGS.DESTINATIONID);
+                    this.filterDestination.selection((int)BECSETTINGS.DESTINATIONID);
                     this.cyriLixValueTransformationsFormobj = new CYRILIXValueTransformationForm();
                     this.ValueTransformations_ds.query().dataSourceNo(1).addSortField(BECVALUETRANSFORMATIONS.__k_GROUPID_ID, SortOrder.Descending);
                     if (__CoC_PrePost_Initialize != null)
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
                 this.ValueTransformations_ds = dataSource;
                 int num = this.controlId("FilterDestination");
                 CYRILIXValueTransformations.FilterDestination FilterDestination = (CYRILIXValueTransformations.FilterDestination)this.control(num);
-                this.cn = FilterDestination;
+                this.filterDestination = FilterDestination;
             }
             finally
             {
@@ -385,7 +385,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     DefaultMethodScope = ManagedSessionState.EnterPublisherScope("form:CYRILIXValueTransformations.create", 30, "Gardenex Systems");
                     base.create(_append);
-                    this.form.ValueTransformations.DESTINATIONID = (BECMAPPINGDESTINATIONS)this.form.cn.selection();
+                    this.form.ValueTransformations.DESTINATIONID = (BECMAPPINGDESTINATIONS)this.form.filterDestination.selection();
                 }
                 finally
                 {
@@ -442,7 +442,7 @@ namespace Dynamics.AX.Application.Forms
                 try
                 {
                     DefaultMethodScope = ManagedSessionState.EnterPublisherScope("form:CYRILIXValueTransformations.executeQuery", 30, "Gardenex Systems");
-                    string valueStr = PredefinedFunctions.int2str(this.form.cn.selection());
+                    string valueStr = PredefinedFunctions.int2str(this.form.filterDestination.selection());
                     this.form.qrDestination.value(valueStr);
                     base.executeQuery();
                 }
@@ -721,7 +721,7 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup SysTableLookup = (SysTableLookup)null;
                     Query Query = (Query)null;
                     int i = 0;
-                    string str = ((FormControl)this.form.cn).valueStr();
+                    string str = ((FormControl)this.form.filterDestination).valueStr();
                     if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Table)))
                         SysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
                     else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction)))
@@ -814,7 +814,7 @@ namespace Dynamics.AX.Application.Forms
                     SysTableLookup SysTableLookup = (SysTableLookup)null;
                     Query Query = (Query)null;
                     int i = 0;
-                    string str = ((FormControl)this.form.cn).valueStr();
+                    string str = ((FormControl)this.form.filterDestination).valueStr();
                     if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Table)))
                         SysDictEnum = SysDictEnum.newName("AlvobexLJOURNAL");
                     else if (EqualHelper.Equal(str, PredefinedFunctions.Enum2Str((object)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction)))

@@ -10,9 +10,9 @@ namespace Dynamics.AX.Application.Forms
     public partial class BRITTFISSYNC
     {
         private BRITTFISSYNC.BRITTFISSYNCDataSource BRITTFISSYNC_ds;
-        private BRITTFISSYNC.ProcessButton u;
-        private BRITTFISSYNC.ProcessProduct v;
-        private BRITTFISSYNC.ProcessType w;
+        private BRITTFISSYNC.ProcessButton processButton;
+        private BRITTFISSYNC.ProcessProduct processProduct;
+        private BRITTFISSYNC.ProcessType processType;
 
         protected override void __InitDesign(Form form)
         {

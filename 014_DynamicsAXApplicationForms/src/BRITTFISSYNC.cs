@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application.Forms
                         return;
                     }
 
-                    object[] fisReadyToProcessObjectArray = form.syncFormObj.processFISSyncBatches ( (BRITTFISPRODUCT) form.v.selection(), (BRITTFISBATCHTYPE) form.w.selection());
+                    object[] fisReadyToProcessObjectArray = form.syncFormObj.processFISSyncBatches ( (BRITTFISPRODUCT) form.processProduct.selection(), (BRITTFISBATCHTYPE) form.processType.selection());
                     RecId = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt64 ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek ( fisReadyToProcessObjectArray, 1));
                     logFolderName = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek ( fisReadyToProcessObjectArray, 2));
                     product = (BRITTFISPRODUCT) Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek ( fisReadyToProcessObjectArray, 3));
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application.Forms
                     form.BRITTFISSYNC_ds.positionToRecord(alvobexFISSYNC);
 
                     element.setTimeoutEx ("dalbevexRefresh", ((object[])(Microsoft.Dynamics.Ax.Xpp.ContainerHelper.connull)), Dynamics.AX.Application.Forms.BRITTFISSYNC.msInterval);
-                    form.u.lostFocus();
+                    form.processButton.lostFocus();
                     #endregion
                 }
                 finally
@@ -483,8 +483,8 @@ namespace Dynamics.AX.Application.Forms
                     queryBuildRange.value ( Global.queryValue( selection()));
                     form.BRITTFISSYNC_ds.executeQuery();
 
-                    form.ScheduleRunButtonEC.visible( form.v.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Expense);
-                    form.ScheduleRunButtonIC.visible( form.v.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Invoice);
+                    form.ScheduleRunButtonEC.visible( form.processProduct.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Expense);
+                    form.ScheduleRunButtonIC.visible( form.processProduct.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Invoice);
 
                     return retVal;
 
@@ -856,10 +856,10 @@ namespace Dynamics.AX.Application.Forms
                                  Microsoft.Dynamics.Ax.Xpp.List arraySplit = Global.strSplit(token, "=");
                                  object[] tempArray = arraySplit.pack();
                                  string arrayTemp = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(tempArray, 5));
-                                 v.selection( Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum ( myProduct,  
+                                 processProduct.selection( Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToInt ( Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Str2Enum ( myProduct,  
                                      arrayTemp  ) 
                                   ));
-                                 v.enabled(false);
+                                 processProduct.enabled(false);
 
                              }
                              listIterator.Next();
@@ -868,13 +868,13 @@ namespace Dynamics.AX.Application.Forms
 
                      }
 
-                     ScheduleRunButtonEC.visible( v.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Expense);
-                     ScheduleRunButtonIC.visible( v.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Invoice);
+                     ScheduleRunButtonEC.visible( processProduct.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Expense);
+                     ScheduleRunButtonIC.visible( processProduct.selection()==(int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISPRODUCT_Values.Invoice);
 
 
                      queryBuildRange = SysQuery.findOrCreateRange( BRITTFISSYNC_ds.query().dataSourceTable ( Dynamics.AX.Application.BRITTFISSYNC.__k_BRITTFISSYNCId), Dynamics.AX.Application.BRITTFISSYNC.__k_PRODUCT_ID);
-                    queryBuildRange.value ( Global.queryValue( v.selection()));
-                    queryBuildRange.dataSource().addRange( Dynamics.AX.Application.BRITTFISSYNC.__k_BATCHTYPE_ID).value ( Global.queryValue( w.selection()));
+                    queryBuildRange.value ( Global.queryValue( processProduct.selection()));
+                    queryBuildRange.dataSource().addRange( Dynamics.AX.Application.BRITTFISSYNC.__k_BATCHTYPE_ID).value ( Global.queryValue( processType.selection()));
                     BRITTFISSYNC_ds.executeQuery();
 
                     #endregion
@@ -989,7 +989,7 @@ namespace Dynamics.AX.Application.Forms
                 this.BRITTFISSYNC_ds = dataSourceField;
                 int processButtonIndex = this.controlId(@"ProcessButton");
                 BRITTFISSYNC.ProcessButton processButtonField = (BRITTFISSYNC.ProcessButton)this.control(processButtonIndex);
-                this.u = processButtonField;
+                this.processButton = processButtonField;
                 int scheduleRunButtonECIndex = this.controlId(@"ScheduleRunButtonEC");
                 FormFunctionButtonControl scheduleRunButtonECField = (FormFunctionButtonControl)this.control(scheduleRunButtonECIndex);
                 this.ScheduleRunButtonEC = scheduleRunButtonECField;
@@ -998,10 +998,10 @@ namespace Dynamics.AX.Application.Forms
                 this.ScheduleRunButtonIC = scheduleRunButtonICField;
                 int processProductIndex = this.controlId(@"ProcessProduct");
                 BRITTFISSYNC.ProcessProduct processProductField = (BRITTFISSYNC.ProcessProduct)this.control(processProductIndex);
-                this.v = processProductField;
+                this.processProduct = processProductField;
                 int processTypeIndex = this.controlId(@"ProcessType");
                 BRITTFISSYNC.ProcessType processTypeField = (BRITTFISSYNC.ProcessType)this.control(processTypeIndex);
-                this.w = processTypeField;
+                this.processType = processTypeField;
                 int filterIndex = this.controlId(@"Filter");
                 QuickFilterControl filterField = (QuickFilterControl)this.control(filterIndex);
                 this.Filter = filterField;

@@ -9,9 +9,9 @@ namespace Dynamics.AX.Application.Forms
     /// </summary>
     public partial class BRITTFISTRANSACTIONS
     {
-        private BRITTFISTRANSACTIONS.SearchButton i;
-        private BRITTFISTRANSACTIONS.SearchProduct j;
-        private BRITTFISTRANSACTIONS.SearchStatus k;
+        private BRITTFISTRANSACTIONS.SearchButton searchButton;
+        private BRITTFISTRANSACTIONS.SearchProduct searchProduct;
+        private BRITTFISTRANSACTIONS.SearchStatus searchStatus;
 
         protected override void __InitDesign(Form form)
         {

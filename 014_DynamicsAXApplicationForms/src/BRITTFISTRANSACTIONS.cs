@@ -149,8 +149,8 @@ namespace Dynamics.AX.Application.Forms
                                 Microsoft.Dynamics.Ax.Xpp.List parts = Global.strSplit(_element, @"=");
                                 object[] _parts_array = parts.pack();
                                 string _str = CastHelper.ObjectToString(PredefinedFunctions.qpeek(_parts_array, 5));
-                                j.selection(CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(_BRITTFISPRODUCT, _str)));
-                                j.enabled(false);
+                                searchProduct.selection(CastHelper.ObjectToInt(PredefinedFunctions.Str2Enum(_BRITTFISPRODUCT, _str)));
+                                searchProduct.enabled(false);
                             }
                             else
                             {
@@ -179,7 +179,7 @@ namespace Dynamics.AX.Application.Forms
                             listIterator.Next();
                         }
                     }
-                    i.clicked();
+                    searchButton.clicked();
                     if (initPostHandler != null)
                     {
                         xppPreHandlerEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post_);
@@ -210,13 +210,13 @@ namespace Dynamics.AX.Application.Forms
                 this.FISDETAIL_ds = fISDETAIL_ds;
                 int controlIdSearchButton = this.controlId(@"SearchButton");
                 BRITTFISTRANSACTIONS.SearchButton searchButton = (BRITTFISTRANSACTIONS.SearchButton)this.control(controlIdSearchButton);
-                this.i = searchButton;
+                this.searchButton = searchButton;
                 int controlIdSearchProduct = this.controlId(@"SearchProduct");
                 BRITTFISTRANSACTIONS.SearchProduct searchProduct = (BRITTFISTRANSACTIONS.SearchProduct)this.control(controlIdSearchProduct);
-                this.j = searchProduct;
+                this.searchProduct = searchProduct;
                 int controlIdSearchStatus = this.controlId(@"SearchStatus");
                 BRITTFISTRANSACTIONS.SearchStatus searchStatus = (BRITTFISTRANSACTIONS.SearchStatus)this.control(controlIdSearchStatus);
-                this.k = searchStatus;
+                this.searchStatus = searchStatus;
                 int controlIdSearchID = this.controlId(@"SearchID");
                 FormStringControl searchID = (FormStringControl)this.control(controlIdSearchID);
                 this.SearchID = searchID;
@@ -490,28 +490,28 @@ namespace Dynamics.AX.Application.Forms
                     base.clicked();
                     form.FISDETAIL_ds.query().dataSourceTable(BRITTFISDETAIL.__k_BRITTFISDETAILId).clearRanges();
                     myrange = SysQuery.findOrCreateRange(form.FISDETAIL_ds.query().dataSourceTable(BRITTFISDETAIL.__k_BRITTFISDETAILId), BRITTFISDETAIL.__k_PRODUCT_ID);
-                    myrange.value(Global.queryValue(form.j.selection()));
-                    if(form.k.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Unacknowledged)
+                    myrange.value(Global.queryValue(form.searchProduct.selection()));
+                    if(form.searchStatus.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Unacknowledged)
                     {
                         myrange.dataSource().addRange(BRITTFISDETAIL.__k_ACKNOWLEDGED_ID).value(Global.queryValue(NoYes.No));
                     }
-                    if(form.k.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Acknowledged)
+                    if(form.searchStatus.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Acknowledged)
                     {
                         myrange.dataSource().addRange(BRITTFISDETAIL.__k_ACKNOWLEDGED_ID).value(Global.queryValue(NoYes.Yes));
                     }
-                    if(form.k.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Posted)
+                    if(form.searchStatus.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Posted)
                     {
                         myrange.dataSource().addRange(BRITTFISDETAIL.__k_POSTED_ID).value(Global.queryValue(NoYes.Yes));
                     }
-                    if(form.k.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Paid)
+                    if(form.searchStatus.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Paid)
                     {
                         myrange.dataSource().addRange(BRITTFISDETAIL.__k_PAID_ID).value(Global.queryValue(NoYes.Yes));
                     }
-                    if(form.k.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Recalled)
+                    if(form.searchStatus.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Recalled)
                     {
                         myrange.dataSource().addRange(BRITTFISDETAIL.__k_RECALLED_ID).value(Global.queryValue(NoYes.Yes));
                     }
-                    if(form.k.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Exception)
+                    if(form.searchStatus.selection() == (int)Dynamics.AX.Application.ExtensibleEnumValues.BRITTFISSEARCHSTATUS_Values.Exception)
                     {
                         myrange.dataSource().addRange(BRITTFISDETAIL.__k_EXCEPTION_ID).value(Global.queryValue(NoYes.Yes));
                     }
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         _FISTransactions = new FISTransactions();
                         guid = System.Guid.NewGuid();
-                        ackRun = _FISTransactions.processAcknowledgement(form.j.selection(), guid, ids);
+                        ackRun = _FISTransactions.processAcknowledgement(form.searchProduct.selection(), guid, ids);
                         if(!ackRun)
                         {
                             Global.error(@"Acknowledgements failed");
@@ -726,7 +726,7 @@ namespace Dynamics.AX.Application.Forms
                         }
                         _FISTransactions = new FISTransactions();
                         guid = System.Guid.NewGuid();
-                        recallRun = _FISTransactions.processRequest(form.j.selection(), guid, _FISPostingConfirmationRequest);
+                        recallRun = _FISTransactions.processRequest(form.searchProduct.selection(), guid, _FISPostingConfirmationRequest);
                         if(!recallRun)
                         {
                             Global.error(@"Recalling failed");
@@ -891,7 +891,7 @@ namespace Dynamics.AX.Application.Forms
                     __callerContextManagerBRITTFISTRANSACTIONS = ManagedSessionState.EnterPublisherScope("form:BRITTFISTRANSACTIONS.selectionChange", 33, "Gardenex Systems");
                     int ret = 0;
                     ret = base.selectionChange();
-                    form.i.clicked();
+                    form.searchButton.clicked();
                     @__ret = ret;
                     
                 }
@@ -961,7 +961,7 @@ namespace Dynamics.AX.Application.Forms
                     __callerContextManagerBRITTFISTRANSACTIONS = ManagedSessionState.EnterPublisherScope("form:BRITTFISTRANSACTIONS.selectionChange", 33, "Gardenex Systems");
                     int ret = 0;
                     ret = base.selectionChange();
-                    form.i.clicked();
+                    form.searchButton.clicked();
                     @__ret = ret;
                     
                 }
