@@ -19,10 +19,10 @@ namespace Dynamics.AX.Application
 
         public BECBATCHTYPEENUM batchType;
         public alvobexScheduledRunDate runDate;
-        public static XppPrePostDelegate __m_s0002;
-        public static XppPrePostDelegate __m_s0003;
-        public static XppPrePostDelegate __m_s0004;
-        public static XppPrePostDelegate __m_s0005;
+        public static XppPrePostDelegate parmBatchTypePreHandler;
+        public static XppPrePostDelegate parmBatchTypePostHandler;
+        public static XppPrePostDelegate parmRunDatePreHandler;
+        public static XppPrePostDelegate parmRunDatePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __xppDispatchAtMap;
 
@@ -130,24 +130,24 @@ namespace Dynamics.AX.Application
             try
             {
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:CYRILIXRunBatchContract.parmBatchType", 30, "Example Publisher");
-                if (__m_s0002 != null || __m_s0003 != null)
+                if (parmBatchTypePreHandler != null || parmBatchTypePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (__m_s0002 != null)
+                    if (parmBatchTypePreHandler != null)
                     {
                         prePostArgs.addArg("_batchType", _batchType);
-                        __m_s0002(prePostArgs);
+                        parmBatchTypePreHandler(prePostArgs);
                         _batchType = (BECBATCHTYPEENUM)CastHelper.ObjectToInt(prePostArgs.getArg("_batchType"));
                     }
                 }
                 batchType = _batchType;
                 result = batchType;
-                if (__m_s0003 != null)
+                if (parmBatchTypePostHandler != null)
                 {
                     prePostArgs.setArg("_batchType", _batchType);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    __m_s0003(prePostArgs);
+                    parmBatchTypePostHandler(prePostArgs);
                     result = (BECBATCHTYPEENUM)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }
@@ -208,24 +208,24 @@ namespace Dynamics.AX.Application
             try
             {
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:CYRILIXRunBatchContract.parmRunDate", 30, "Example Publisher");
-                if (__m_s0004 != null || __m_s0005 != null)
+                if (parmRunDatePreHandler != null || parmRunDatePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (__m_s0004 != null)
+                    if (parmRunDatePreHandler != null)
                     {
                         prePostArgs.addArg("_runDate", _runDate);
-                        __m_s0004(prePostArgs);
+                        parmRunDatePreHandler(prePostArgs);
                         _runDate = (alvobexScheduledRunDate)CastHelper.ObjectToInt(prePostArgs.getArg("_runDate"));
                     }
                 }
                 runDate = _runDate;
                 result = runDate;
-                if (__m_s0005 != null)
+                if (parmRunDatePostHandler != null)
                 {
                     prePostArgs.setArg("_runDate", _runDate);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    __m_s0005(prePostArgs);
+                    parmRunDatePostHandler(prePostArgs);
                     result = (alvobexScheduledRunDate)CastHelper.ObjectToInt(prePostArgs.getReturnValue());
                 }
             }

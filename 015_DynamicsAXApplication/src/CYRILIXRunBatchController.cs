@@ -12,10 +12,10 @@ namespace Dynamics.AX.Application
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         public static readonly int __k_CYRILIXRunBatchControllerId;
 
-        public static XppPrePostDelegate __m_s0006;
-        public static XppPrePostDelegate __m_s0007;
-        public static XppPrePostDelegate __m_s0008;
-        public static XppPrePostDelegate __m_s0009;
+        public static XppPrePostDelegate captionPreHandler;
+        public static XppPrePostDelegate captionPostHandler;
+        public static XppPrePostDelegate mainPreHandler;
+        public static XppPrePostDelegate mainPostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> __xppDispatchAtMap;
 
@@ -107,20 +107,20 @@ namespace Dynamics.AX.Application
             try
             {
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:CYRILIXRunBatchController.caption", 30, "Example Publisher");
-                if (__m_s0006 != null || __m_s0007 != null)
+                if (captionPreHandler != null || captionPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (__m_s0006 != null)
+                    if (captionPreHandler != null)
                     {
-                        __m_s0006(prePostArgs);
+                        captionPreHandler(prePostArgs);
                     }
                 }
                 result = "ExpenseConnect Batch";
-                if (__m_s0007 != null)
+                if (captionPostHandler != null)
                 {
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(result);
-                    __m_s0007(prePostArgs);
+                    captionPostHandler(prePostArgs);
                     result = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
             }
@@ -168,23 +168,23 @@ namespace Dynamics.AX.Application
             try
             {
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:CYRILIXRunBatchController.main", 30, "Example Publisher");
-                if (__m_s0008 != null || __m_s0009 != null)
+                if (mainPreHandler != null || mainPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs((object)null);
-                    if (__m_s0008 != null)
+                    if (mainPreHandler != null)
                     {
                         prePostArgs.addArg("args", args);
-                        __m_s0008(prePostArgs);
+                        mainPreHandler(prePostArgs);
                         args = (Args)prePostArgs.getArg("args");
                     }
                 }
                 CYRILIXRunBatchController controller = new CYRILIXRunBatchController();
                 controller.startOperation();
-                if (__m_s0009 != null)
+                if (mainPostHandler != null)
                 {
                     prePostArgs.setArg("args", args);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    __m_s0009(prePostArgs);
+                    mainPostHandler(prePostArgs);
                 }
             }
             finally
