@@ -36,7 +36,7 @@ namespace Dynamics.AX.Application
 
         ProductReadinessForDiscreteManufacturing = 12,
 
-        CalnezonicReporting = 13,
+        ElectronicReporting = 13,
 
         EmployeeSelfService = 14,
 

@@ -3,7 +3,7 @@ namespace Dynamics.AX.Application
     public enum BankClientPaymentType_RU
     {
         All,
-        Calnezonic,
+        Electronic,
         Printing,
     }
 }

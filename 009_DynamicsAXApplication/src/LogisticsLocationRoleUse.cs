@@ -7,6 +7,6 @@ namespace Dynamics.AX.Application
     {
         VendorAddress,
         Address,
-        CalnezonicAddress
+        ElectronicAddress
     }
 }

@@ -22,8 +22,8 @@ namespace Dynamics.AX.Application
         public DirPartyLocation         dpp; // Table: DirPartyLocation
         public LogisticsPostalAddress   lpa; // Table: LogisticsPostalAddress
         public LogisticsLocation        ll; // Table: LogisticsLocation
-        public LogisticsCalnezonicAddress   lea; // Table: LogisticsCalnezonicAddress (IsCalnezonicMail)
-        public LogisticsCalnezonicAddress   lep; // Table: LogisticsCalnezonicAddress (IsTelephone)
+        public LogisticsElectronicAddress   lea; // Table: LogisticsElectronicAddress (IsElectronicMail)
+        public LogisticsElectronicAddress   lep; // Table: LogisticsElectronicAddress (IsTelephone)
         public PaymTerm                 ptt; // Table: PaymTerm
         public HcmWorker                hw; // Table: HcmWorker
         public VendBankAccount          vba; // Table: VendBankAccount
@@ -92,8 +92,8 @@ namespace Dynamics.AX.Application
             this.dpp = new DirPartyLocation();
             this.lpa = new LogisticsPostalAddress();
             this.ll = new LogisticsLocation();
-            this.lea = new LogisticsCalnezonicAddress();
-            this.lep = new LogisticsCalnezonicAddress();
+            this.lea = new LogisticsElectronicAddress();
+            this.lep = new LogisticsElectronicAddress();
             this.ptt = new PaymTerm();
             this.hw = new HcmWorker();
             this.vba = new VendBankAccount();
@@ -795,11 +795,11 @@ namespace Dynamics.AX.Application
                     vendor[Global.enum2int((BICVENDORSYNCENUM) 67)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str((int)this.vba.BankAccountType);
                     vendor[Global.enum2int((BICVENDORSYNCENUM) 44)] = this.lea.Locator;
                     vendor[Global.enum2int((BICVENDORSYNCENUM) 45)] = this.lea.Description;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 83)] = this.lea.CalnezonicAddressRoles;
+                    vendor[Global.enum2int((BICVENDORSYNCENUM) 83)] = this.lea.ElectronicAddressRoles;
                     vendor[Global.enum2int((BICVENDORSYNCENUM) 41)] = this.lep.Locator;
                     vendor[Global.enum2int((BICVENDORSYNCENUM) 42)] = this.lep.LocatorExtension;
                     vendor[Global.enum2int((BICVENDORSYNCENUM) 43)] = this.lep.Description;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 84)] = this.lep.CalnezonicAddressRoles;
+                    vendor[Global.enum2int((BICVENDORSYNCENUM) 84)] = this.lep.ElectronicAddressRoles;
 
                     this.mainAccountDimension = BICGETVENDORS.getMainAccountDimension(this.vt);
                     this.mainAccount = BICGETVENDORS.cacheMainAccount(vendorAccounts, this.mainAccountDimension);
@@ -1002,10 +1002,10 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpe, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_Location_ID), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpe, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_Location_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
                             13),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_Type_ID), new valueNode(2), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_Type_ID), new valueNode(2), 18),
                         13),
                     this.lea);
 
@@ -1021,10 +1021,10 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpp, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_Location_ID), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpp, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_Location_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
                             13),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_Type_ID), new valueNode(1), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_Type_ID), new valueNode(1), 18),
                         13),
                     this.lep);
 
@@ -1220,10 +1220,10 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpe, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_Location_ID), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpe, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_Location_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
                             13),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_Type_ID), new valueNode(2), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_Type_ID), new valueNode(2), 18),
                         13),
                     this.lea);
 
@@ -1239,10 +1239,10 @@ namespace Dynamics.AX.Application
                 PredefinedFunctions.Where(
                     PredefinedFunctions.newBinNode(
                         PredefinedFunctions.newBinNode(
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpp, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_Location_ID), 18),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpp, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_Location_ID), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
                             13),
-                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_Type_ID), new valueNode(1), 18),
+                        PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_Type_ID), new valueNode(1), 18),
                         13),
                     this.lep);
 
@@ -1449,10 +1449,10 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpe, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_Location_ID), 18),
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpe, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_Location_ID), 18),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
                                 13),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsCalnezonicAddress.__k_Type_ID), new valueNode(2), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lea, LogisticsElectronicAddress.__k_Type_ID), new valueNode(2), 18),
                             13),
                         this.lea);
 
@@ -1468,10 +1468,10 @@ namespace Dynamics.AX.Application
                     PredefinedFunctions.Where(
                         PredefinedFunctions.newBinNode(
                             PredefinedFunctions.newBinNode(
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpp, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_Location_ID), 18),
-                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.dpp, DirPartyLocation.__k_Location_ID), PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_Location_ID), 18),
+                                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_IsPrimary_ID), new valueNode(1), 18),
                                 13),
-                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsCalnezonicAddress.__k_Type_ID), new valueNode(1), 18),
+                            PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(this.lep, LogisticsElectronicAddress.__k_Type_ID), new valueNode(1), 18),
                             13),
                         this.lep);
 

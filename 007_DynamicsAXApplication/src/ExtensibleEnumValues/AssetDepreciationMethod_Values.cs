@@ -100,7 +100,7 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
 
         public static readonly AssetDepreciationMethod AdditionalDepreciation_JP = (AssetDepreciationMethod)PredefinedFunctions.EnumSymbol2EnumValue("AssetDepreciationMethod", "AdditionalDepreciation_JP");
 
-        public static readonly AssetDepreciationMethod CalnezonicDepreciation_JP = (AssetDepreciationMethod)PredefinedFunctions.EnumSymbol2EnumValue("AssetDepreciationMethod", "CalnezonicDepreciation_JP");
+        public static readonly AssetDepreciationMethod ElectronicDepreciation_JP = (AssetDepreciationMethod)PredefinedFunctions.EnumSymbol2EnumValue("AssetDepreciationMethod", "ElectronicDepreciation_JP");
 
         /// <summary>
         /// The enum name given as the first argument must stay the same for every field in this

@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         /// Other is listed first, but nothing here makes it the default or zero value.
         /// </summary>
         public static readonly CustPaymentType Other = (CustPaymentType)PredefinedFunctions.EnumSymbol2EnumValue("CustPaymentType", "Other");
-        public static readonly CustPaymentType CalnezonicPayment = (CustPaymentType)PredefinedFunctions.EnumSymbol2EnumValue("CustPaymentType", "CalnezonicPayment");
+        public static readonly CustPaymentType ElectronicPayment = (CustPaymentType)PredefinedFunctions.EnumSymbol2EnumValue("CustPaymentType", "ElectronicPayment");
         public static readonly CustPaymentType Check = (CustPaymentType)PredefinedFunctions.EnumSymbol2EnumValue("CustPaymentType", "Check");
         public static readonly CustPaymentType BillOfExchange = (CustPaymentType)PredefinedFunctions.EnumSymbol2EnumValue("CustPaymentType", "BillOfExchange");
         /// <summary>

@@ -75,9 +75,9 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
           ((Dynamics.AX.Application.DMFModule)
           (PredefinedFunctions.EnumSymbol2EnumValue("DMFModule", "EInvoice")));
 
-        public static readonly Dynamics.AX.Application.DMFModule CalnezonicMessages = 
+        public static readonly Dynamics.AX.Application.DMFModule ElectronicMessages = 
           ((Dynamics.AX.Application.DMFModule)
-          (PredefinedFunctions.EnumSymbol2EnumValue("DMFModule", "CalnezonicMessages")));
+          (PredefinedFunctions.EnumSymbol2EnumValue("DMFModule", "ElectronicMessages")));
 
         public static readonly Dynamics.AX.Application.DMFModule FinancialReporting = 
           ((Dynamics.AX.Application.DMFModule)

@@ -11,7 +11,7 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
 
         public static readonly PaymentType Check = ((PaymentType)(PredefinedFunctions.EnumSymbol2EnumValue(@"PaymentType", @"Check")));
 
-        public static readonly PaymentType CalnezonicPayment = ((PaymentType)(PredefinedFunctions.EnumSymbol2EnumValue(@"PaymentType", @"CalnezonicPayment")));
+        public static readonly PaymentType ElectronicPayment = ((PaymentType)(PredefinedFunctions.EnumSymbol2EnumValue(@"PaymentType", @"ElectronicPayment")));
 
         public static readonly PaymentType PromissoryNote = ((PaymentType)(PredefinedFunctions.EnumSymbol2EnumValue(@"PaymentType", @"PromissoryNote")));
     }

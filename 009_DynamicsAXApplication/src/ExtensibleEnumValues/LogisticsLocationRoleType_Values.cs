@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.ExtensibleEnumValues
         public static readonly LogisticsLocationRoleType Recruit = (LogisticsLocationRoleType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("LogisticsLocationRoleType", "Recruit");
         /// <summary>
         /// The SMS role is a location role value here, separate from the contact method values in
-        /// LogisticsCalnezonicAddressMethodType.
+        /// LogisticsElectronicAddressMethodType.
         /// </summary>
         public static readonly LogisticsLocationRoleType SMS = (LogisticsLocationRoleType)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.EnumSymbol2EnumValue("LogisticsLocationRoleType", "SMS");
         /// <summary>

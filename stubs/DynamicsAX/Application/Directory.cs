@@ -167,25 +167,25 @@ namespace Dynamics.AX.Application
     }
 
     /// <summary>An electronic address (e-mail, phone, ...) of a location; Type tells which.</summary>
-    public class LogisticsCalnezonicAddress : StandardTable
+    public class LogisticsElectronicAddress : StandardTable
     {
-        public static readonly int __k_LogisticsCalnezonicAddressId = PredefinedFunctions.Tablename2id("LogisticsCalnezonicAddress");
-        public static readonly int __k_Location_ID = FieldId("LogisticsCalnezonicAddress", "Location");
-        public static readonly int __k_IsPrimary_ID = FieldId("LogisticsCalnezonicAddress", "IsPrimary");
-        public static readonly int __k_Type_ID = FieldId("LogisticsCalnezonicAddress", "Type");
+        public static readonly int __k_LogisticsElectronicAddressId = PredefinedFunctions.Tablename2id("LogisticsElectronicAddress");
+        public static readonly int __k_Location_ID = FieldId("LogisticsElectronicAddress", "Location");
+        public static readonly int __k_IsPrimary_ID = FieldId("LogisticsElectronicAddress", "IsPrimary");
+        public static readonly int __k_Type_ID = FieldId("LogisticsElectronicAddress", "Type");
 
-        public LogisticsCalnezonicAddress()
-            : base(__k_LogisticsCalnezonicAddressId)
+        public LogisticsElectronicAddress()
+            : base(__k_LogisticsElectronicAddressId)
         {
         }
 
         public long Location { get => this.Get<long>(); set => this.Set(value); }
         public NoYes IsPrimary { get => this.Get<NoYes>(); set => this.Set(value); }
-        public LogisticsCalnezonicAddressMethodType Type { get => this.Get<LogisticsCalnezonicAddressMethodType>(); set => this.Set(value); }
+        public LogisticsElectronicAddressMethodType Type { get => this.Get<LogisticsElectronicAddressMethodType>(); set => this.Set(value); }
         public string Locator { get => this.Get<string>(); set => this.Set(value); }
         public string LocatorExtension { get => this.Get<string>(); set => this.Set(value); }
         public string Description { get => this.Get<string>(); set => this.Set(value); }
-        public string CalnezonicAddressRoles { get => this.Get<string>(); set => this.Set(value); }
+        public string ElectronicAddressRoles { get => this.Get<string>(); set => this.Set(value); }
     }
 
     public class HcmWorker : StandardTable

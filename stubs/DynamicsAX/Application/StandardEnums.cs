@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
     public enum CFMPaymentRequestStatus { }
     public enum CFMPaymentRequestWorkflowStatus { }
     public enum COOPrintOnDocumentType { }
-    public enum CalnezonicReportingType_BR { }
+    public enum ElectronicReportingType_BR { }
     public enum CarrierType_W { }
     public enum CaseCategoryType { }
     public enum CaseEntityType { }
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application
     public enum Listcode { }
     public enum LogType { }
     public enum LogisticsAddressElement { }
-    public enum LogisticsCalnezonicAddressMethodType { }
+    public enum LogisticsElectronicAddressMethodType { }
     public enum LogisticsCityAddressLevel_RU { }
     public enum LogisticsLocationEntityType { }
     public enum LogisticsLocationRoleType { }

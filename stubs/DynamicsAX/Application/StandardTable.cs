@@ -15,7 +15,7 @@ namespace Dynamics.AX.Application
             InMemoryDatabase.SharedTables.UnionWith(new[]
             {
                 "CompanyInfo", "ContactPerson", "DirDunsNumber", "DirOrganization", "DirOrganizationBase", "DirPartyLocation",
-                "DirPartyTable", "DirPersonName", "HcmWorker", "LogisticsCalnezonicAddress", "LogisticsLocation", "LogisticsPostalAddress",
+                "DirPartyTable", "DirPersonName", "HcmWorker", "LogisticsElectronicAddress", "LogisticsLocation", "LogisticsPostalAddress",
                 "Ledger", "FiscalCalendarYear", "MainAccount", "DimensionAttribute", "DimensionAttributeValue", "DimensionAttributeValueSet",
                 "DimensionAttributeValueSetItemView", "DefaultDimensionView", "DimensionAttributeSetItem", "DimensionAttributeValueCombination",
                 "DimensionHierarchy", "DimensionHierarchyLevel", "FinTag", "EcoResCategory", "DirPersonUser",

@@ -4,7 +4,7 @@ namespace Dynamics.AX.Application
     /// Values are implicit and sequential from None at zero; append new types at the end so stored
     /// values keep their meaning.
     /// </summary>
-    public enum LogisticsCalnezonicAddressTypes
+    public enum LogisticsElectronicAddressTypes
     {
         /// <summary>
         /// None is the zero value, which an unassigned field of this type holds.
