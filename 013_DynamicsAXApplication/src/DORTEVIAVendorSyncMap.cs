@@ -119,15 +119,15 @@ namespace Dynamics.AX.Application
 
                 // Vendor dimension fields, in the order of the dimension values
                 object[] fields = new object[9];
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)75), 8, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)74), 7, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)73), 6, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)61), 5, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)60), 4, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)59), 3, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)58), 2, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)57), 1, fields);
-                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int((BICVENDORSYNCENUM)56), 0, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension9), 8, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension8), 7, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension7), 6, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension6), 5, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension5), 4, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension4), 3, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension3), 2, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension2), 1, fields);
+                Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.AddToContainer(Global.enum2int(BICVENDORSYNCENUM.Financial_Dimension1), 0, fields);
                 this.dimensionFields = fields;
             }
             finally
@@ -719,101 +719,101 @@ namespace Dynamics.AX.Application
                 {
                     // Add a new record to the data container
                     vendor = new System.Collections.Hashtable(83);
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 16)] = this.vt.AccountNum;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 1)] = this.vt.InvoiceAccount;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 2)] = this.vt.VendGroup;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 21)] = this.vt.PaymTermId;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 52)] = this.ptt.NumOfDays;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 4)] = this.vt.CashDisc;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 5)] = this.vt.Currency;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 6)] = this.vt.LineDisc;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 51)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str((int)this.vt.Blocked);
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 7)] = this.vt.OneTimeVendor;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 8)] = this.vt.PriceGroup;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 9)] = this.vt.MultiLineDisc;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 10)] = this.vt.EndDisc;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 11)] = this.vt.PaymId;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 12)] = this.vt.VATNum;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 13)] = this.vt.YourAccountNum;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 14)] = this.vt.DlvTerm;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 15)] = this.vt.DlvMode;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 17)] = this.vt.PaymMode;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 18)] = this.vt.PaymSpec;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 20)] = this.vt.PaymSched;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 22)] = this.vt.Tax1099RegNum;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 23)] = this.vt.TaxGroup;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 24)] = this.vt.Memo;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 76)] = this.vt.BidOnly;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 77)] = this.vt.LocallyOwned;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 78)] = this.vt.SegmentId;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 79)] = this.vt.CompanyChainId;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 85)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str(this.vt.Tax1099Reports);
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 53)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str((int)this.doo.ABC);
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 54)] = this.ddn.DunsNumber;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 55)] = this.doo.OrgNumber;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 49)] = this.hw.PersonnelNumber;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 50)] = company;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 25)] = this.dpt.Name;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 26)] = this.dpt.LanguageId;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 27)] = this.dpt.NameAlias;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 81)] = this.dpt.KnownAs;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 28)] = this.dpn.FirstName;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 29)] = this.dpn.MiddleName;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 30)] = this.dpn.LastName;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 31)] = this.ll.LocationId;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 32)] = this.ll.Description;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 33)] = this.lpa.Address;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 34)] = this.lpa.CountryRegionId;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 35)] = this.lpa.ZipCode;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 36)] = this.lpa.State;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 37)] = this.lpa.County;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 38)] = this.lpa.City;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 39)] = this.lpa.Street;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_AccountNum)] = this.vt.AccountNum;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_InvoiceAccount)] = this.vt.InvoiceAccount;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_VendGroup)] = this.vt.VendGroup;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_PaymTermId)] = this.vt.PaymTermId;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_PaymTermsDays)] = this.ptt.NumOfDays;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_CashDisc)] = this.vt.CashDisc;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_Currency)] = this.vt.Currency;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_LineDisc)] = this.vt.LineDisc;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_Blocked)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str((int)this.vt.Blocked);
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_OneTimeVendor)] = this.vt.OneTimeVendor;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_PriceGroup)] = this.vt.PriceGroup;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_MultiLineDisc)] = this.vt.MultiLineDisc;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_EndDisc)] = this.vt.EndDisc;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_PaymId)] = this.vt.PaymId;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_VATNum)] = this.vt.VATNum;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_YourAccountNum)] = this.vt.YourAccountNum;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_DlvTerm)] = this.vt.DlvTerm;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_DlvMode)] = this.vt.DlvMode;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_PaymMode)] = this.vt.PaymMode;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_PaymSpec)] = this.vt.PaymSpec;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_PaymSched)] = this.vt.PaymSched;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_Tax1099RegNum)] = this.vt.Tax1099RegNum;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_TaxGroup)] = this.vt.TaxGroup;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_Memo)] = this.vt.Memo;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_BidOnly)] = this.vt.BidOnly;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_LocallyOwned)] = this.vt.LocallyOwned;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_Segment)] = this.vt.SegmentId;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_Chain)] = this.vt.CompanyChainId;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Reports_1099)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Enum2Str(this.vt.Tax1099Reports);
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_ABC)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str((int)this.doo.ABC);
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_DUNS)] = this.ddn.DunsNumber;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_OrgNumber)] = this.doo.OrgNumber;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Employee_Responsible_ID)] = this.hw.PersonnelNumber;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Company_ID)] = company;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_Name)] = this.dpt.Name;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Party_LanguageId)] = this.dpt.LanguageId;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_NameAlias)] = this.dpt.NameAlias;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_KnownAs)] = this.dpt.KnownAs;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.ContactPerson_FirstName)] = this.dpn.FirstName;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.ContactPerson_MiddleName)] = this.dpn.MiddleName;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.ContactPerson_LastName)] = this.dpn.LastName;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Location_LocationId)] = this.ll.LocationId;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Address_Name)] = this.ll.Description;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Address)] = this.lpa.Address;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_CountryRegionId)] = this.lpa.CountryRegionId;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_ZipCode)] = this.lpa.ZipCode;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_State)] = this.lpa.State;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_County)] = this.lpa.County;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_City)] = this.lpa.City;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Street)] = this.lpa.Street;
                     street = Global.str2con(this.lpa.Street, "\n");
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 70)] = "";
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 71)] = "";
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 72)] = "";
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Street1)] = "";
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Street2)] = "";
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Street3)] = "";
                     if(Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 1)))
                     {
-                        vendor[Global.enum2int((BICVENDORSYNCENUM) 70)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 1);
+                        vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Street1)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 1);
                     }
                     if(Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 2)))
                     {
-                        vendor[Global.enum2int((BICVENDORSYNCENUM) 71)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 2);
+                        vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Street2)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 2);
                     }
                     if(Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 3)))
                     {
-                        vendor[Global.enum2int((BICVENDORSYNCENUM) 72)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 3);
+                        vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Street3)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek((System.Object) (street), 3);
                     }
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 40)] = this.lpa.StreetNumber;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 62)] = this.dpl.IsPrimary;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 82)] = this.dpl.PostalAddressRoles;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 64)] = this.vba.AccountNum;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 65)] = this.vba.CurrencyCode;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 63)] = this.vba.Name;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 66)] = this.vba.RegistrationNum;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 67)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str((int)this.vba.BankAccountType);
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 44)] = this.lea.Locator;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 45)] = this.lea.Description;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 83)] = this.lea.ElectronicAddressRoles;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 41)] = this.lep.Locator;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 42)] = this.lep.LocatorExtension;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 43)] = this.lep.Description;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 84)] = this.lep.ElectronicAddressRoles;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_StreetNumber)] = this.lpa.StreetNumber;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_IsMain)] = this.dpl.IsPrimary;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.PostalAddress_Purpose)] = this.dpl.PostalAddressRoles;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Bank_AccountNum)] = this.vba.AccountNum;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Bank_Currency)] = this.vba.CurrencyCode;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Bank_Name)] = this.vba.Name;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Bank_RoutingNum)] = this.vba.RegistrationNum;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Bank_TypeOfAccount)] = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.int2str((int)this.vba.BankAccountType);
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_Email)] = this.lea.Locator;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_EmailDescription)] = this.lea.Description;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Contact_Email_Purpose)] = this.lea.ElectronicAddressRoles;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_Phone)] = this.lep.Locator;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_PhoneExtension)] = this.lep.LocatorExtension;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_PhoneDescription)] = this.lep.Description;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.Contact_Phone_Purpose)] = this.lep.ElectronicAddressRoles;
 
                     this.mainAccountDimension = BICGETVENDORS.getMainAccountDimension(this.vt);
                     this.mainAccount = BICGETVENDORS.cacheMainAccount(vendorAccounts, this.mainAccountDimension);
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.mainAccount, (XppObjectBase)null))
                     {
-                        vendor[Global.enum2int((BICVENDORSYNCENUM) 68)] = this.mainAccount.MainAccountId;
-                        vendor[Global.enum2int((BICVENDORSYNCENUM) 69)] = this.mainAccount.Name;
+                        vendor[Global.enum2int(BICVENDORSYNCENUM.VendorAccount_Number)] = this.mainAccount.MainAccountId;
+                        vendor[Global.enum2int(BICVENDORSYNCENUM.VendorAccount_Name)] = this.mainAccount.Name;
                     }
 
                     this.offsetAccountDimension = this.vt.OffsetLedgerDimension;
                     this.offsetAccount = BICGETVENDORS.cacheMainAccount(vendorAccounts, this.offsetAccountDimension);
                     if (!Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(this.offsetAccount, (XppObjectBase)null))
                     {
-                        vendor[Global.enum2int((BICVENDORSYNCENUM) 80)] = this.offsetAccount.MainAccountId;
+                        vendor[Global.enum2int(BICVENDORSYNCENUM.Vendor_OffsetAccount)] = this.offsetAccount.MainAccountId;
                     }
 
                     dimensionValues = BICGETVENDORS.getDimensionValues(this.vt.DefaultDimension);
@@ -834,11 +834,11 @@ namespace Dynamics.AX.Application
                 else
                 {
                     vendor = (System.Collections.Hashtable) vendorLocations[(System.Int64) vendorLocation];
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 44)] = this.lea.Locator;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 45)] = this.lea.Description;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 41)] = this.lep.Locator;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 42)] = this.lep.LocatorExtension;
-                    vendor[Global.enum2int((BICVENDORSYNCENUM) 43)] = this.lep.Description;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_Email)] = this.lea.Locator;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_EmailDescription)] = this.lea.Description;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_Phone)] = this.lep.Locator;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_PhoneExtension)] = this.lep.LocatorExtension;
+                    vendor[Global.enum2int(BICVENDORSYNCENUM.CalnezonicAddress_PhoneDescription)] = this.lep.Description;
 
                     this.customization.mapVendorSync(this.vt.RecId, vendor);
 
