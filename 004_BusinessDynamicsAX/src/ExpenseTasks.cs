@@ -98,7 +98,7 @@ namespace Business.DynamicsAX
             // Field mappings for destinations 2 and 200 are used. ToDictionary throws if two of
             // them share a FieldNumber.
             return DynamicsAX.Expense.FieldMapping.GetAllMappings(base.Setting.Source)
-                .Where((DynamicsAX.Expense.FieldMapping fm) => fm.Destination == 2 || fm.Destination == 200)
+                .Where((DynamicsAX.Expense.FieldMapping fm) => fm.Destination == (short)BECMAPPINGDESTINATIONS.Ledger_Journal_Table || fm.Destination == (short)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction)
                 .Select<DynamicsAX.Expense.FieldMapping, IFieldMapping>((DynamicsAX.Expense.FieldMapping fm) => fm)
                 .ToDictionary((IFieldMapping fm) => fm.FieldNumber);
         }
@@ -106,7 +106,7 @@ namespace Business.DynamicsAX
         protected override List<IRawTransformation> GetTransformations()
         {
             return DynamicsAX.Expense.ValueTransformation.GetAllTransformations()
-                .Where((DynamicsAX.Expense.ValueTransformation fm) => fm.Destination == 2 || fm.Destination == 200)
+                .Where((DynamicsAX.Expense.ValueTransformation fm) => fm.Destination == (short)BECMAPPINGDESTINATIONS.Ledger_Journal_Table || fm.Destination == (short)BECMAPPINGDESTINATIONS.Ledger_Journal_Transaction)
                 .Select<DynamicsAX.Expense.ValueTransformation, IRawTransformation>((DynamicsAX.Expense.ValueTransformation vt) => vt)
                 .ToList<IRawTransformation>();
         }

@@ -89,8 +89,8 @@ namespace Business.DynamicsAX
                         System.Collections.Hashtable linehash = (System.Collections.Hashtable)po[lk];
                         AXPOLine line = new AXPOLine(linehash);
                         // These entries must hold a long and a string, or the casts throw.
-                        line.RecId = (long)linehash[39];
-                        line.ExternalId = (string)linehash[40];
+                        line.RecId = (long)linehash[(int)BICPOSYNCLINE.RecId];
+                        line.ExternalId = (string)linehash[(int)BICPOSYNCLINE.InventTransId];
                         lines.Add(line);
                         lineKeys.Add(lk.ToString());
                     }
@@ -118,7 +118,7 @@ namespace Business.DynamicsAX
             {
                 AXPOReceipt axPOReceipt = new AXPOReceipt(receipt);
                 // The value at this key must be a long, or the cast throws.
-                axPOReceipt.RecId = (long)receipt[20];
+                axPOReceipt.RecId = (long)receipt[(int)BICPOSYNCRECEIPT.RecId];
                 yield return axPOReceipt.BuildConcurPOReceipt(adjReceiptMappings);
             }
         }
@@ -146,12 +146,12 @@ namespace Business.DynamicsAX
         protected override Dictionary<int, IFieldMapping> GetFieldMappings()
         {
             List<IFieldMapping> fldMappings = DynamicsAX.Invoice.FieldMapping.GetAllMappings().ToList<IFieldMapping>();
-            var headerMappings = fldMappings.Where(fm => fm.Destination == 7);
+            var headerMappings = fldMappings.Where(fm => fm.Destination == (short)BICMAPPINGDESTINATIONSENUM.PO_Sync_Header);
             // These Select calls run when ToDictionary is called and change the shared mapping
             // objects in place.
-            var addressMappings = fldMappings.Where(fm => fm.Destination == 9).Select(delegate(IFieldMapping fm) { fm.FieldNumber *= ADDRESS_MULT; return fm; });
-            var lineMappings = fldMappings.Where(fm => fm.Destination == 8).Select(delegate(IFieldMapping fm) { fm.FieldNumber *= LINE_MULT; return fm; });
-            var receiptMappings = fldMappings.Where(fm => fm.Destination == 13).Select(delegate(IFieldMapping fm) { fm.FieldNumber *= RECEIPT_MULT; return fm; });
+            var addressMappings = fldMappings.Where(fm => fm.Destination == (short)BICMAPPINGDESTINATIONSENUM.PO_Sync_Address).Select(delegate(IFieldMapping fm) { fm.FieldNumber *= ADDRESS_MULT; return fm; });
+            var lineMappings = fldMappings.Where(fm => fm.Destination == (short)BICMAPPINGDESTINATIONSENUM.PO_Sync_Line).Select(delegate(IFieldMapping fm) { fm.FieldNumber *= LINE_MULT; return fm; });
+            var receiptMappings = fldMappings.Where(fm => fm.Destination == (short)BICMAPPINGDESTINATIONSENUM.PO_Sync_Receipt).Select(delegate(IFieldMapping fm) { fm.FieldNumber *= RECEIPT_MULT; return fm; });
             // The header, address, line and receipt dictionaries are merged. Two mappings with the
             // same scaled number make the final ToDictionary throw.
             return headerMappings.ToDictionary(fm => fm.FieldNumber)

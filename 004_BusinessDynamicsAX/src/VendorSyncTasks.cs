@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Business.Concur;
 using Business.DynamicsAX.Invoice;
+using Dynamics.AX.Application;
 using System.Text.RegularExpressions;
 
 namespace Business.DynamicsAX
@@ -161,7 +162,7 @@ namespace Business.DynamicsAX
         protected override Dictionary<int, IFieldMapping> GetFieldMappings()
         {
             return Invoice.FieldMapping.GetAllMappings()
-                .Where(fm => fm.Destination == 4)
+                .Where(fm => fm.Destination == (short)BICMAPPINGDESTINATIONSENUM.Vendor_Sync)
                 .Select(fm => (IFieldMapping)fm)
                 .ToDictionary(fm => fm.FieldNumber);
         }
