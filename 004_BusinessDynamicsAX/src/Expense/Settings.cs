@@ -82,7 +82,7 @@ namespace Business.DynamicsAX.Expense
                 return new Settings();
 
             // Method is always set to -1 here, NotPaid is never read from AX so it stays false,
-            // and StartDate reads .Value so an empty STARTDATE throws instead of staying null.
+            // and an empty STARTDATE, an X++ date, gives the empty date 1900-01-01 rather than null.
             return new Settings
             {
                 Source = (short)axSetting.SOURCEID,
