@@ -27,6 +27,15 @@ namespace Business
         }
 
         /// <summary>
+        /// Cuts trailing decimal zeros from an amount: "25.500" gives "25.5", "100.00" gives "100"
+        /// and "100" stays "100".
+        /// </summary>
+        public static string TrimDecimalZeros(string amount)
+        {
+            return amount.Contains(".") ? amount.TrimEnd('0').TrimEnd('.') : amount;
+        }
+
+        /// <summary>
         /// Returns the first value that is neither null nor empty, or null when there is none.
         /// </summary>
         public static string Coalesce(params string[] values)

@@ -109,8 +109,7 @@ namespace Business
             if (entry != null)
             {
                 fileParts.Add(entry.GetValue("ExpenseTypeID"));
-                string amount = entry.GetValue("TransactionAmount");
-                fileParts.Add(amount.Contains(".") ? amount.TrimEnd('0').TrimEnd('.') : amount);
+                fileParts.Add(Helper.TrimDecimalZeros(entry.GetValue("TransactionAmount")));
             }
 
             // Empty parts are dropped so no doubled or trailing underscores appear.

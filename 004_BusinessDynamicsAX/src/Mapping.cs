@@ -643,8 +643,7 @@ namespace Business.DynamicsAX
             {
                 // Trailing decimal zeros are cut from the amount, so "12.50" becomes "12.5" and
                 // "100" stays "100". A null entry throws.
-                string amount = entry.GetValue("TransactionAmount");
-                return AXHelper.SanitizeFileName(string.Format("{0}_{1}-{2}", detail.Name, entry.GetValue("ExpenseTypeID"), amount.Contains(".") ? amount.TrimEnd('0').TrimEnd('.') : amount));
+                return AXHelper.SanitizeFileName(string.Format("{0}_{1}-{2}", detail.Name, entry.GetValue("ExpenseTypeID"), Helper.TrimDecimalZeros(entry.GetValue("TransactionAmount"))));
             }
         }
     }
