@@ -1046,7 +1046,6 @@ namespace Dynamics.AX.Application
 				Microsoft.Dynamics.Ax.Xpp.List _DimensionAttributeValueContractList = new Microsoft.Dynamics.Ax.Xpp.List(Microsoft.Dynamics.Ax.Xpp.Types.Class);
 				DimensionAttributeValueCombination _dimensionAttributeValueCombination = new DimensionAttributeValueCombination();
 				int _hierarchyCountCode = 2;
-				int Value2Position = 0;
 
 				_mainAccount = MainAccount.findByMainAccountId(Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_conData, _hierarchyCountCode)));
 				_AccountStructureRecId = DimensionHierarchy.getAccountStructure(_mainAccount.RecId, Ledger.current());
@@ -1062,11 +1061,9 @@ namespace Dynamics.AX.Application
 					{
 						_DimensionAttribute = DimensionAttribute.findByLocalizedName(_attrName);
 
-						Value2Position = _counter;
-
-						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_DimensionAttribute) && Value2Position != 0)
+						if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(_DimensionAttribute))
 						{
-							int _valuePos = Value2Position + 1;
+							int _valuePos = _counter + 1;
 							string _attrValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.qpeek(_conData, _valuePos));
 							_DimensionAttributeValue = DimensionAttributeValue.findByDimensionAttributeAndValue(_DimensionAttribute, _attrValue, false, true);
 
