@@ -1941,7 +1941,6 @@ namespace Dynamics.AX.Application
 			{
 				transLine.parmDefaultDimension(proxyTrans.DefaultDimensionId);
 			}
-			axProjTrans.ProjId = EdtHelper.GetEdtStringTruncated(proxyProjectTrans.ProjId, "LedgerJournalAC");
 			axProjTrans.ActivityNumber = EdtHelper.GetEdtStringTruncated(proxyProjectTrans.ActivityNumber, "ProjActivityNumber");
 			axProjTrans.ProjTransDate = CastHelper.SysDateTimeToDate(proxyProjectTrans.ProjTransDate);
 			axProjTrans.Qty = proxyProjectTrans.Qty;
