@@ -6,8 +6,8 @@ using System.Xml;
 namespace Business.Concur
 {
     /// <summary>
-    /// Vendor record. Bank and group fields stay flat in Values until ToXML moves them into
-    /// VendorBank and VendorGroups.
+    /// Vendor record. Bank and group fields stay flat in Values until ToXML or VendorListToXML moves
+    /// them into VendorBank and VendorGroups.
     /// </summary>
     public class ConcurVendor : ConcurRecord
     {
@@ -133,8 +133,6 @@ namespace Business.Concur
         /// </summary>
         public override string ToXML()
         {
-            BuildVendorBank();
-            BuildVendorGroups();
             return VendorListToXML(new ConcurVendor[] { this });
         }
         public static string VendorListToXML(IEnumerable<ConcurVendor> concurVendors)
@@ -143,7 +141,11 @@ namespace Business.Concur
             XmlElement vendors = doc.CreateElement("Vendors");
             doc.AppendChild(vendors);
             foreach (ConcurVendor vendor in concurVendors)
+            {
+                vendor.BuildVendorBank();
+                vendor.BuildVendorGroups();
                 vendor.BuildXML(doc, vendors);
+            }
             return Helper.XmlDocToString(doc, false);
         }
         internal override void BuildXML(XmlDocument doc, XmlElement vendorsElem)
@@ -215,11 +217,11 @@ namespace Business.Concur
                 {
                     if(kvp.Key == "BankAccountNumber") BuildElement(doc, bankElem, kvp.Key, "AccountNumber");
                     else if(kvp.Key == "BankIsActive") BuildElement(doc, bankElem, kvp.Key, "IsActive");
-                    else BuildElement(doc, bankElem, kvp.Key, null);
+                    else if (kvp.Key != "AccountType" && kvp.Key != "NameOnAccount") BuildElement(doc, bankElem, kvp.Key, null);
                 }
 
-                // Defaults are written only when the key is absent. A stored AccountType is
-                // emitted twice: once in the loop and once here.
+                // AccountType and NameOnAccount are written here, the stored value or else the
+                // default.
                 string accountType = this.GetValue("AccountType","CHCK");
                 BuildElement(doc, bankElem, "AccountType", null, accountType);
 
