@@ -30,16 +30,17 @@ namespace BusinessTests
         };
 
         [Theory]
-        [InlineData("Standard", "Standard Accounting Extract", "100.00")]
-        [InlineData("ExpensePro", "EXTRACT|2024-01-31|3|125.50|B7", "125.50")]
-        [InlineData("InvoicePro", "EXTRACT|B7|2024-01-31|3|125.50", "125.50")]
-        [InlineData("ExpensePayment", "B7|2024-01-31|3|125.50", "125.50")]
-        [InlineData("InvoicePayment", "2024-01-31|3|125.50", "125.50")]
-        public void ExtractFileOfEachLayoutGivesOneSummaryPerRequest(string layout, string header, string totalAmount)
+        [InlineData("Standard", "Standard Accounting Extract", "100.00", "B7")]
+        [InlineData("ExpensePro", "EXTRACT|2024-01-31|3|125.50|B7", "125.50", "B7")]
+        [InlineData("InvoicePro", "EXTRACT|B7|2024-01-31|3|125.50", "125.50", "B7")]
+        [InlineData("ExpensePayment", "B7|2024-01-31|3|125.50", "125.50", "B7")]
+        [InlineData("InvoicePayment", "2024-01-31|3|125.50", "125.50", null)]
+        public void ExtractFileOfEachLayoutGivesOneSummaryPerRequest(string layout, string header, string totalAmount, string batchNumber)
         {
             var file = Parse(layout, Text(header + "\n" + Rows), Definition());
 
             Assert.Equal("2024-01-31", file.BatchDate);
+            Assert.Equal(batchNumber, file.BatchNumber);
             Assert.Equal(totalAmount, file.TotalAmount);
             var summaries = file.Summaries().ToList();
             Assert.Equal(new[] { "R1", "R2" }, summaries.Select(s => s.RequestNumber));

@@ -296,9 +296,8 @@ namespace Business.Concur
                     int shift = 0;
                     if (ShiftFirstLine(fields[0]))
                         shift = 1;
-                    // Header layout for this type puts the date first. At least two fields must
-                    // follow any EXTRACT column.
-                    BatchNumber = fields[1 + shift];
+                    // Header layout for this type puts the date first and holds no batch number.
+                    // At least two fields must follow any EXTRACT column.
                     BatchDate = fields[shift];
                     TotalLines = fields[1 + shift];
                     if (fields.Length > 2 + shift)
