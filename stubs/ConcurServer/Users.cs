@@ -36,10 +36,9 @@ namespace ConcurServer
             return Kept(user, scim);
         }
 
-        /// <summary>Stores a SCIM document; a spend user always carries its customData array.</summary>
+        /// <summary>Stores a SCIM document.</summary>
         private static JsonObject Kept(JsonObject user, JsonObject scim)
         {
-            if (scim[Spend[0]] is JsonObject spendUser && spendUser["customData"] == null) spendUser["customData"] = new JsonArray();
             user["scim"] = scim;
             return scim;
         }
@@ -212,7 +211,7 @@ namespace ConcurServer
                 }
             });
 
-            // The spend profile: all three spend extensions, or 404 when the user has none.
+            // The spend profile: the spend extensions the user has, or 404 when it has no spend user.
             app.MapGet("/profile/spend/v4/Users/{id}", (string id) =>
             {
                 lock (tenant.Sync)
@@ -221,7 +220,7 @@ namespace ConcurServer
                     var scim = user == null ? null : Scim(user);
                     if (scim?[Spend[0]] == null) return ScimError("no spend user " + id, 404);
                     var spend = new JsonObject { ["schemas"] = new JsonArray(Spend.Select(s => (JsonNode)s).ToArray()), ["id"] = id };
-                    foreach (string part in Spend) spend[part] = scim[part]?.DeepClone() ?? new JsonObject();
+                    foreach (string part in Spend.Where(p => scim[p] != null)) spend[part] = scim[part].DeepClone();
                     return Tenant.Json(spend);
                 }
             });

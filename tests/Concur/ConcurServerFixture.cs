@@ -73,6 +73,12 @@ namespace ConcurTests
                     ["LastModifiedDate"] = i == 1 ? "2025-12-01" : "2026-01-10",
                     ["Details"] = JsonNode.Parse("{\"EmployeeName\":\"Ann Lee\",\"ExpenseEntriesList\":{\"ExpenseEntry\":[{\"ReportEntryID\":\"E" + i + "a\"},{\"ReportEntryID\":\"E" + i + "b\"}]}}")
                 });
+            // More users than one page of the v3.0 user list holds (100).
+            var users = (JsonArray)JsonNode.Parse("[{\"LoginID\":\"ann@example.com\",\"Password\":\"ann-pw\",\"EmployeeID\":\"E100\",\"FirstName\":\"Ann\",\"LastName\":\"Lee\"," +
+                "\"spend\":{\"User\":{\"country\":\"US\",\"customData\":[{\"id\":\"orgunit1\",\"value\":\"SALES\"}]}}}," +
+                "{\"LoginID\":\"bob@example.com\",\"Password\":\"bob-pw\",\"EmployeeID\":\"E200\"}]");
+            for (int i = 1; i <= 100; i++)
+                users.Add(new JsonObject { ["LoginID"] = $"user{i}@example.com", ["EmployeeID"] = "U" + i });
             var expense = new JsonArray();
             for (int i = 1; i <= 26; i++)
                 expense.Add(JsonNode.Parse("{\"id\":\"FX" + i + "\",\"docStatus\":\"NEW\",\"erpSystemId\":\"ERP1\",\"document\":{\"employee\":{\"loginId\":\"ann@example.com\"},\"report\":{\"reportId\":\"R" + i + "\"}," +
@@ -82,9 +88,7 @@ namespace ConcurTests
                 ["consumerKey"] = Key,
                 ["consumerSecret"] = Secret,
                 ["company"] = new JsonObject { ["companyName"] = "Test Company" },
-                ["users"] = JsonNode.Parse("[{\"LoginID\":\"ann@example.com\",\"Password\":\"ann-pw\",\"EmployeeID\":\"E100\",\"FirstName\":\"Ann\",\"LastName\":\"Lee\"," +
-                    "\"spend\":{\"User\":{\"country\":\"US\",\"customData\":[{\"id\":\"orgunit1\",\"value\":\"SALES\"}]}}}," +
-                    "{\"LoginID\":\"bob@example.com\",\"Password\":\"bob-pw\",\"EmployeeID\":\"E200\"}]"),
+                ["users"] = users,
                 ["reports"] = reports,
                 ["extracts"] = JsonNode.Parse("[{\"id\":\"D1\",\"name\":\"SAE\",\"jobs\":[" +
                     "{\"id\":\"J1\",\"status\":\"Completed\",\"startTime\":\"2026-01-21T02:00:00\",\"file\":{\"text\":\"Extract\\nDETAIL|B1|2026-01-21|R1|Trip one|DR|10.00\\n\"}}," +

@@ -319,6 +319,8 @@ namespace Business.Concur
                     }
                 }
 
+                // The URL is cleared first so that a missing or empty NextPage ends the loop.
+                url = "";
                 // Items on each page are yielded as they are read, so callers start receiving
                 // reports before later pages are fetched.
                 foreach (XmlNode node in xd.DocumentElement.ChildNodes)
@@ -332,9 +334,6 @@ namespace Business.Concur
                     } 
                     else if (node.Name == "NextPage")
                     {
-                        // The URL is cleared first so that a missing or empty NextPage ends the
-                        // loop.
-                        url = "";
                         if (!string.IsNullOrEmpty(node.InnerText))
                         {
                             // Next-page links are rebuilt on the instance or proxy domain, not
@@ -684,12 +683,12 @@ namespace Business.Concur
                         XmlDocument xd = new XmlDocument();
                         xd.LoadXml(reader.ReadToEnd());
 
+                        // NextPage drives the loop; a page without one ends it.
+                        url = null;
                         foreach (XmlNode node in xd.DocumentElement.ChildNodes)
                         {
                             if (node.Name == "NextPage")
                             {
-                                // NextPage drives the loop. If a page has no NextPage element, the
-                                // URL is not cleared.
                                 url = node.InnerText;
                             }
                             else if (node.Name == "Vendor")
@@ -908,15 +907,16 @@ namespace Business.Concur
                         JObject rst = JObject.Parse(reader.ReadToEnd());
 
                         JToken user = rst["urn:ietf:params:scim:schemas:extension:spend:2.0:User"];
-                        // Unlike FindUserV4, all three extensions are read without null checks.
+                        // Unlike FindUserV4, the spend user extension is read without a null check;
+                        // a missing approver or role extension leaves its property null.
                         SpendUser spendUser = user.ToObject<SpendUser>();
                         spendUser.fixOrgUnits();
 
                         JToken appr = rst["urn:ietf:params:scim:schemas:extension:spend:2.0:Approver"];
-                        SpendApprover spendApprover = appr.ToObject<SpendApprover>(); 
+                        SpendApprover spendApprover = appr?.ToObject<SpendApprover>(); 
 
                         JToken role = rst["urn:ietf:params:scim:schemas:extension:spend:2.0:Role"];
-                        SpendRole spendRole = role.ToObject<SpendRole>(); ;
+                        SpendRole spendRole = role?.ToObject<SpendRole>(); ;
 
                         ProvisioningUser userInfo = new ProvisioningUser();
                         userInfo.spendUser = spendUser;
@@ -1268,7 +1268,7 @@ namespace Business.Concur
                         yield return xd;
 
                         // next url
-                        itemsUrl = xd.SelectSingleNode(@"ListItems/NextPage").InnerText;
+                        itemsUrl = xd.SelectSingleNode(@"ListItems/NextPage")?.InnerText;
                     }
                 }
             }
@@ -1525,11 +1525,11 @@ namespace Business.Concur
                     {
                         using (var webResponse = wex.Response)
                         {
-                            // This assumes the exception has an HttpWebResponse. Any other
-                            // exception thrown here escapes to the caller rather than being
-                            // retried.
+                            // A failure with no response (a timeout or a lost connection) has no
+                            // status code and is retried as the default case. Any other exception
+                            // thrown here escapes to the caller rather than being retried.
                             var httpResponse = (HttpWebResponse)webResponse;
-                            var statusCode = httpResponse.StatusCode;
+                            var statusCode = httpResponse?.StatusCode;
                             switch (statusCode)
                             {
                                 // A 400 response is returned as the result and is not retried,
@@ -1618,50 +1618,53 @@ namespace Business.Concur
 
             string url = TranslatedUri.buildConcurURL(instanceUrl, pathAndQuery);
 
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
-            request.Method = "GET";
-            request.Headers["Concur-Geolocation"] = instanceUrl;
-            request.Headers[HttpRequestHeader.Authorization] = authString(token);
-            request.Accept = "application/xml";
-
             List<ConcurObject> ls = new List<ConcurObject>();
-            using (WebResponse response = request.GetResponse())
+            while (!string.IsNullOrEmpty(url))
             {
-                using (Stream s = response.GetResponseStream())
-                {
-                    StreamReader reader = new StreamReader(s);
-                    XmlDocument xd = new XmlDocument();
-                    xd.LoadXml(reader.ReadToEnd());
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request.Method = "GET";
+                request.Headers["Concur-Geolocation"] = instanceUrl;
+                request.Headers[HttpRequestHeader.Authorization] = authString(token);
+                request.Accept = "application/xml";
 
-                    foreach (XmlNode topNode in xd.DocumentElement.ChildNodes)
+                using (WebResponse response = request.GetResponse())
+                {
+                    using (Stream s = response.GetResponseStream())
                     {
-                        if (topNode.Name == "Items")
+                        StreamReader reader = new StreamReader(s);
+                        XmlDocument xd = new XmlDocument();
+                        xd.LoadXml(reader.ReadToEnd());
+                        url = null;
+
+                        foreach (XmlNode topNode in xd.DocumentElement.ChildNodes)
                         {
-                            foreach (XmlNode node in topNode.ChildNodes)
+                            if (topNode.Name == "Items")
                             {
-                                ConcurObject current = new ConcurObject();
-                                foreach (XmlNode child in node.ChildNodes)
+                                foreach (XmlNode node in topNode.ChildNodes)
                                 {
-                                    // Only EmployeeID and LoginID are copied from each user.
-                                    if (child.Name.Equals("EmployeeID") || child.Name.Equals("LoginID"))
+                                    ConcurObject current = new ConcurObject();
+                                    foreach (XmlNode child in node.ChildNodes)
                                     {
-                                        if (child.Name.Equals("EmployeeID"))
+                                        // Only EmployeeID and LoginID are copied from each user.
+                                        if (child.Name.Equals("EmployeeID") || child.Name.Equals("LoginID"))
                                         {
-                                            current.EmployeeID = child.InnerText;
-                                        }
-                                        else
-                                        {
-                                            current.LoginID = child.InnerText;
+                                            if (child.Name.Equals("EmployeeID"))
+                                            {
+                                                current.EmployeeID = child.InnerText;
+                                            }
+                                            else
+                                            {
+                                                current.LoginID = child.InnerText;
+                                            }
                                         }
                                     }
+                                    ls.Add(current);
                                 }
-                                ls.Add(current);
                             }
-                        }
-                        else if (topNode.Name == "NextPage")
-                        {
-                            // url is updated from NextPage, but only the first page is requested.
-                            url = topNode.InnerText;
+                            else if (topNode.Name == "NextPage")
+                            {
+                                url = topNode.InnerText;
+                            }
                         }
                     }
                 }

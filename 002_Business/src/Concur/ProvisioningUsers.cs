@@ -330,10 +330,10 @@ namespace Business.Concur
 		public void fixOrgUnits()
 		{
 			// This has to be done because the provisioned orgUnits are sent from Concur lowercase, but the SCIM parser reads the case sensitive name
-			foreach(CustomData cd in customData)
+			foreach(CustomData cd in customData ?? new CustomData[0])
 			{
 				// Matches only a lowercase prefix, so an id already written as "orgUnit" is left
-				// unchanged; a null customData array or a null id throws.
+				// unchanged; a user with no customData has nothing to fix, and a null id throws.
 				if (cd.id.StartsWith("orgunit"))
 					cd.id = cd.id.Replace("orgunit", "orgUnit");
 			}
